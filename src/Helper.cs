@@ -1,0 +1,50 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Net.NetworkInformation;
+using Microsoft.Win32;
+
+namespace TorbeTec
+{
+    class Helper
+    {
+        internal static SaveRestorePanel sarePanelObject { get; set; }
+        internal static bool laden = false;
+        internal static bool speichern = false;
+
+
+        public const String UpdateURL = "http://updates.vendor.example/software/";
+        public const String TerminalUpdateURL = "https://www.vendor.example/fileadmin/_Downloads/Terminal/";
+        public const String TerminalUpdateVersion = "Version.txt";
+        public const String TerminalUpdateName = "RenveNix-Terminal.exe";
+
+
+        public static void updatePrereq()
+        {
+            PowerLineStatus isConnected = SystemInformation.PowerStatus.PowerLineStatus;
+            Ping myPing = new Ping();
+            Files files = new Files();
+            Boolean online = files.CheckForInternetConnection();
+
+            string subkey = "HARDWARE\\DEVICEMAP\\SERIALCOMM";
+            RegistryKey rk = Registry.LocalMachine.OpenSubKey(subkey);
+            String port = null;
+            if (rk != null)
+            {
+                foreach (String str in rk.GetValueNames())
+                {
+                    bool test = str.Contains("\\Device\\Silabser");
+                    if (test || str.Contains("\\Device\\VCP0"))
+                    {
+                        port = rk.GetValue(str).ToString();
+                        break;
+                    }
+                }
+
+
+            }
+            Console.WriteLine("Available USB:" + port);
+        }
+
+    }
+}
