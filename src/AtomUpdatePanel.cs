@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ePOSOne.btnProduct;
-using ePOSOne.ToggleSwitchProduct;
 using System.Net.Http;
 using System.IO.Ports;
 using TorbeTec.Properties;

@@ -88,7 +88,7 @@ namespace TorbeTec
 
         private Target target;
 
-        private void Connect(Target tg)
+        protected void Connect(Target tg)
         {
             // The handlers read this field to open the target window or reach its updater, so it
             // must be set before any event can arrive.

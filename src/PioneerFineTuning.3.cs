@@ -6,17 +6,6 @@ namespace TorbeTec
     public partial class PioneerFineTuning : UserControl
     {
         /// <summary>
-        /// Navigation steps through these views by adding or subtracting 1 from the integer value,
-        /// so the values must stay consecutive from Aileron to Rudder.
-        /// </summary>
-        private enum VisiblePart
-        {
-            Aileron = 0,
-            Elevator = 1,
-            Rudder = 2
-        }
-
-        /// <summary>
         /// Each label's designer text is cached once as a prefix, so the value handlers can rebuild
         /// the label as prefix plus value. The null checks keep a repeat call from capturing text
         /// that already has a value appended, e.g. "Priority 40%" becoming the prefix.

@@ -24,30 +24,30 @@ namespace TorbeTec
         {
             this.tg = tg;
 
-            this.tg.ConnectTo((int)C.t_ss_OutputChannel, new CSlider(ChannelOutputPicker));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.OutChannel, new CSlider(ChannelOutputPicker));
 
             // All five buttons share one setting id, and each carries the value it stands for, so
             // the checked button picks the preset.
-            this.tg.ConnectTo((int)C.t_ss_ServoTemplate, new CRadioButton(rdbtn_Individual, (int)Servo_Template.Individual));
-            this.tg.ConnectTo((int)C.t_ss_ServoTemplate, new CRadioButton(rdbtn_Micro, (int)Servo_Template.Micro));
-            this.tg.ConnectTo((int)C.t_ss_ServoTemplate, new CRadioButton(rdbtn_Midi, (int)Servo_Template.Midi));
-            this.tg.ConnectTo((int)C.t_ss_ServoTemplate, new CRadioButton(rdbtn_Standard, (int)Servo_Template.Standard));
-            this.tg.ConnectTo((int)C.t_ss_ServoTemplate, new CRadioButton(rdbtn_HiTorque, (int)Servo_Template.HiTorque));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.ServoTemplate, new CRadioButton(rdbtn_Individual, (int)Tg_Servobridge.ServoTemplate.Individual));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.ServoTemplate, new CRadioButton(rdbtn_Micro, (int)Tg_Servobridge.ServoTemplate.Micro));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.ServoTemplate, new CRadioButton(rdbtn_Midi, (int)Tg_Servobridge.ServoTemplate.Midi));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.ServoTemplate, new CRadioButton(rdbtn_Standard, (int)Tg_Servobridge.ServoTemplate.Standard));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.ServoTemplate, new CRadioButton(rdbtn_HiTorque, (int)Tg_Servobridge.ServoTemplate.HiTorque));
 
-            this.tg.ConnectTo((int)C.t_s_InstantTripTime_ms, new CSlider(slider_time_to_trip_1, 10));
-            this.tg.ConnectTo((int)C.t_s_FuseTripTime_ms, new CSlider(slider_time_to_trip_2, 10));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.TimeToTrip1, new CSlider(slider_time_to_trip_1, 10));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.TimeToTrip2, new CSlider(slider_time_to_trip_2, 10));
 
-            this.tg.ConnectTo((int)C.t_s_InstantTripCurrent_A, new CSlider(slider_trip_current_1, 10));
-            this.tg.ConnectTo((int)C.t_s_FuseTripCurrent_A, new CSlider(slider_trip_current_2, 10));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.TripCurrent1, new CSlider(slider_trip_current_1, 10));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.TripCurrent2, new CSlider(slider_trip_current_2, 10));
 
             // The start slot can only be 1, 5, 9, 13, 17, 21 or 25, in steps of four.
-            this.tg.ConnectTo((int)C.t_ss_SbusStartSlot, new CRadioButton(rbtn_SbusStartSlot_1, 1));
-            this.tg.ConnectTo((int)C.t_ss_SbusStartSlot, new CRadioButton(rbtn_SbusStartSlot_5, 5));
-            this.tg.ConnectTo((int)C.t_ss_SbusStartSlot, new CRadioButton(rbtn_SbusStartSlot_9, 9));
-            this.tg.ConnectTo((int)C.t_ss_SbusStartSlot, new CRadioButton(rbtn_SbusStartSlot_13, 13));
-            this.tg.ConnectTo((int)C.t_ss_SbusStartSlot, new CRadioButton(rbtn_SbusStartSlot_17, 17));
-            this.tg.ConnectTo((int)C.t_ss_SbusStartSlot, new CRadioButton(rbtn_SbusStartSlot_21, 21));
-            this.tg.ConnectTo((int)C.t_ss_SbusStartSlot, new CRadioButton(rbtn_SbusStartSlot_25, 25));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.Sbus2StartSlot, new CRadioButton(rbtn_SbusStartSlot_1, 1));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.Sbus2StartSlot, new CRadioButton(rbtn_SbusStartSlot_5, 5));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.Sbus2StartSlot, new CRadioButton(rbtn_SbusStartSlot_9, 9));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.Sbus2StartSlot, new CRadioButton(rbtn_SbusStartSlot_13, 13));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.Sbus2StartSlot, new CRadioButton(rbtn_SbusStartSlot_17, 17));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.Sbus2StartSlot, new CRadioButton(rbtn_SbusStartSlot_21, 21));
+            this.tg.ConnectTo((int)Tg_Servobridge.Address.Sbus2StartSlot, new CRadioButton(rbtn_SbusStartSlot_25, 25));
 
         }
 

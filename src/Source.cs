@@ -20,29 +20,29 @@ namespace TorbeTec
             // Only this constructor sets tg. The reset handler relies on it.
             this.tg = tg;
             // L1
-            this.tg.ConnectTo(InfoMessage1.teleSensor, new CRadioButton(this.rdbtn_mlink, (int)THub.tsm_e.Mlink));
-            this.tg.ConnectTo(InfoMessage1.teleSensor, new CRadioButton(this.rdbtn_sbus, (int)THub.tsm_e.Sbus));
-            this.tg.ConnectTo(InfoMessage1.teleSensor, new CRadioButton(this.rdbtn_JetiBox, (int)THub.tsm_e.JetiBox));
-            this.tg.ConnectTo(InfoMessage1.teleSensor, new CRadioButton(this.rdbtn_hott, (int)THub.tsm_e.Hott));
-            this.tg.ConnectTo(InfoMessage1.teleSensor, new CRadioButton(this.rdbtn_jr_dmss, (int)THub.tsm_e.Dmss));
-            this.tg.ConnectTo(InfoMessage1.teleSensor, new CRadioButton(this.rdbtn_ex, (int)THub.tsm_e.Ex));
-            this.tg.ConnectTo(InfoMessage1.teleSensor, new CRadioButton(this.rdbtn_powerbus, (int)THub.tsm_e.Powerbus));
+            this.tg.ConnectTo((int)Tg_Source.Address.TeleSys, new CRadioButton(this.rdbtn_mlink, (int)Tg_Source.TeleSys.MLink));
+            this.tg.ConnectTo((int)Tg_Source.Address.TeleSys, new CRadioButton(this.rdbtn_sbus, (int)Tg_Source.TeleSys.Futaba));
+            this.tg.ConnectTo((int)Tg_Source.Address.TeleSys, new CRadioButton(this.rdbtn_JetiBox, (int)Tg_Source.TeleSys.JetiBox));
+            this.tg.ConnectTo((int)Tg_Source.Address.TeleSys, new CRadioButton(this.rdbtn_hott, (int)Tg_Source.TeleSys.HoTT));
+            this.tg.ConnectTo((int)Tg_Source.Address.TeleSys, new CRadioButton(this.rdbtn_jr_dmss, (int)Tg_Source.TeleSys.JR_DMSS));
+            this.tg.ConnectTo((int)Tg_Source.Address.TeleSys, new CRadioButton(this.rdbtn_ex, (int)Tg_Source.TeleSys.JetiEX));
+            this.tg.ConnectTo((int)Tg_Source.Address.TeleSys, new CRadioButton(this.rdbtn_powerbus, (int)Tg_Source.TeleSys.P2Bus));
 
             // S3
-            this.tg.ConnectTo(InfoMessage3.battType, new CRadioButton(this.rb_AccLiPo, (int)THub.bt_e.LiPo));
-            this.tg.ConnectTo(InfoMessage3.battType, new CRadioButton(this.rb_AccLiFe, (int)THub.bt_e.LiFe));
-            this.tg.ConnectTo(InfoMessage3.battType, new CRadioButton(this.rb_AccLiIon, (int)THub.bt_e.LiIon));
-            this.tg.ConnectTo(InfoMessage3.battType, new CRadioButton(this.rb_AccNiCd, (int)THub.bt_e.Cd));
+            this.tg.ConnectTo((int)Tg_Source.Address.AccType, new CRadioButton(this.rb_AccLiPo, (int)Tg_Source.AccType.LiPo));
+            this.tg.ConnectTo((int)Tg_Source.Address.AccType, new CRadioButton(this.rb_AccLiFe, (int)Tg_Source.AccType.LiFe));
+            this.tg.ConnectTo((int)Tg_Source.Address.AccType, new CRadioButton(this.rb_AccLiIon, (int)Tg_Source.AccType.LiIon));
+            this.tg.ConnectTo((int)Tg_Source.Address.AccType, new CRadioButton(this.rb_AccNiCd, (int)Tg_Source.AccType.NiCd));
 
             // S4
-            this.tg.ConnectTo(InfoMessage4.voltageConfig, new CRadioButton(this.rb_Vout_5V9, (int)THub.vout_e.V59));
-            this.tg.ConnectTo(InfoMessage4.voltageConfig, new CRadioButton(this.rb_Vout_7V4, (int)THub.vout_e.V74));
-            this.tg.ConnectTo(InfoMessage4.voltageConfig, new CRadioButton(this.rb_Vout_7V8, (int)THub.vout_e.V78));
-            // "Open" maps to vout_e.NC.
-            this.tg.ConnectTo(InfoMessage4.voltageConfig, new CRadioButton(this.rb_Vout_Open, (int)THub.vout_e.NC));
+            this.tg.ConnectTo((int)Tg_Source.Address.VOut, new CRadioButton(this.rb_Vout_5V9, (int)Tg_Source.VOut.v5V9));
+            this.tg.ConnectTo((int)Tg_Source.Address.VOut, new CRadioButton(this.rb_Vout_7V4, (int)Tg_Source.VOut.v7V4));
+            this.tg.ConnectTo((int)Tg_Source.Address.VOut, new CRadioButton(this.rb_Vout_7V8, (int)Tg_Source.VOut.v7V8));
+            // "Open" maps to VOut.Open.
+            this.tg.ConnectTo((int)Tg_Source.Address.VOut, new CRadioButton(this.rb_Vout_Open, (int)Tg_Source.VOut.Open));
 
             // S5
-            this.tg.ConnectTo(InfoMessage5.battCapacity, new SliderMouseUp(this.wtbBattCapacity));
+            this.tg.ConnectTo((int)Tg_Source.Address.BattCapacity, new SliderMouseUp(this.wtbBattCapacity));
 
             // S7
             SliderMouseUp   addrS7 = new SliderMouseUp(this.slider_address_vbat1);
@@ -52,24 +52,24 @@ namespace TorbeTec
             // This is the inverse of the mapping above. A received 0xFF shows as slider 0 and so
             // as "--" in the label.
             addrS7.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
-            this.tg.ConnectTo(InfoMessage7.adr0, addrS7);
+            this.tg.ConnectTo((int)Tg_Source.Address.VBat1_Address, addrS7);
 
             // The variable is reused, but each slider gets its own SliderMouseUp. Both converters
             // must be set before ConnectTo, as on the first slider.
             addrS7 = new SliderMouseUp(this.slider_address_vbat2);
             addrS7.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
             addrS7.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
-            this.tg.ConnectTo(InfoMessage7.adr1, addrS7);
+            this.tg.ConnectTo((int)Tg_Source.Address.VBat2_Address, addrS7);
 
             addrS7 = new SliderMouseUp(this.slider_address_capbat1);
             addrS7.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
             addrS7.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
-            this.tg.ConnectTo(InfoMessage7.adr2, addrS7);
+            this.tg.ConnectTo((int)Tg_Source.Address.CapBat1_Address, addrS7);
 
             addrS7 = new SliderMouseUp(this.slider_address_capbat2);
             addrS7.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
             addrS7.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
-            this.tg.ConnectTo(InfoMessage7.adr3, addrS7);
+            this.tg.ConnectTo((int)Tg_Source.Address.CapBat2_Address, addrS7);
         }
 
         protected Source(Terminal MainWindow)

@@ -581,7 +581,8 @@ namespace TorbeTec
             new CInfo(58, Tg_EVO.Info),
             new CInfo(63, Tg_PBR_10SL.Info),
             new CInfo(66, Tg_PBR_14D.Info),
-            new CInfo(62, Tg_PBR_26XS.Info)
+            new CInfo(62, Tg_PBR_26XS.Info),
+            new CInfo(64, Tg_PBR_9DV2.Info)
         };
 
         /// <summary>

@@ -564,24 +564,28 @@ namespace TorbeTec
             System.Windows.Forms.Application.Exit();
         }
 
-        private void Btn_CategoryGyro_Click(object sender, EventArgs e)
+        internal void Btn_CategoryGyro_Click(object sender, EventArgs e)
         {
             // Each category switch closes the shared port first, so no device session continues
             // into the new category.
             Close_serial_port();
-            ChangeWindow(new CategoryGyro(this), null);
+            ChangeWindow(new CategoryGyro(this), new GyroInstructions());
         }
 
-        private void Btn_CategoryAccessories_Click(object sender, EventArgs e)
+        internal void Btn_CategoryAccessories_Click(object sender, EventArgs e)
         {
             Close_serial_port();
-            ChangeWindow(new CategoryAccessories(this), null);
+            AccessoriesInstructions instructions = new AccessoriesInstructions();
+            ChangeWindow(new CategoryAccessories(this), instructions);
+            AccessoriesInstructionsSet(instructions);
         }
 
-        private void Btn_CategoryRenveNix_Click(object sender, EventArgs e)
+        internal void Btn_CategoryRenveNix_Click(object sender, EventArgs e)
         {
             Close_serial_port();
-            ChangeWindow(new CategoryRenvenix(this), null);
+            RenveNixInstructions instructions = new RenveNixInstructions();
+            ChangeWindow(new CategoryRenvenix(this), instructions);
+            RenveNixInstructionsSet(instructions);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace TorbeTec
     /// </summary>
     public class Tg_Pioneer_Interface : TargetInterface_V02
     {
-        public Tg_Pioneer_Interface(Target target, SerialPortInterface spi, CValue[] values) : base(target, spi, values)
+        public Tg_Pioneer_Interface(Target target, SerialPortInterface spi, Target.CValue[] values) : base(target, spi, values)
         {
             baudrate = 115200;
             WaitOfConnectTime = 0;

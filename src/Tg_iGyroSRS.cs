@@ -44,7 +44,7 @@ namespace TorbeTec
             base.OnHwIDReceived(HwID);
         }
 
-        public override TorbeTec.Target.CVersion GetFwVersion(int rawFwVersion)
+        public override CVersion GetFwVersion(int rawFwVersion)
         {
             // Low byte first: raw 0x030201 gives CVersion(1, 2, 3).
             return (new CVersion(

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ePOSOne.btnProduct;
-using ePOSOne.ToggleSwitchProduct;
 using System.Net.Http;
 using System.IO.Ports;
 using TorbeTec.Properties;

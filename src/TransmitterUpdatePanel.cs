@@ -6,7 +6,6 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using ePOSOne.btnProduct;
-using ePOSOne.ToggleSwitchProduct;
 using System.Net.Http;
 using System.IO.Ports;
 using TorbeTec.Properties;

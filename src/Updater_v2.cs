@@ -90,7 +90,7 @@ namespace TorbeTec
         {
             // Cleared first so that a rejected file leaves no update source defined. The local
             // shadows the field until the file proves valid.
-            firmware = null;
+            this.firmware = null;
 
             bool result = false;
             FirmwareFile firmware = new FirmwareFile(byte_buffer, target.HwID);

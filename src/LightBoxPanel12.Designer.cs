@@ -1,0 +1,6 @@
+namespace TorbeTec {
+	partial class LightBoxPanel12 {
+		private void InitializeComponent() {
+		}
+	}
+}

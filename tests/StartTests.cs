@@ -1,0 +1,17 @@
+using System.Linq;
+using Xunit;
+
+namespace TorbeTec.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainWindowStartsOnTheCategoryPage()
+        {
+            Terminal terminal = TestEnvironment.Terminal;
+
+            Assert.IsType<CategoryPanel>(TestEnvironment.Pages.Single());
+            Assert.StartsWith("V 3.", terminal.Controls.Find("lbl_TerminalVersion", true)[0].Text);
+        }
+    }
+}

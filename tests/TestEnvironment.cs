@@ -1,0 +1,49 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using TorbeTec;
+
+namespace TorbeTec.Tests
+{
+    /// <summary>
+    /// One main window for all tests. Mono's registry is pointed at a temporary folder that holds
+    /// the adapter key, so the Terminal asks no demo-mode question; the tests set the demo flag
+    /// themselves where a page needs it.
+    /// </summary>
+    internal static class TestEnvironment
+    {
+        private static Terminal terminal;
+
+        internal static Terminal Terminal
+        {
+            get
+            {
+                if (terminal == null)
+                {
+                    string registry = Path.Combine(Path.GetTempPath(), "renvenix-registry-" + Guid.NewGuid());
+                    Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry);
+                    using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"HARDWARE\DEVICEMAP\SERIALCOMM"))
+                    {
+                        key.SetValue(@"\Device\Silabser0", "COM3");
+                    }
+                    Localisierung loc = new Localisierung();
+                    loc.lokalisiere();
+                    terminal = new Terminal(loc);
+                }
+                return terminal;
+            }
+        }
+
+        /// <summary>The pages shown in the main window's middle container.</summary>
+        internal static Control[] Pages
+        {
+            get
+            {
+                Control container = Terminal.Controls.Find("midPanelContainer", true)[0];
+                return container.Controls.Cast<Control>().ToArray();
+            }
+        }
+    }
+}
