@@ -190,29 +190,32 @@ namespace TorbeTec
                     show_status(false);
                     root.DeviceNotFound();
                     break;
-
+                case Target.EventType.ErrorPort:
+                    root.ShowComPortErrorMessage();
+                    break;
             }
         }
 
         /// <summary>
-        /// Only an updater connection opens the update panel. Every other listed event ends the
-        /// wait and reports the device as not found; unlisted events are ignored.
+        /// An updater connection opens the update panel; a device the updater does not find, or
+        /// finds with the wrong hardware ID, is reported as not found. Other events are ignored.
         /// </summary>
         private void UpdaterEventHandler(Updater.UpdaterEventArgs e)
         {
             switch (e.EventType)
             {
                 case Updater.EventType.Connected:
+                    // Unsubscribe first, so later updater events no longer reach this page.
+                    target.GetUpdater().Event -= new Updater.EventHandler(UpdaterEventHandler);
                     root.ShowUpdatePanel();
                     break;
 
+                case Updater.EventType.ErrorPort:
+                    root.ShowComPortErrorMessage();
+                    break;
+
                 case Updater.EventType.TargetNotFound:
-                case Updater.EventType.WaitOfConnect:
-                case Updater.EventType.Disconnected:
-                case Updater.EventType.InfoReceived:
                 case Updater.EventType.ErrorHwID:
-                case Updater.EventType.Progress:
-                case Updater.EventType.UpdateComplete:
                     show_status(false);
                     root.DeviceNotFound();
                     break;

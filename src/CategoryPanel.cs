@@ -40,7 +40,12 @@ namespace TorbeTec
             AddButton(5, "Atom Update", Resources.Atom, Terminal.menu_atom_update_available,
                 (s, e) => root.ChangeWindow(new AtomMenu(root), null));
             AddButton(6, english ? "Receiver Update" : "Empfänger-Update", Resources.PBR_9D_02_Hauptbild, Terminal.menu_receiver_update_available,
-                (s, e) => root.ChangeWindow(new CategoryReceiver(root), new RenveNixInstructions()));
+                (s, e) =>
+                {
+                    RenveNixInstructions instructions = new RenveNixInstructions();
+                    root.ChangeWindow(new CategoryReceiver(root), instructions);
+                    root.RenveNixInstructionsSet(instructions);
+                });
             AddButton(7, "P²-Bus Analyzer", Resources.iGyro_Update, true,
                 (s, e) => new Analyzer().Show());
         }

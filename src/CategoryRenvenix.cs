@@ -177,7 +177,7 @@ namespace TorbeTec
 
         private void Btn_menu_MercurySRS_Click(object sender, EventArgs e)
         {
-            ConnectToUpdater(new Tg_MercurySRS(root, Program.demo_flag, root.GetSerialPort()));
+            Connect(new Tg_MercurySRS(root, Program.demo_flag, root.GetSerialPort()));
         }
 
         private void Btn_menu_Champion_Click(object sender, EventArgs e)

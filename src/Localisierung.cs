@@ -219,7 +219,7 @@ namespace TorbeTec
                                 "- You can zoom in and out all graphs using the mouse wheel or two fingers touchpad gesture.\n" +
                                 "- You can playback the graph with the Play button. The speed of playback can be adjusted with the playback slider.\n" +
                                 "- You can move the timeline fast forward and backward by using the X-Axis slider.";
-            message_alarm_rpm = "Setup a temperature threshold for alarm.";
+            message_alarm_rpm = "Setup an RPM threshold for alarm.";
             message_address_sensor = "Choose addresses for appropriate sensors.\n" +
                                     "If the sensor is not used, then leave the address blank.";
             message_alarm_temperature = "Each sensor may have an alarm threshold. Choose the appropriate value for a given sensor.\n" +
@@ -335,6 +335,7 @@ namespace TorbeTec
             message_version_corrupted = "corrupted";
             message_unit_corrupted = " RESCUE MODE";
             message_update_initiated = "Please remove the USB cable and repower the device!";
+            demomode = "Demo mode: no device is connected, so no update is performed.";
             message_no_adapter = "RenveNix Terminal was not able to detect a valid USB Adapter. You can start the Terminal to use the Core Updates, P2Bus-Analyzer or the demo functionality";
             message_no_Adapter = "No RenveNix-Device connected. " + Environment.NewLine +
                                 "Available devices: Pioneer, Royal, Mercury, Champion, Competition, Cockpit, Professional, iGyro SRS, Source.\n" +
@@ -423,7 +424,7 @@ namespace TorbeTec
                                 "- Sie können das Diagramm mit der Wiedergabetaste wiedergeben. Die Wiedergabegeschwindigkeit kann mit dem Wiedergabeschieberegler eingestellt werden. \n" +
                                 "- Sie können die Timeline mithilfe des X-Achsen-Schiebereglers schnell vorwärts und rückwärts verschieben.";
             message_alarm_press = "Stellen Sie einen Druckschwellenwert für den Alarm ein.";
-            message_alarm_rpm = "Stellen Sie einen Temperaturschwellenwert für den Alarm ein.";
+            message_alarm_rpm = "Stellen Sie einen Drehzahlschwellenwert für den Alarm ein.";
             message_address_sensor = "Wählen Sie Adressen für geeignete Sensoren. \n" +
                                     "Wenn der Sensor nicht verwendet wird, lassen Sie die Adresse leer.";
             message_alarm_temperature = "Jeder Sensor kann eine Alarmschwelle haben. Wählen Sie einen geeigneten Wert für einen bestimmten Sensor. \n" +
@@ -533,6 +534,7 @@ namespace TorbeTec
             message_version_corrupted = "beschädigt";
             message_unit_corrupted = " RETTUNGSMODUS";
             message_update_initiated = "Bitte entfernen Sie das USB Kabel und starten das Gerät neu!";
+            demomode = "Demo-Modus: Es ist kein Gerät angeschlossen, daher wird kein Update durchgeführt.";
             message_no_adapter = "Das RenveNix-Terminal konnte keinen gültigen USB-Adapter erkennen. Sie können das Terminal starten um Core Updates, den P²Bus - Analyzer oder die Demo Funktionalität zu nutzen";
             message_no_Adapter = "Kein RenveNix Gerät angeschlossen. " + Environment.NewLine +
                                 "Verfügbare Geräte: Pioneer, Royal, Mercury, Champion, Competition, Cockpit, Professional, iGyro SRS, Source.\n" +

@@ -119,6 +119,7 @@ namespace TorbeTec
             this.tg = tg;
             this.tg.Event += TargetEventHandler;
             this.tg.ConnectTo(71, new GuiConnector.CSlider(slider_picker));
+            init_controls();
         }
 
         protected MercuryServoMatching(Terminal mainWindow)

@@ -80,12 +80,15 @@ namespace TorbeTec
             tg.ConnectTo(35, new GuiConnector.CRadioButton(rdbtn_x2, 2));
             GuiConnector.SliderMouseUp sliderMouseUp = new GuiConnector.SliderMouseUp(slider_address_rpm);
             // Slider position 0 is passed on as 255, and any other position as itself: 0 gives
-            // 255, 7 gives 7. The value label shows "--" for position 0.
+            // 255, 7 gives 7; a device value of 255 shows as position 0. The value label shows
+            // "--" for position 0.
             sliderMouseUp.SliderValueToValue = delegate (int value) { return (value == 0 ? 255 : value); };
+            sliderMouseUp.ValueToSliderValue = delegate (int value) { return (value == 255 ? 0 : value); };
             tg.ConnectTo(11, sliderMouseUp);
             sliderMouseUp = new GuiConnector.SliderMouseUp(slider_address_futabaslot);
             // Same 0-to-255 mapping as the address slider, over the slot range 0 to 31.
             sliderMouseUp.SliderValueToValue = delegate (int value) { return (value == 0 ? 255 : value); };
+            sliderMouseUp.ValueToSliderValue = delegate (int value) { return (value == 255 ? 0 : value); };
             tg.ConnectTo(30, sliderMouseUp);
             tg.ConnectTo(40, new GuiConnector.SliderMouseUp(slider_rpmalarm));
         }

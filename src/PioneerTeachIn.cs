@@ -388,10 +388,10 @@ namespace TorbeTec {
 					sticker_mode = false;
 					btn_teachsave.Enabled = true;
 					stick = 1;
-					message_stick = stick_elevator_down;
+					message_stick = stick_aileron_right;
 					lbl_status_stick.Text = message_stick;
 					lbl_status_stick.ForeColor = System.Drawing.Color.Green;
-					stick_image.Image = Properties.Resources.Stick_Move_Up;
+					stick_image.Image = Properties.Resources.Stick_Move_Right;
 				} else {
 					btn_start_teach.Text = "Start";
 					sticker_mode = false;

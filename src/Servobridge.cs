@@ -105,6 +105,15 @@ namespace TorbeTec
 
             slider_trip_current_1.ValueChanged += slider_trip_current_1_ValueChanged;
             slider_trip_current_2.ValueChanged += slider_trip_current_2_ValueChanged;
+
+            pn_ChannelOutput.MouseHover += PanelChannelOutput_MouseHover;
+            pn_ChannelOutput.MouseLeave += PanelChannelOutput_MouseLeave;
+            pn_ServoTemplate.MouseHover += PanelServoTemplate_MouseHover;
+            pn_ServoTemplate.MouseLeave += PanelServoTemplate_MouseLeave;
+            pn_Fuse.MouseHover += PanelFuse_MouseHover;
+            pn_Fuse.MouseLeave += PanelFuse_MouseLeave;
+            pn_SBusStartSlot.MouseHover += PanelSBusStartSlot_MouseHover;
+            pn_SBusStartSlot.MouseLeave += PanelSBusStartSlot_MouseLeave;
         }
 
         private void PanelChannelOutput_MouseHover(object sender, EventArgs e)

@@ -208,7 +208,7 @@ namespace TorbeTec
             0,
             0});
             this.slider_address_capbat1.Minimum = new decimal(new int[] {
-            1,
+            0,
             0,
             0,
             0});
@@ -287,7 +287,7 @@ namespace TorbeTec
             0,
             0});
             this.slider_address_vbat2.Minimum = new decimal(new int[] {
-            1,
+            0,
             0,
             0,
             0});
@@ -366,7 +366,7 @@ namespace TorbeTec
             0,
             0});
             this.slider_address_capbat2.Minimum = new decimal(new int[] {
-            1,
+            0,
             0,
             0,
             0});
@@ -445,7 +445,7 @@ namespace TorbeTec
             0,
             0});
             this.slider_address_vbat1.Minimum = new decimal(new int[] {
-            1,
+            0,
             0,
             0,
             0});

@@ -524,6 +524,7 @@ namespace TorbeTec
             loc.UpdateThreadCurrentUICulture();
 
             btn_back.Text = "Back to selection";
+            DemoLabel.Text = "No USB Adapter";
 
             StopAbfrage();
 
@@ -542,6 +543,7 @@ namespace TorbeTec
             loc.UpdateThreadCurrentUICulture();
 
             btn_back.Text = "Zurück zur Auswahl";
+            DemoLabel.Text = "Kein USB-Adapter";
 
             StopAbfrage();
 
