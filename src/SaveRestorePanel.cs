@@ -23,7 +23,7 @@ namespace TorbeTec {
             switch (Localisierung.language) {
                 case "D":
                     btn_save.Text = "Einstellungen speichern";
-                    btn_restore.Text = "Eintellungen wiederherstellen";
+                    btn_restore.Text = "Einstellungen wiederherstellen";
                     break;
 
                 case "E":
@@ -58,6 +58,40 @@ namespace TorbeTec {
         private void saving() {
             Helper.speichern = true;
             root.GetSerialPort().SendString("m");
+        }
+
+        private System.Collections.Generic.List<byte> saveDump = new System.Collections.Generic.List<byte>();
+
+        /// <summary>
+        /// Receives the device's answer to "m" while Helper.speichern is set. The device sends its
+        /// settings in the form restore sends them back: START, the header line after 'f_' or
+        /// 'v_', 5-byte records (hi, lo, value, CR, LF), the closing value with CR LF, then STOP.
+        /// Once STOP has arrived the dump is written to the saved folder as a .pbm file in the
+        /// form Daten_parsen_und_zu_DUT_senden reads: the header line, then one "dddd;ddd" line per
+        /// record and a last line carrying the closing value.
+        /// </summary>
+        internal void Daten_empfangen(byte[] data) {
+            saveDump.AddRange(data);
+            byte[] dump = saveDump.ToArray();
+            string text = System.Text.Encoding.ASCII.GetString(dump);
+            if (!text.EndsWith("STOP\r\n"))
+                return;
+
+            int header = text.IndexOf("START\r\n") + 9;
+            int records = text.IndexOf('\r', header) + 2;
+            System.Text.StringBuilder file = new System.Text.StringBuilder();
+            file.Append(text, header, records - 2 - header).Append("\r\n");
+            for (int i = records; i + 5 <= dump.Length - 9; i += 5)
+                file.AppendFormat("{0:0000};{1:000}\r\n", dump[i] * 256 + dump[i + 1], dump[i + 2]);
+            file.AppendFormat("{0:0000};{1:000}\r\n", 0, dump[dump.Length - 9]);
+
+            if (Directory.Exists(Environment.CurrentDirectory + "\\saved") == false)
+                Directory.CreateDirectory(Environment.CurrentDirectory + "\\saved");
+            File.WriteAllText(Environment.CurrentDirectory + "\\saved\\" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".pbm", file.ToString());
+
+            saveDump.Clear();
+            Helper.speichern = false;
+            set_save_status_visible(true);
         }
 
         private void Daten_parsen_und_zu_DUT_senden(byte[] inByte) {
@@ -177,6 +211,7 @@ namespace TorbeTec {
                 saveStatusPanel.Visible = true;
                 Helper.sarePanelObject = this;
                 Helper.speichern = true;
+                this.root.GetSerialPort().Open();
                 this.root.GetSerialPort().SendString("m");
             }
         }
@@ -214,6 +249,7 @@ namespace TorbeTec {
                     fileread = System.IO.File.ReadAllBytes(dlg_open.FileName);
 
                     if (fileread != null) {
+                        this.root.GetSerialPort().Open();
                         Daten_parsen_und_zu_DUT_senden(fileread);
                         Console.WriteLine("OK - Datei geladen");
                     }

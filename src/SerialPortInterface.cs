@@ -220,7 +220,12 @@ namespace TorbeTec
             {
                 port.Read(data, 0, bytesToRead);
 
-                if (target != null && data.Length != 0)
+                // While settings are being saved, the device's dump goes to the save page.
+                if (Helper.speichern && Helper.sarePanelObject != null && data.Length != 0)
+                {
+                    Helper.sarePanelObject.Daten_empfangen(data);
+                }
+                else if (target != null && data.Length != 0)
                 {
                     target.parse(data);
                 }
