@@ -29,7 +29,6 @@ namespace TorbeTec
             {
                 IsBalloon = true;
                 ShowAlways = true;
-                ForeColor = BackColor;
             }
 
             public string Title
@@ -309,7 +308,7 @@ namespace TorbeTec
                         , AnalyzerParser.GraphData[source_num][source_idx], (IWin32Window)sender, new Point(point.X, point.Y - 70));
                 }
              }
-             else // same sensor and index (almost same because of cursor shaking)
+             else if (source_num >= 0) // same sensor and index (almost same because of cursor shaking); -1 means no sample under the cursor
              {
                 frame_value_info.MoveTo(point.X, point.Y - 70);
              }
@@ -344,7 +343,7 @@ namespace TorbeTec
         {
 
             // Nine colours cycle dark blue, green and red. Btn_run_graph_Click allows at most
-            // eight sensors, so GraphColor[i] stays in range.
+            // five sensors, so GraphColor[i] stays in range.
             Color[] GraphColor = new Color[] { Color.DarkBlue, Color.DarkGreen, Color.DarkRed, Color.DarkBlue,
                 Color.DarkGreen, Color.DarkRed, Color.DarkBlue, Color.DarkGreen, Color.DarkRed};
 
@@ -822,8 +821,8 @@ namespace TorbeTec
                 }
                 if (sensorsList.Count > 0)
                 {
-                    // At most eight sensors are plotted; nine or more discard the whole selection.
-                    if (sensorsList.Count < 9)
+                    // At most five sensors are plotted; six or more discard the whole selection.
+                    if (sensorsList.Count < 6)
                     {
                         btn_run_graph_panel.Visible = false;
                         btn_run_graph.Visible = false;
