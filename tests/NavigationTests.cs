@@ -20,6 +20,48 @@ namespace TorbeTec.Tests
             return TestEnvironment.Pages.OfType<T>().Single();
         }
 
+        internal static void Click(Control button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        private static Control Back()
+        {
+            typeof(Terminal).GetMethod("Btn_back_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(TestEnvironment.Terminal, new object[] { null, null });
+            return TestEnvironment.Pages.OfType<CategoryPanel>().Single().Controls[0];
+        }
+
+        [Fact]
+        public void CategoryPageReachesEveryPageAndBackReturns()
+        {
+            Program.demo_flag = true;
+            Type[][] entries =
+            {
+                new[] { typeof(CategoryRenvenix), typeof(RenveNixInstructions) },
+                new[] { typeof(CategoryGyro), typeof(GyroInstructions) },
+                new[] { typeof(CategoryAccessories), typeof(AccessoriesInstructions) },
+                new[] { typeof(SaveRestorePanel) },
+                new[] { typeof(CoreMenu) },
+                new[] { typeof(AtomMenu) },
+                new[] { typeof(CategoryReceiver), typeof(RenveNixInstructions) },
+            };
+            for (int i = 0; i < entries.Length; i++)
+            {
+                Click(Back().Controls[i]);
+                Assert.Equal(entries[i], TestEnvironment.Pages.Select(page => page.GetType()).ToArray());
+            }
+
+            Click(TestEnvironment.Pages[0].Controls.OfType<Button>().Single(button => button.Text == "Atom Update"));
+            Assert.IsType<AtomUpdatePanel>(TestEnvironment.Pages.Single());
+
+            Click(Back().Controls[0]);
+            Click(TestEnvironment.Pages[0].Controls.Find("btn_menu_MercurySRS", true)[0]);
+            WaitForPage<Mercury>();
+
+            Click(Back().Controls[7]);
+            Application.OpenForms.OfType<Analyzer>().Single().Close();
+        }
+
         [Fact]
         public void AccessoryPageWaitsThroughUpdaterEventsUntilConnected()
         {
