@@ -225,6 +225,7 @@ namespace TorbeTec
             message_alarm_temperature = "Each sensor may have an alarm threshold. Choose the appropriate value for a given sensor.\n" +
                                         "If the sensor is not used, then leave the value blank.";
             message_mess_system = "Choose a metric system.";
+            message_alarm_press = "Setup a pressure threshold for alarm.";
             message_address = "Choose the address of the channel for the appropriate function.";
             message_alarm_voltage = "Setup voltage threshold for alarm.";
             message_wingtype = "If the iGyro3e is installed in a model with a delta wing or V-tail, \n" +

@@ -7,11 +7,11 @@ namespace TorbeTec
     {
 
         private Terminal root;
-        private Tg_iGyroSat tg;
+        private Target tg;
         protected bool search;
 
 
-        public iGyroSat(Terminal mainwindow, Tg_iGyroSat tg)
+        public iGyroSat(Terminal mainwindow, Target tg)
             : this(mainwindow)
         {
             this.tg = tg;
@@ -291,7 +291,7 @@ namespace TorbeTec
         private System.ComponentModel.IContainer components;
         private A1Panel btn_start_panel;
         private ePOSOne.btnProduct.Button_WOC btn_start;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Label lbl_instructions;
+        protected System.Windows.Forms.PictureBox pictureBox1;
+        protected System.Windows.Forms.Label lbl_instructions;
     }
 }

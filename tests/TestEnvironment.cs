@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using TorbeTec;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TorbeTec.Tests
 {
     /// <summary>
