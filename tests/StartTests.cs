@@ -10,7 +10,7 @@ namespace TorbeTec.Tests
         {
             Terminal terminal = TestEnvironment.Terminal;
 
-            Assert.IsType<CategoryPanel>(TestEnvironment.Pages.Single());
+            Assert.IsType<CategoryPanel>(TestEnvironment.StartPages.Single());
             Assert.StartsWith("V 3.", terminal.Controls.Find("lbl_TerminalVersion", true)[0].Text);
         }
     }

@@ -33,10 +33,15 @@ namespace TorbeTec.Tests
                     Localisierung loc = new Localisierung();
                     loc.lokalisiere();
                     terminal = new Terminal(loc);
+                    StartPages = Pages;
+                    terminal.Show();
                 }
                 return terminal;
             }
         }
+
+        /// <summary>The pages the main window showed when it was built.</summary>
+        internal static Control[] StartPages;
 
         /// <summary>The pages shown in the main window's middle container.</summary>
         internal static Control[] Pages
