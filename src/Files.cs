@@ -121,7 +121,7 @@ namespace TorbeTec
             bool ping = false;
             try
             {
-                String host = "8.8.8.8";
+                String host = Environment.GetEnvironmentVariable("RENVENIX_PING_HOST") ?? "8.8.8.8";
                 byte[] buffer = new byte[32];
                 int timeout = 1000;
                 PingOptions pingOptions = new PingOptions();

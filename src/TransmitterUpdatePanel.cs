@@ -148,6 +148,7 @@ namespace TorbeTec
             cb_UpdateSource.SelectedIndex = 0;
             cb_UpdateSource.Visible = true;
             cmbBox_sticks.Items.Clear();
+            lstDriveName.Clear();
             // Only ready removable drives are listed. The shown text is root plus volume label,
             // e.g. "E:\" and "STICK" give "E:\STICK".
             foreach (DriveInfo d in System.IO.DriveInfo.GetDrives())
@@ -365,6 +366,9 @@ namespace TorbeTec
                 formatCircle.Visible = false;
                 lbl_format.Visible = false;
                 btn_mountUSB.Visible = true;
+                btn_mountUSB_panel.Visible = true;
+                cb_UpdateSource.Enabled = true;
+                cmbBox_sticks.Enabled = true;
                 cmbBox_sticks.Visible = false;
                 lbl_availableUSB.Visible = false;
             }));
@@ -465,6 +469,10 @@ namespace TorbeTec
             bool res = true;
             Php_connection php_connection = new Php_connection();
             string files = php_connection.Execute_via_php("multipleData", src_folder_full_name);
+            if (files == null)
+            {
+                return false;
+            }
 
             // The server joins entry names with "EOP". Empty pieces are dropped, so an empty
             // listing downloads nothing and returns true.
@@ -572,7 +580,7 @@ namespace TorbeTec
                 SourceFolderName = lstSourceName[cb_UpdateSource.SelectedIndex].SrcFolderName;
             }));
          
-            bool res = FolderDownload(SourceFolderName, DstFolderName, "Core", lbl_format);
+            bool res = FolderDownload(SourceFolderName, DstFolderName, TxName, lbl_format);
 
 
             this.Invoke((MethodInvoker)(() =>

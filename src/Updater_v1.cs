@@ -33,7 +33,7 @@ namespace TorbeTec
         public override bool CheckUpdateFile (byte[] byte_buffer)
         {
             bool result = false;
-            if (byte_buffer.Length >= 13)
+            if (byte_buffer != null && byte_buffer.Length >= 14)
             {
                 int TgID = GetTargetIDFromFile(byte_buffer);
                 int HwV = GetHwVersionFromFile(byte_buffer);
