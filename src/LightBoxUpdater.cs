@@ -35,13 +35,8 @@ namespace TorbeTec
                 // Проверяем, в каком мы режиме: пользовательском или в бутлоадере
                 if (FwV != 0x00013C42)
                 {
-                    // нужно обязательно привести FwV к стандарту!!!
-                    FwV = ((FwV / 256 / 256) % 256) + ((FwV / 256) % 256) * 10 + (FwV % 256) * 100;
-
                     // Режим пользователя
                     TargetInterfaceSetApplicationMode();
-                    // Before this call, FwV is repacked as high + mid × 10 + low × 100. For
-                    // example, 0x010203 gives 1 + 20 + 300 = 321.
                     target.OnFwVersionReceived(FwV);
                 }
                 else

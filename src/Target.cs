@@ -52,10 +52,10 @@ namespace TorbeTec
         }
 
         /// <summary>
-        /// Each subclass assigns this. FindValue, DisconnectAllConnectors and OnValueChanged search
-        /// it directly.
+        /// Each subclass with values assigns this. FindValue, DisconnectAllConnectors and
+        /// OnValueChanged search it directly, so it starts empty rather than null.
         /// </summary>
-        protected CValue[] values;
+        protected CValue[] values = new CValue[0];
         public class CValue
         {
             public delegate void OnReceived(int new_value);

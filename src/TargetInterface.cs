@@ -372,9 +372,9 @@ namespace TorbeTec
         {
             int delLength = 0;
             delLength = GetEchoLength(rxdat);
-            // Needs six frame bytes after the echo. Shorter input is ignored without setting
-            // responseCorrupted, and extra bytes are ignored.
-            if (rxdat.Length >= delLength + 6)
+            // Each six frame bytes after the echo are parsed as one frame. A shorter rest is ignored
+            // without setting responseCorrupted.
+            for (; rxdat.Length >= delLength + 6; delLength += 6)
             {
                 byte[] array = new byte[rxdat.Length - delLength];
                 Array.Copy(rxdat, delLength, array, 0, array.Length);

@@ -270,26 +270,23 @@ namespace TorbeTec
 					available = (UART_InBuffer_InPointer + 2048 - UART_InBuffer_OutPointer) % 2048;
 				}
 				// Info frame: the CmdGetInfo byte, fixed marker bytes at offsets 1, 2, 5, 6, 9 and
-				// 10, and CR LF at 14 and 15. Sixteen bytes are consumed whether or not the
-				// pattern matches.
-				if (available >= 16 && CmdGetInfo != 0)
+				// 10, and CR LF at 14 and 15. Sixteen bytes are consumed only when the pattern
+				// matches; otherwise the bytes are parsed as value frames.
+				if (available >= 16 && CmdGetInfo != 0 && UART_InBuffer[UART_InBuffer_OutPointer] % 256 == CmdGetInfo && UART_InBuffer[(UART_InBuffer_OutPointer + 1) % 2048] % 256 == 95 && UART_InBuffer[(UART_InBuffer_OutPointer + 2) % 2048] % 256 == 84 && UART_InBuffer[(UART_InBuffer_OutPointer + 5) % 2048] % 256 == 95 && UART_InBuffer[(UART_InBuffer_OutPointer + 6) % 2048] % 256 == 72 && UART_InBuffer[(UART_InBuffer_OutPointer + 9) % 2048] % 256 == 95 && UART_InBuffer[(UART_InBuffer_OutPointer + 10) % 2048] % 256 == 83 && UART_InBuffer[(UART_InBuffer_OutPointer + 14) % 2048] % 256 == 13 && UART_InBuffer[(UART_InBuffer_OutPointer + 15) % 2048] % 256 == 10)
 				{
-					if (UART_InBuffer[UART_InBuffer_OutPointer] % 256 == CmdGetInfo && UART_InBuffer[UART_InBuffer_OutPointer + 1] % 256 == 95 && UART_InBuffer[UART_InBuffer_OutPointer + 2] % 256 == 84 && UART_InBuffer[UART_InBuffer_OutPointer + 5] % 256 == 95 && UART_InBuffer[UART_InBuffer_OutPointer + 6] % 256 == 72 && UART_InBuffer[UART_InBuffer_OutPointer + 9] % 256 == 95 && UART_InBuffer[UART_InBuffer_OutPointer + 10] % 256 == 83 && UART_InBuffer[UART_InBuffer_OutPointer + 14] % 256 == 13 && UART_InBuffer[UART_InBuffer_OutPointer + 15] % 256 == 10)
-					{
-						// Each field is a series of digit bytes offset by 48, lowest digit first,
-						// with each step weighted by 256. For example, bytes '2' and '1' at
-						// offsets 3 and 4 give targetId = 1*256 + 2 = 258.
-						int targetId = (UART_InBuffer[UART_InBuffer_OutPointer + 4] % 256 - 48) * 256;
-						targetId += UART_InBuffer[UART_InBuffer_OutPointer + 3] % 256 - 48;
-						int hwVersion = (UART_InBuffer[UART_InBuffer_OutPointer + 8] % 256 - 48) * 256;
-						hwVersion += UART_InBuffer[UART_InBuffer_OutPointer + 7] % 256 - 48;
-						// Three digits, so '3', '2', '1' at offsets 11 to 13 give 1*65536 + 2*256
-						// + 3 = 66051.
-						int fwVersion = (UART_InBuffer[UART_InBuffer_OutPointer + 13] % 256 - 48) * 256 * 256;
-						fwVersion += (UART_InBuffer[UART_InBuffer_OutPointer + 12] % 256 - 48) * 256;
-						fwVersion += UART_InBuffer[UART_InBuffer_OutPointer + 11] % 256 - 48;
-						OnDeviceInfoReceived(targetId, hwVersion, fwVersion);
-					}
+					// Each field is a series of digit bytes offset by 48, lowest digit first,
+					// with each step weighted by 256. For example, bytes '2' and '1' at
+					// offsets 3 and 4 give targetId = 1*256 + 2 = 258.
+					int targetId = (UART_InBuffer[(UART_InBuffer_OutPointer + 4) % 2048] % 256 - 48) * 256;
+					targetId += UART_InBuffer[(UART_InBuffer_OutPointer + 3) % 2048] % 256 - 48;
+					int hwVersion = (UART_InBuffer[(UART_InBuffer_OutPointer + 8) % 2048] % 256 - 48) * 256;
+					hwVersion += UART_InBuffer[(UART_InBuffer_OutPointer + 7) % 2048] % 256 - 48;
+					// Three digits, so '3', '2', '1' at offsets 11 to 13 give 1*65536 + 2*256
+					// + 3 = 66051.
+					int fwVersion = (UART_InBuffer[(UART_InBuffer_OutPointer + 13) % 2048] % 256 - 48) * 256 * 256;
+					fwVersion += (UART_InBuffer[(UART_InBuffer_OutPointer + 12) % 2048] % 256 - 48) * 256;
+					fwVersion += UART_InBuffer[(UART_InBuffer_OutPointer + 11) % 2048] % 256 - 48;
+					OnDeviceInfoReceived(targetId, hwVersion, fwVersion);
 					UART_InBuffer_OutPointer = (UART_InBuffer_OutPointer + 16) % 2048;
 				}
 				else if (available >= 6)
@@ -320,10 +317,9 @@ namespace TorbeTec
 						{
 							while (UART_InBuffer_OutPointer < UART_InBuffer_InPointer)
 							{
-								// A frame found this way is stepped over, not delivered.
-								if (UART_InBuffer[UART_InBuffer_OutPointer] % 256 + UART_InBuffer[(UART_InBuffer_OutPointer + 1) % 2048] % 256 + UART_InBuffer[(UART_InBuffer_OutPointer + 2) % 2048] % 256 == UART_InBuffer[(UART_InBuffer_OutPointer + 3) % 2048] % 256 && UART_InBuffer[(UART_InBuffer_OutPointer + 4) % 2048] == 13 && UART_InBuffer[(UART_InBuffer_OutPointer + 5) % 2048] == 10)
+								// A frame found this way is left for the next pass to deliver.
+								if ((UART_InBuffer[UART_InBuffer_OutPointer] % 256 + UART_InBuffer[(UART_InBuffer_OutPointer + 1) % 2048] % 256 + UART_InBuffer[(UART_InBuffer_OutPointer + 2) % 2048] % 256) % 256 == UART_InBuffer[(UART_InBuffer_OutPointer + 3) % 2048] % 256 && UART_InBuffer[(UART_InBuffer_OutPointer + 4) % 2048] == 13 && UART_InBuffer[(UART_InBuffer_OutPointer + 5) % 2048] == 10)
 								{
-									UART_InBuffer_OutPointer = (UART_InBuffer_OutPointer + 6) % 2048;
 									break;
 								}
 								UART_InBuffer_OutPointer = (UART_InBuffer_OutPointer + 1) % 2048;

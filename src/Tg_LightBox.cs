@@ -161,8 +161,7 @@ namespace TorbeTec
         {
             // проверка режима бутлоадер/обычный
             Debug.WriteLine("Firmware version: {0}", value);
-            // The updater never passes this marker, because its repacked version is at most 255 +
-            // 2550 + 25500 = 28305, well below 0x00013C42. The marker can only arrive through
+            // The updater checks this marker itself and never passes it. It can only arrive through
             // OnValueReceived at address FwVersion. On the marker, the interface switches to
             // bootloader and the updater takes over; the base never sees the value.
             if (value == 0x00013C42)

@@ -94,9 +94,6 @@ namespace TorbeTec
                 // application version.
                 if (FwV != 80946)
                 {
-                    // Packs three bytes into one decimal number as high + mid*10 + low*100. For
-                    // example, 66051 has bytes 1, 2, 3, giving 1 + 20 + 300 = 321.
-                    FwV = (FwV / 256 / 256) % 256 + ((FwV / 256) % 256) * 10 + (FwV % 256) * 100;
                     TargetInterfaceSetApplicationMode();
                     target.OnFwVersionReceived(FwV);
                 }else

@@ -74,8 +74,6 @@ namespace TorbeTec
 				target.OnHwVersionReceived(HwV);
 				if (FwV != 80946)
 				{
-					// Turns the bytes into decimal digits: 0x010203 gives 1 + 2*10 + 3*100 = 321.
-					FwV = FwV / 256 / 256 % 256 + FwV / 256 % 256 * 10 + FwV % 256 * 100;
 					TargetInterfaceSetApplicationMode();
 					target.OnFwVersionReceived(FwV);
 				}

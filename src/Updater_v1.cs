@@ -257,9 +257,9 @@ namespace TorbeTec
                     {
                         row_index++;
                         retry_count = 5;
-                        // ((rows done * 100) + 1) / RowsCount. Example: with 3 rows this gives 33,
-                        // 67 and 100. With zero rows the loop never runs, so there is no division.
-                        int percent = ((row_index * 100) + 1) / RowsCount;
+                        // Rows done * 100 / RowsCount, rounded: 3 rows give 33, 67 and 100, one row
+                        // gives 100. With zero rows the loop never runs, so there is no division.
+                        int percent = ((row_index * 100) + RowsCount / 2) / RowsCount;
                         if (Progress != percent)
                         {
                             Progress = percent;

@@ -30,9 +30,6 @@ namespace TorbeTec {
         // In bootloader mode only the interface mode is set, and OnFwVersionReceived is not
         // called.
         if(FwV != 80946) {
-          // Bytes from high to low weigh 1, 10 and 100: raw 66048 (0x010200) gives 1 + 20 + 0 =
-          // 21.
-          FwV = (FwV / 256 / 256 % 256) + (FwV / 256 % 256) * 10 + (FwV % 256) * 100;
           TargetInterfaceSetApplicationMode();
           target.OnFwVersionReceived(FwV);
         }

@@ -29,8 +29,6 @@ namespace TorbeTec {
       {
         target.OnHwVersionReceived(HwV);
         if(FwV != 80946) {
-          // Bytes from high to low weigh 1, 10 and 100: raw 66048 (0x010200) gives 21.
-          FwV = (FwV / 256 / 256 % 256) + (FwV / 256 % 256) * 10 + (FwV % 256) * 100;
           TargetInterfaceSetApplicationMode();
           target.OnFwVersionReceived(FwV);
         }
