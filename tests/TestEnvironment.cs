@@ -20,6 +20,7 @@ namespace TorbeTec.Tests
         {
             get
             {
+                lock (typeof(TestEnvironment))
                 if (terminal == null)
                 {
                     string registry = Path.Combine(Path.GetTempPath(), "renvenix-registry-" + Guid.NewGuid());
