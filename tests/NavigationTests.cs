@@ -51,6 +51,7 @@ namespace TorbeTec.Tests
                 Assert.Equal(entries[i], TestEnvironment.Pages.Select(page => page.GetType()).ToArray());
             }
 
+            Click(Back().Controls[5]);
             Click(TestEnvironment.Pages[0].Controls.OfType<Button>().Single(button => button.Text == "Atom Update"));
             Assert.IsType<AtomUpdatePanel>(TestEnvironment.Pages.Single());
 
