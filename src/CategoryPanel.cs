@@ -34,7 +34,11 @@ namespace TorbeTec
             AddButton(1, "iGyro", Resources.iGyro_3e_small, Terminal.menu_igyro_available, root.Btn_CategoryGyro_Click);
             AddButton(2, english ? "Accessories" : "Zubehör", Resources.PBS_V60_small, Terminal.menu_accessories_available, root.Btn_CategoryAccessories_Click);
             AddButton(3, english ? "Save / Restore" : "Sichern / Wiederherstellen", Resources.pbs_updater_icon_success_aktiv, Terminal.menu_save_restore_available,
-                (s, e) => root.ChangeWindow(new SaveRestorePanel(root), null));
+                (s, e) =>
+                {
+                    Terminal.FillPanelName(english ? "Save / Restore" : "Sichern / Wiederherstellen");
+                    root.ChangeWindow(new SaveRestorePanel(root), null);
+                });
             AddButton(4, "Core Update", Resources.Core, Terminal.menu_core_update_available,
                 (s, e) => root.ChangeWindow(new CoreMenu(root), null));
             AddButton(5, "Atom Update", Resources.Atom, Terminal.menu_atom_update_available,
