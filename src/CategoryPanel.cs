@@ -54,10 +54,17 @@ namespace TorbeTec
                 (s, e) => new Analyzer().Show());
         }
 
-        /// <summary>
-        /// Adds a category button in the style of the device buttons, four to a row.
-        /// </summary>
         private void AddButton(int index, string text, Image image, bool enabled, EventHandler click)
+        {
+            Button button = NewMenuButton(index, text, image, click);
+            button.Enabled = enabled;
+            panel1.Controls.Add(button);
+        }
+
+        /// <summary>
+        /// A menu button in the style of the device buttons, four to a row.
+        /// </summary>
+        internal static Button NewMenuButton(int index, string text, Image image, EventHandler click)
         {
             Button button = new Button();
             button.Cursor = Cursors.Hand;
@@ -74,9 +81,8 @@ namespace TorbeTec
             button.Size = new Size(150, 162);
             button.Text = text;
             button.TextAlign = ContentAlignment.BottomCenter;
-            button.Enabled = enabled;
             button.Click += click;
-            panel1.Controls.Add(button);
+            return button;
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace TorbeTec
@@ -32,22 +31,8 @@ namespace TorbeTec
             for (int i = 0; i < receivers.Length; i++)
             {
                 Func<Target> create = receivers[i].Item2;
-                Button button = new Button();
-                button.Cursor = Cursors.Hand;
-                button.FlatAppearance.BorderColor = Color.White;
-                button.FlatAppearance.BorderSize = 0;
-                button.FlatAppearance.MouseOverBackColor = Color.FromArgb(212, 224, 236);
-                button.FlatStyle = FlatStyle.Flat;
-                button.Font = new Font("Roboto Medium", 11F);
-                button.ForeColor = Color.FromArgb(0, 64, 137);
-                button.Image = Target.GetImage(receivers[i].Item1);
-                button.ImageAlign = ContentAlignment.TopCenter;
-                button.Location = new Point(14 + (i % 4) * 165, 9 + (i / 4) * 178);
-                button.Size = new Size(150, 162);
-                button.Text = Target.GetName(receivers[i].Item1);
-                button.TextAlign = ContentAlignment.BottomCenter;
-                button.Click += (s, e) => Connect(create());
-                Controls.Add(button);
+                Controls.Add(CategoryPanel.NewMenuButton(i, Target.GetName(receivers[i].Item1), Target.GetImage(receivers[i].Item1),
+                    (s, e) => Connect(create())));
             }
         }
     }

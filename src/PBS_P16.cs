@@ -32,8 +32,8 @@ namespace TorbeTec
             tg.ConnectTo((int)Tg_PBS_P16.Address.MeasurementSys, new CRadioButton(rdbtn_metric, (int)Tg_PBS_P16.MeasurementSys.Metric));
             tg.ConnectTo((int)Tg_PBS_P16.Address.MeasurementSys, new CRadioButton(rdbtn_imperial, (int)Tg_PBS_P16.MeasurementSys.Imperial));
 
-            tg.ConnectTo((int)Tg_PBS_P16.Address.PressureAddress, NoAddressSlider(slider_address_pressure));
-            tg.ConnectTo((int)Tg_PBS_P16.Address.FutabaSlot, NoAddressSlider(slider_address_futabaslot));
+            tg.ConnectTo((int)Tg_PBS_P16.Address.PressureAddress, PbsDesigner.NoAddressSlider(slider_address_pressure));
+            tg.ConnectTo((int)Tg_PBS_P16.Address.FutabaSlot, PbsDesigner.NoAddressSlider(slider_address_futabaslot));
             //B: Set Scale Thumbposition only up-on mouse-up
             tg.ConnectTo((int)Tg_PBS_P16.Address.PressureAlarm, new SliderMouseUp(slider_pressalarm));
         }
@@ -82,40 +82,21 @@ namespace TorbeTec
             slider_pressalarm.ValueChanged += slider_pressalarm_ValueChanged;
 
             // Mouse Panel Tooltip
-            TXSystemPanel.MouseHover += delegate { ShowTooltip(TXSystemPanel, lbl_txsystem, Localisierung.message_tx_system); };
+            TXSystemPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, TXSystemPanel, lbl_txsystem, Localisierung.message_tx_system); };
             TXSystemPanel.MouseLeave += delegate { tooltip.Hide(TXSystemPanel); };
-            MessSystemPanel.MouseHover += delegate { ShowTooltip(MessSystemPanel, lbl_messsystem, Localisierung.message_mess_system); };
+            MessSystemPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, MessSystemPanel, lbl_messsystem, Localisierung.message_mess_system); };
             MessSystemPanel.MouseLeave += delegate { tooltip.Hide(MessSystemPanel); };
-            AdressConfigPanel.MouseHover += delegate { ShowTooltip(AdressConfigPanel, lbl_address, Localisierung.message_address); };
+            AdressConfigPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, AdressConfigPanel, lbl_address, Localisierung.message_address); };
             AdressConfigPanel.MouseLeave += delegate { tooltip.Hide(AdressConfigPanel); };
-            FutabaSlotPanel.MouseHover += delegate { ShowTooltip(FutabaSlotPanel, lbl_futabaslot, Localisierung.message_futaba_slot); };
+            FutabaSlotPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, FutabaSlotPanel, lbl_futabaslot, Localisierung.message_futaba_slot); };
             FutabaSlotPanel.MouseLeave += delegate { tooltip.Hide(FutabaSlotPanel); };
-            AlarmConfigPanel.MouseHover += delegate { ShowTooltip(AlarmConfigPanel, lbl_pressalarm, Localisierung.message_alarm_press); };
+            AlarmConfigPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, AlarmConfigPanel, lbl_pressalarm, Localisierung.message_alarm_press); };
             AlarmConfigPanel.MouseLeave += delegate { tooltip.Hide(AlarmConfigPanel); };
         }
 
         #endregion Constructors
 
         #region Methods
-
-        /// <summary>
-        /// Slider position 0 is sent to the device as 255 ("no address"), every other position
-        /// unchanged; a device value of 255 puts the thumb back at 0.
-        /// </summary>
-        static SliderMouseUp NoAddressSlider(ColorSlider.ColorSlider slider)
-        {
-            SliderMouseUp sliderMouseUp = new SliderMouseUp(slider);
-            sliderMouseUp.SliderValueToValue = delegate (int value) { return value == 0 ? 255 : value; };
-            sliderMouseUp.ValueToSliderValue = delegate (int value) { return value == 255 ? 0 : value; };
-            return sliderMouseUp;
-        }
-
-        void ShowTooltip(A1Panel panel, Label title, string text)
-        {
-            tooltip.IsBalloon = true;
-            tooltip.ToolTipTitle = title.Text;
-            tooltip.Show(text, panel, panel.PointToClient(Control.MousePosition).X, panel.PointToClient(Control.MousePosition).Y - 100);
-        }
 
         //Change Radiobtn//
         private void rdbtn_TeleSys_CheckedChanged(object sender, EventArgs e)

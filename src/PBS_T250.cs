@@ -37,11 +37,11 @@ namespace TorbeTec
             // Temp_A + i.
             for (int i = 0; i < slider_address.Length; i++)
             {
-                tg.ConnectTo((int)Tg_PBS_T250.Address.Address_A + i, NoAddressSlider(slider_address[i]));
+                tg.ConnectTo((int)Tg_PBS_T250.Address.Address_A + i, PbsDesigner.NoAddressSlider(slider_address[i]));
                 //B: Set Scale Thumbposition only up-on mouse-up
                 tg.ConnectTo((int)Tg_PBS_T250.Address.Temp_A + i, new SliderMouseUp(slider_tempalarm[i]));
             }
-            tg.ConnectTo((int)Tg_PBS_T250.Address.FutabaSlot, NoAddressSlider(slider_address_futabaslot));
+            tg.ConnectTo((int)Tg_PBS_T250.Address.FutabaSlot, PbsDesigner.NoAddressSlider(slider_address_futabaslot));
         }
 
         /// <summary>
@@ -92,40 +92,21 @@ namespace TorbeTec
             slider_address_futabaslot.ValueChanged += slider_address_ValueChanged;
 
             // Mouse Panel Tooltip
-            TXSystemPanel.MouseHover += delegate { ShowTooltip(TXSystemPanel, lbl_txsystem, Localisierung.message_tx_system); };
+            TXSystemPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, TXSystemPanel, lbl_txsystem, Localisierung.message_tx_system); };
             TXSystemPanel.MouseLeave += delegate { tooltip.Hide(TXSystemPanel); };
-            MessSystemPanel.MouseHover += delegate { ShowTooltip(MessSystemPanel, lbl_messsystem, Localisierung.message_mess_system); };
+            MessSystemPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, MessSystemPanel, lbl_messsystem, Localisierung.message_mess_system); };
             MessSystemPanel.MouseLeave += delegate { tooltip.Hide(MessSystemPanel); };
-            AdressConfigPanel.MouseHover += delegate { ShowTooltip(AdressConfigPanel, lbl_address, Localisierung.message_address_sensor); };
+            AdressConfigPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, AdressConfigPanel, lbl_address, Localisierung.message_address_sensor); };
             AdressConfigPanel.MouseLeave += delegate { tooltip.Hide(AdressConfigPanel); };
-            FutabaSlotPanel.MouseHover += delegate { ShowTooltip(FutabaSlotPanel, lbl_futabaslot, Localisierung.message_futaba_slot); };
+            FutabaSlotPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, FutabaSlotPanel, lbl_futabaslot, Localisierung.message_futaba_slot); };
             FutabaSlotPanel.MouseLeave += delegate { tooltip.Hide(FutabaSlotPanel); };
-            AlarmConfigPanel.MouseHover += delegate { ShowTooltip(AlarmConfigPanel, lbl_tempalarm, Localisierung.message_alarm_temperature); };
+            AlarmConfigPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, AlarmConfigPanel, lbl_tempalarm, Localisierung.message_alarm_temperature); };
             AlarmConfigPanel.MouseLeave += delegate { tooltip.Hide(AlarmConfigPanel); };
         }
 
         #endregion Constructors
 
         #region Methods
-
-        /// <summary>
-        /// Slider position 0 is sent to the device as 255 ("no address"), every other position
-        /// unchanged; a device value of 255 puts the thumb back at 0.
-        /// </summary>
-        static SliderMouseUp NoAddressSlider(ColorSlider.ColorSlider slider)
-        {
-            SliderMouseUp sliderMouseUp = new SliderMouseUp(slider);
-            sliderMouseUp.SliderValueToValue = delegate (int value) { return value == 0 ? 255 : value; };
-            sliderMouseUp.ValueToSliderValue = delegate (int value) { return value == 255 ? 0 : value; };
-            return sliderMouseUp;
-        }
-
-        void ShowTooltip(A1Panel panel, Label title, string text)
-        {
-            tooltip.IsBalloon = true;
-            tooltip.ToolTipTitle = title.Text;
-            tooltip.Show(text, panel, panel.PointToClient(Control.MousePosition).X, panel.PointToClient(Control.MousePosition).Y - 100);
-        }
 
         //Change Radiobtn//
         private void rdbtn_TeleSys_CheckedChanged(object sender, EventArgs e)

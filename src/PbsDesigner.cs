@@ -10,6 +10,25 @@ namespace TorbeTec
     /// </summary>
     internal static class PbsDesigner
     {
+        /// <summary>
+        /// Slider position 0 is sent to the device as 255 ("no address"), every other position
+        /// unchanged; a device value of 255 puts the thumb back at 0.
+        /// </summary>
+        internal static GuiConnector.SliderMouseUp NoAddressSlider(ColorSlider.ColorSlider slider)
+        {
+            GuiConnector.SliderMouseUp sliderMouseUp = new GuiConnector.SliderMouseUp(slider);
+            sliderMouseUp.SliderValueToValue = delegate (int value) { return value == 0 ? 255 : value; };
+            sliderMouseUp.ValueToSliderValue = delegate (int value) { return value == 255 ? 0 : value; };
+            return sliderMouseUp;
+        }
+
+        internal static void ShowTooltip(ToolTip tooltip, A1Panel panel, Label title, string text)
+        {
+            tooltip.IsBalloon = true;
+            tooltip.ToolTipTitle = title.Text;
+            tooltip.Show(text, panel, panel.PointToClient(Control.MousePosition).X, panel.PointToClient(Control.MousePosition).Y - 100);
+        }
+
         internal static Label NewHeader(string name, int y)
         {
             return new Label

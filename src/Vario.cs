@@ -28,10 +28,10 @@ namespace TorbeTec
             tg.ConnectTo((int)Tg_Pbs_Vario.Address.TeleSys, new CRadioButton(rdbtn_sbus, (int)Tg_Pbs_Vario.TeleSys.Futaba));
             tg.ConnectTo((int)Tg_Pbs_Vario.Address.TeleSys, new CRadioButton(rdbtn_ex, (int)Tg_Pbs_Vario.TeleSys.JetiEX));
 
-            tg.ConnectTo((int)Tg_Pbs_Vario.Address.Zero, NoAddressSlider(slider_zero));
-            tg.ConnectTo((int)Tg_Pbs_Vario.Address.Climbrate, NoAddressSlider(slider_climbrate));
-            tg.ConnectTo((int)Tg_Pbs_Vario.Address.Height, NoAddressSlider(slider_height));
-            tg.ConnectTo((int)Tg_Pbs_Vario.Address.Temperature, NoAddressSlider(slider_temperature));
+            tg.ConnectTo((int)Tg_Pbs_Vario.Address.Zero, PbsDesigner.NoAddressSlider(slider_zero));
+            tg.ConnectTo((int)Tg_Pbs_Vario.Address.Climbrate, PbsDesigner.NoAddressSlider(slider_climbrate));
+            tg.ConnectTo((int)Tg_Pbs_Vario.Address.Height, PbsDesigner.NoAddressSlider(slider_height));
+            tg.ConnectTo((int)Tg_Pbs_Vario.Address.Temperature, PbsDesigner.NoAddressSlider(slider_temperature));
         }
 
         /// <summary>
@@ -68,34 +68,15 @@ namespace TorbeTec
             slider_temperature.ValueChanged += slider_address_ValueChanged;
 
             // Mouse Panel Tooltip
-            TXSystemPanel.MouseHover += delegate { ShowTooltip(TXSystemPanel, lbl_txsystem, Localisierung.message_tx_system); };
+            TXSystemPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, TXSystemPanel, lbl_txsystem, Localisierung.message_tx_system); };
             TXSystemPanel.MouseLeave += delegate { tooltip.Hide(TXSystemPanel); };
-            VarioConfigPanel.MouseHover += delegate { ShowTooltip(VarioConfigPanel, lbl_varioconfig, Localisierung.message_address); };
+            VarioConfigPanel.MouseHover += delegate { PbsDesigner.ShowTooltip(tooltip, VarioConfigPanel, lbl_varioconfig, Localisierung.message_address); };
             VarioConfigPanel.MouseLeave += delegate { tooltip.Hide(VarioConfigPanel); };
         }
 
         #endregion Constructors
 
         #region Methods
-
-        /// <summary>
-        /// Slider position 0 is sent to the device as 255 ("no address"), every other position
-        /// unchanged; a device value of 255 puts the thumb back at 0.
-        /// </summary>
-        static SliderMouseUp NoAddressSlider(ColorSlider.ColorSlider slider)
-        {
-            SliderMouseUp sliderMouseUp = new SliderMouseUp(slider);
-            sliderMouseUp.SliderValueToValue = delegate (int value) { return value == 0 ? 255 : value; };
-            sliderMouseUp.ValueToSliderValue = delegate (int value) { return value == 255 ? 0 : value; };
-            return sliderMouseUp;
-        }
-
-        void ShowTooltip(A1Panel panel, Label title, string text)
-        {
-            tooltip.IsBalloon = true;
-            tooltip.ToolTipTitle = title.Text;
-            tooltip.Show(text, panel, panel.PointToClient(Control.MousePosition).X, panel.PointToClient(Control.MousePosition).Y - 100);
-        }
 
         private void slider_address_ValueChanged(object sender, EventArgs e)
         {
