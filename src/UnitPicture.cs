@@ -40,7 +40,8 @@ namespace TorbeTec
 
         /// <summary>
         /// A button that opens the manual URL for the current language ("_de" or "_en"). It does
-        /// nothing where the URL is null or empty.
+        /// nothing where the URL is null or empty. Where the system can't open the URL, a message
+        /// box gives the address, so the user can open it by hand.
         /// </summary>
         internal static Button CreateManualButton(Point location, Func<string, string> getDocURL)
         {
@@ -57,7 +58,16 @@ namespace TorbeTec
                 string url = getDocURL(Localisierung.language.Equals("D") ? "_de" : "_en");
                 if (!String.IsNullOrEmpty(url))
                 {
-                    Process.Start(url);
+                    try
+                    {
+                        Process.Start(url);
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine(ex);
+                        MessageBox.Show(Localisierung.message_openfile_failed + ":\n" + url, button.Text,
+                                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             };
             return button;

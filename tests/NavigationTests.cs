@@ -64,6 +64,35 @@ namespace TorbeTec.Tests
         }
 
         [Fact]
+        public void ManualThatCannotOpenShowsABoxAndThePageGoesOn()
+        {
+            Program.demo_flag = true;
+            Click(Back().Controls[0]);
+            Click(TestEnvironment.Pages[0].Controls.Find("btn_menu_Pioneer", true)[0]);
+            WaitForPage<PioneerMainPanel>();
+
+            // Mono here can't hand a URL to the system; the box that says so is closed by a timer.
+            string caption = null;
+            System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 100 };
+            close.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                if (box != null)
+                {
+                    caption = box.Text;
+                    box.Close();
+                }
+            };
+            close.Start();
+            Click(TestEnvironment.Pages.OfType<UnitPicture>().Single().Controls.OfType<Button>().Single());
+            close.Stop();
+
+            Assert.Equal("Manual", caption);
+            Back();
+            Assert.IsType<CategoryPanel>(TestEnvironment.Pages.Single());
+        }
+
+        [Fact]
         public void AccessoryPageWaitsThroughUpdaterEventsUntilConnected()
         {
             Program.demo_flag = true;
