@@ -264,7 +264,7 @@ namespace TorbeTec
             this.lbl_TecCorrectionFactor.Name = "lbl_TecCorrectionFactor";
             this.lbl_TecCorrectionFactor.Size = new System.Drawing.Size(30, 15);
             this.lbl_TecCorrectionFactor.TabIndex = 83;
-            this.lbl_TecCorrectionFactor.Text = "20%";
+            this.lbl_TecCorrectionFactor.Text = "0%";
             // 
             // pn_TecCorrectionChannel
             // 

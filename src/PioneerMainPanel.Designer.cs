@@ -357,7 +357,7 @@ namespace TorbeTec
             this.lbl_aileron_c_value.Name = "lbl_aileron_c_value";
             this.lbl_aileron_c_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_aileron_c_value.TabIndex = 85;
-            this.lbl_aileron_c_value.Text = "15";
+            this.lbl_aileron_c_value.Text = "26";
             // 
             // slider_aileron_c
             // 
@@ -437,7 +437,7 @@ namespace TorbeTec
             this.lbl_aileron_b_value.Name = "lbl_aileron_b_value";
             this.lbl_aileron_b_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_aileron_b_value.TabIndex = 83;
-            this.lbl_aileron_b_value.Text = "15";
+            this.lbl_aileron_b_value.Text = "26";
             // 
             // slider_aileron_b
             // 
@@ -517,7 +517,7 @@ namespace TorbeTec
             this.lbl_aileron_a_value.Name = "lbl_aileron_a_value";
             this.lbl_aileron_a_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_aileron_a_value.TabIndex = 81;
-            this.lbl_aileron_a_value.Text = "15";
+            this.lbl_aileron_a_value.Text = "26";
             // 
             // lbl_aileronA
             // 
@@ -655,7 +655,7 @@ namespace TorbeTec
             this.lbl_rudder_c_value.Name = "lbl_rudder_c_value";
             this.lbl_rudder_c_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_rudder_c_value.TabIndex = 97;
-            this.lbl_rudder_c_value.Text = "15";
+            this.lbl_rudder_c_value.Text = "26";
             // 
             // lbl_rudderA
             // 
@@ -761,7 +761,7 @@ namespace TorbeTec
             this.lbl_rudder_b_value.Name = "lbl_rudder_b_value";
             this.lbl_rudder_b_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_rudder_b_value.TabIndex = 95;
-            this.lbl_rudder_b_value.Text = "15";
+            this.lbl_rudder_b_value.Text = "26";
             // 
             // lbl_rudderC
             // 
@@ -921,7 +921,7 @@ namespace TorbeTec
             this.lbl_rudder_a_value.Name = "lbl_rudder_a_value";
             this.lbl_rudder_a_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_rudder_a_value.TabIndex = 93;
-            this.lbl_rudder_a_value.Text = "15";
+            this.lbl_rudder_a_value.Text = "26";
             // 
             // groupBox2
             // 
@@ -953,7 +953,7 @@ namespace TorbeTec
             this.lbl_elevator_c_value.Name = "lbl_elevator_c_value";
             this.lbl_elevator_c_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_elevator_c_value.TabIndex = 91;
-            this.lbl_elevator_c_value.Text = "15";
+            this.lbl_elevator_c_value.Text = "26";
             // 
             // lbl_elevatorA
             // 
@@ -1059,7 +1059,7 @@ namespace TorbeTec
             this.lbl_elevator_b_value.Name = "lbl_elevator_b_value";
             this.lbl_elevator_b_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_elevator_b_value.TabIndex = 89;
-            this.lbl_elevator_b_value.Text = "15";
+            this.lbl_elevator_b_value.Text = "26";
             // 
             // lbl_elevatorC
             // 
@@ -1219,7 +1219,7 @@ namespace TorbeTec
             this.lbl_elevator_a_value.Name = "lbl_elevator_a_value";
             this.lbl_elevator_a_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_elevator_a_value.TabIndex = 87;
-            this.lbl_elevator_a_value.Text = "15";
+            this.lbl_elevator_a_value.Text = "26";
             // 
             // AddressPanel
             // 
@@ -1248,7 +1248,7 @@ namespace TorbeTec
             this.lbl_gain_value.Name = "lbl_gain_value";
             this.lbl_gain_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_gain_value.TabIndex = 79;
-            this.lbl_gain_value.Text = "15";
+            this.lbl_gain_value.Text = "26";
             // 
             // slider_gain
             // 
@@ -1328,7 +1328,7 @@ namespace TorbeTec
             this.lbl_capacity_value.Name = "lbl_capacity_value";
             this.lbl_capacity_value.Size = new System.Drawing.Size(21, 15);
             this.lbl_capacity_value.TabIndex = 77;
-            this.lbl_capacity_value.Text = "15";
+            this.lbl_capacity_value.Text = "26";
             // 
             // slider_capacity
             // 

@@ -36,6 +36,16 @@ namespace TorbeTec.Tests
         }
 
         [Fact]
+        public void PioneerChannelLabelShowsAStoredHighestChannel()
+        {
+            Program.demo_flag = true;
+            Tg_Pioneer tg = new Tg_Pioneer(TestEnvironment.Terminal, true, TestEnvironment.Terminal.GetSerialPort());
+            tg.SetValue(163, 26);
+            Control page = tg.CreateMainPanel();
+            Assert.Equal("26", page.Controls.Find("lbl_elevator_a_value", true)[0].Text);
+        }
+
+        [Fact]
         public void PbsRpmAddressSliderMapsNoAddressBothWays()
         {
             Program.demo_flag = true;
