@@ -181,19 +181,20 @@ namespace GraphLib
             return list;
         }
 
-        /// <summary>Plot rectangle of band b out of n (side by side for TILES_HOR, else stacked).</summary>
+        /// <summary>Plot rectangle of band b out of n (side by side for TILES_HOR, else stacked), below a row for the names.</summary>
         private Rectangle PlotRect(int b, int n)
         {
             Rectangle all = ClientRectangle;
             int xLabels = gridDistanceX > 0 ? Font.Height + 2 : 0;
+            int top = TopMargin + Font.Height;
             if (PanelLayout == PlotterGraphPaneEx.LayoutMode.TILES_HOR)
             {
                 int w = all.Width / n;
-                return Rectangle.FromLTRB(all.Left + b * w + LeftMargin, all.Top + TopMargin,
+                return Rectangle.FromLTRB(all.Left + b * w + LeftMargin, all.Top + top,
                     all.Left + (b + 1) * w - RightMargin, all.Bottom - BottomMargin - xLabels);
             }
             int h = (all.Height - xLabels) / n;
-            return Rectangle.FromLTRB(all.Left + LeftMargin, all.Top + b * h + TopMargin,
+            return Rectangle.FromLTRB(all.Left + LeftMargin, all.Top + b * h + top,
                 all.Right - RightMargin, all.Top + (b + 1) * h - BottomMargin);
         }
 
@@ -241,9 +242,14 @@ namespace GraphLib
                     g.SetClip(r);
                     foreach (DataSource s in inBand) DrawSamples(g, s, r, pens);
                     g.ResetClip();
-                    for (int k = 0; k < inBand.Count; k++)
-                        using (Brush nameBrush = new SolidBrush(inBand[k].GraphColor))
-                            g.DrawString(inBand[k].Name ?? "", Font, nameBrush, r.Left + 4, r.Top + 2 + k * Font.Height);
+                    // The names stand in a row above the plot area, clear of the curves and the Y labels.
+                    float nameX = r.Left;
+                    foreach (DataSource s in inBand)
+                        using (Brush nameBrush = new SolidBrush(s.GraphColor))
+                        {
+                            g.DrawString(s.Name ?? "", Font, nameBrush, nameX, r.Top - Font.Height - 1);
+                            nameX += g.MeasureString(s.Name ?? "", Font).Width + 8;
+                        }
                 }
             }
             foreach (Pen p in pens.Values) p.Dispose();

@@ -30,9 +30,12 @@ namespace TorbeTec.Tests
 
             click.Invoke(reverse, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
             Assert.NotSame(checkedImage, reverse.Image);
+            System.Drawing.Bitmap uncheckedImage = (System.Drawing.Bitmap)reverse.Image;
             click.Invoke(reverse, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
             Assert.NotNull(checkedImage);
             Assert.Same(checkedImage, reverse.Image);
+            // The two states must look different, not only be different images.
+            Assert.NotEqual(uncheckedImage.GetPixel(0, 0), ((System.Drawing.Bitmap)checkedImage).GetPixel(0, 0));
         }
 
         [Fact]
