@@ -98,6 +98,11 @@ namespace TorbeTec {
 			}
 			stick_image.Image = Properties.Resources.Stick_Idle;
 			position_image.Image = Properties.Resources.Plane_Idle;
+			// The status labels size themselves to their text, so an empty status is 0 pixels wide.
+			// Mono unmaps a window of no width and then cannot stack it, which puts the pictures added
+			// after these labels over the Start and Teach panels; one pixel keeps them stacked.
+			lbl_status_position.MinimumSize = new System.Drawing.Size(1, 0);
+			lbl_status_stick.MinimumSize = new System.Drawing.Size(1, 0);
 			lbl_status_position.Text = "";
 			lbl_status_stick.Text = "";
 			btn_start_teach.Enabled = true;

@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -51,6 +52,44 @@ namespace TorbeTec.Tests
             tg.SetValue(11, 3);
             tg.SetValue(11, 255);
             Assert.Equal(0, slider.Value);
+        }
+
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        [DllImport("libX11")]
+        private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+        /// <summary>Where the X server stacks the control's window among its siblings' (0 = bottom).</summary>
+        private static int StackIndex(IntPtr display, Control control)
+        {
+            IntPtr root, window, parent, children;
+            int count;
+            XQueryTree(display, control.Handle, out root, out window, out children, out count);
+            XQueryTree(display, control.Parent.Handle, out root, out parent, out children, out count);
+            IntPtr[] stack = new IntPtr[count];
+            Marshal.Copy(children, stack, 0, count);
+            return Array.IndexOf(stack, window);
+        }
+
+        [Fact]
+        public void PioneerTeachInPanelsLieOverTheStickPicture()
+        {
+            Program.demo_flag = true;
+            Terminal terminal = TestEnvironment.Terminal;
+            Tg_Pioneer tg = new Tg_Pioneer(terminal, true, terminal.GetSerialPort());
+            terminal.ChangeTargetWindow(tg, new PioneerTeachIn(terminal, tg));
+            PioneerTeachIn page = NavigationTests.WaitForPage<PioneerTeachIn>();
+            Application.DoEvents();
+
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            int picture = StackIndex(display, page.Controls.Find("stick_image", false)[0]);
+            Assert.True(StackIndex(display, page.Controls.Find("a1Panel1", false)[0]) > picture);
+            Assert.True(StackIndex(display, page.Controls.Find("a1Panel2", false)[0]) > picture);
+            XCloseDisplay(display);
         }
     }
 }
