@@ -72,11 +72,12 @@ namespace TorbeTec.Tests
             WaitForPage<PioneerMainPanel>();
 
             // Mono here can't hand a URL to the system; the box that says so is closed by a timer.
+            // Boxes of other threads (an update check's) are not this click's.
             string caption = null;
             System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 100 };
             close.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal && !form.InvokeRequired);
                 if (box != null)
                 {
                     caption = box.Text;

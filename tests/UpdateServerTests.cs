@@ -16,6 +16,7 @@ namespace TorbeTec.Tests
     public sealed class UpdateServer : IDisposable
     {
         private readonly Process server;
+        private readonly IWebProxy proxyBefore = WebRequest.DefaultWebProxy;
 
         public UpdateServer()
         {
@@ -44,6 +45,11 @@ namespace TorbeTec.Tests
             // SIGTERM, so that the stand-in takes its CA out of Mono's store again.
             Process.Start("python3", "-c \"import os; os.kill(" + server.Id + ", 15)\"").WaitForExit();
             server.WaitForExit(10000);
+            // Later tests run without the stand-in, as the program does without the internet.
+            Environment.SetEnvironmentVariable("http_proxy", null);
+            Environment.SetEnvironmentVariable("https_proxy", null);
+            Environment.SetEnvironmentVariable("RENVENIX_PING_HOST", null);
+            WebRequest.DefaultWebProxy = proxyBefore;
         }
     }
 
