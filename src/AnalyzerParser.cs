@@ -251,7 +251,7 @@ namespace TorbeTec
                                     value = new GraphDataStructure();
                                 value.Timestamp = timestamp;
                                 value.FrameNum = frame_num;
-                                for (int j = 0; j < maxcount - GraphData[i].Count; j++)
+                                while (GraphData[i].Count < maxcount)
                                     GraphData[i].Add(value);
                             }
                         }
