@@ -717,7 +717,8 @@ namespace TorbeTec
                             // Each pass therefore shows whatever gain arrived before it, and the
                             // GetGain request at the end of the pass can only show up in a later
                             // pass.
-                            MainGainSlider.Value = mainGainValue;
+                            MethodInvoker gainSetzen = () => { MainGainSlider.Value = mainGainValue; };
+                            this.Invoke(gainSetzen);
                             int befehlRangeMinimum = (int)MainGainSlider.Minimum;
                             int befehlRangeMaximum = (int)MainGainSlider.Maximum;
                             // Widening the range to take in an out-of-range value keeps the

@@ -439,7 +439,8 @@ namespace TorbeTec
                 
                 try
                 {
-                    MainGainSlider.Value = mainGainValue;
+                    MethodInvoker setGain = delegate { MainGainSlider.Value = mainGainValue; };
+                    this.Invoke(setGain);
                     int min = (int)MainGainSlider.Minimum;
                     int max = (int)MainGainSlider.Maximum;
                     // The range is widened to include the value, so percent stays within
