@@ -212,6 +212,8 @@ namespace TorbeTec {
 					this.Invoke(action);
 					System.Threading.Thread.Sleep(200);
 					PollingActive_Position = true;
+				} else {
+					System.Threading.Thread.Sleep(200);
 				}
 			}
 			PollingActive_Position = false;
@@ -313,6 +315,7 @@ namespace TorbeTec {
 						});
 						this.Invoke(action);
 					} else {
+						System.Threading.Thread.Sleep(200);
 						continue;
 					}
 				} else {
