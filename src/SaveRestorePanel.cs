@@ -256,6 +256,10 @@ namespace TorbeTec {
                     else
                         MessageBox.Show(Localisierung.message_unable_fileopen, "Open File failed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
+                else {
+                    restoreStatusPanel.Visible = false;
+                    Helper.laden = false;
+                }
             }
         }
     }
