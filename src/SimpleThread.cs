@@ -60,7 +60,10 @@ namespace TorbeTec
 
 		public void WaitOfStop()
 		{
-			thread.Join();
+			if ((thread.ThreadState & ThreadState.Unstarted) == 0)
+			{
+				thread.Join();
+			}
 		}
 
 		/// <summary>
