@@ -143,18 +143,23 @@ namespace TorbeTec
             // A device value of 255 is shown at slider position 0, which the address label
             // handlers display as "--". Other values 1..15 are shown as they are.
             adrVoltageSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
+            adrVoltageSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
             tg.ConnectTo(11, adrVoltageSlider);
             SliderMouseUp adrCurrentSlider = new SliderMouseUp(slider_address_current);
             adrCurrentSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
+            adrCurrentSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
             tg.ConnectTo(12, adrCurrentSlider);
             SliderMouseUp adrCapSlider = new SliderMouseUp(slider_address_capacity);
             adrCapSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
+            adrCapSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
             tg.ConnectTo(13, adrCapSlider);
             SliderMouseUp adrRPMSlider = new SliderMouseUp(slider_address_rpm);
             adrRPMSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
+            adrRPMSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
             tg.ConnectTo(14, adrRPMSlider);
             SliderMouseUp adrTempsSlider = new SliderMouseUp(slider_address_temperature);
             adrTempsSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
+            adrTempsSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
             tg.ConnectTo(15, adrTempsSlider);
 
             // Reset is offered only for firmware above 0.6. Its surrounding panel is hidden with

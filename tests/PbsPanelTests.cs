@@ -41,6 +41,17 @@ namespace TorbeTec.Tests
         }
 
         [Fact]
+        public void SparkSwitchProAddressSliderAtZeroStoresNoAddress()
+        {
+            Program.demo_flag = true;
+            Tg_SparkSwitchPro tg = new Tg_SparkSwitchPro(TestEnvironment.Terminal, true, TestEnvironment.Terminal.GetSerialPort());
+            Control page = tg.CreateMainPanel();
+
+            Find<ColorSlider.ColorSlider>(page, "slider_address_voltage").Value = 0;
+            WaitFor(() => tg.GetValue(11) == 255);
+        }
+
+        [Fact]
         public void T250SetsTheAlarmOfSensorE()
         {
             Program.demo_flag = true;
