@@ -210,6 +210,7 @@ namespace TorbeTec
                 // an existing file is never overwritten.
                 if (path.StartsWith(updateFolder, StringComparison.OrdinalIgnoreCase) && !File.Exists(path))
                 {
+                    Directory.CreateDirectory(updateFolder);
                     File.WriteAllBytes(path, buf);
                 }
 
@@ -243,6 +244,7 @@ namespace TorbeTec
                     SetPrüfhakenImage(Properties.Resources.pbs_updater_icon_success_aktiv);
                     SetNewPercentage("0 %");
                     PlacePercentLabel();
+                    btn_startUpdate.Click -= Btn_startUpdate_Click_1;
                     btn_startUpdate.Click += Btn_startUpdate_Click_1;
                     var description = updater.Description;
                     if (description != null)
