@@ -179,7 +179,7 @@ namespace TorbeTec
 
 		public virtual bool IsTargetFwCorrupted()
 		{
-			return false;
+			return !FwNotCorrupted;
 		}
 
 		/// <summary>
