@@ -225,10 +225,16 @@ namespace TorbeTec
                 int RowsCount = (UpdateSrc.Length - 16) / 257;
 
                 if (!Erase(RowsCount, 3, 5000, t))
+                {
                     if (t.MustBeClosed)
                         System.Diagnostics.Debug.WriteLine("Updater_v1: aborted");
                     else
                         System.Diagnostics.Debug.WriteLine("Updater_v1: erase error");
+                    OnUpdateComplete(false);
+                    TargetInterfaceSwitchTo(TargetInterface.TargetMode.App);
+                    Found = false;
+                    return;
+                }
 
                 OnProgress(Progress);
                 int row_index = 0;
