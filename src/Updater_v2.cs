@@ -496,7 +496,7 @@ namespace TorbeTec
 
                                 // A different row ID can be retried: the caller starts another
                                 // pass under a new ID.
-                                if (row_id != RowID)
+                                if ((row_id & 0xFFFF) != RowID)
                                 {
                                     result = false;
                                     break;
