@@ -38,6 +38,8 @@ namespace TorbeTec
         /// </summary>
         protected override bool SendSearchCommand(SimpleThread t)
         {
+            SearchAnswerCount = 0;
+            evWait.Reset();
             spi.SendByte((byte)SearchSymbol);
             return t.Wait(evWait, 10);
         }
