@@ -35,6 +35,9 @@ namespace TorbeTec.Tests
                     loc.lokalisiere();
                     terminal = new Terminal(loc);
                     StartPages = Pages;
+                    // The pointer goes to the screen's corner, outside the centred window: at the
+                    // screen's centre it would rest on a page and open that page's hover tooltip.
+                    Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
                     terminal.Show();
                 }
                 return terminal;
