@@ -1,117 +1,97 @@
+using System;
 using System.Windows.Forms;
+using System.Diagnostics;
+using System.Drawing;
 
 namespace TorbeTec
 {
-    /// <summary>
-    /// Interface Professional
-    /// </summary>
-    public class Tg_Professional_Interface : TargetInterface_V01
-    {
-        public Tg_Professional_Interface(Target target, SerialPortInterface spi ):base(target, spi)
-        {
-            // Must match the updater's BaudRate below; both are 38400.
-            baudrate = 38400;
-            WaitOfConnectTime = 0;
-            CmdSwitchToBootloader = 99;
-            CmdTargetReset = 98;
-            CmdTargetResetValue = 1;
-            CmdGetData = 10;
-            CmdGetDataTimeout = 200;
-            CmdGetInfo = 118;
-            // Same number as CmdTargetReset.
-            CmdSwitchInterface = 98;
-       }
+	/// <summary>
+	/// Professional device target; it registers no setting values, so only identity and firmware
+	/// version are handled.
+	/// </summary>
+	public class Tg_Professional : Target
+	{
+		protected internal static CInfo Info = new CInfo("Professional", "PB_Professional", (Image)Properties.Resources.Professional);
 
-        /// <summary>
-		/// Przełączenie w tryb Bootloadera
-		/// </summary>
-		public override bool SwitchToBootloader()
-        {
-            // Same pattern as the PowerExpander: the info command 118, a pause, then 0x78 and
-            // another pause. It always returns true.
-            Send(CmdGetInfo);
+		public const int HwID = 10;
 
-            System.Threading.Thread.Sleep(50);
+		public const int addressHwID = -1;
+		public const int addressFwVersion = -2;
 
-            Send(0x78);
+		public Tg_Professional(Terminal MainWindow, bool demo_mode, SerialPortInterface spi) 
+			: base(MainWindow, demo_mode, HwID, Info)
+		{
+			ConnInterface = new Tg_Professional_Interface(this, spi);
+			DocURL = "4610_PB_Cockpit_Comp_Prof_Anleitung";
+			updater = new Tg_Professional_Updater(this, 118);
 
-            System.Threading.Thread.Sleep(50);
+			values = new CValue[]
+			{
 
-            return true;
-        }
+			};
+		}
 
-        /// <summary>
-        /// A request for the current mode is ignored. Bootloader mode is recorded only when
-        /// SwitchToBootloader returns true, which it always does here.
-        /// </summary>
-        public override void SwitchMode(TargetInterface.TargetMode mode)
-        {
-            if (mode != this.mode)
-            {
-                if (mode == TargetInterface.TargetMode.Bootloader)
-                {
-                    //Send bootloader command, set target bootloader mode
-                    if (SwitchToBootloader())
-                        this.mode = mode;
-                }
-                else
-                {
-                    base.SwitchMode(mode);
-                }
-            }
-        }
+		public override string GetDocURL(string language)
+		{
+			string URL = null;
+			// language must not be null. German uses DocFileExtension; any other suffix gets
+			// "_01.pdf", e.g. "_en" ends in "_en_01.pdf".
+			if (language.Equals("_de"))
+				URL = DocURLPath + DocURL + language + DocFileExtension;
+			else
+				URL = DocURLPath + DocURL + language + "_01.pdf";
+			return URL;
+		}
 
-    }
+		public override void OnHwIDReceived(int HwID)
+		{
+			HwID = GetHwID(HwID);
+			base.OnHwIDReceived(HwID);
+		}
 
-    /// <summary>
-    /// Updater Professional
-    /// </summary>
+		public override int GetHwID(int RawHwID)
+		{
+			// Swaps the bytes and scales the low byte by 10. Raw 1 gives 0 + 1*10 = 10, matching
+			// HwID.
+			return RawHwID / 256 + RawHwID % 256 * Tg_Professional.HwID;
+		}
 
-    class Tg_Professional_Updater : Updater_v1
-    {
+		public override CVersion GetFwVersion(int rawFwVersion)
+		{
+			// Low byte first: 0x010203 gives CVersion(3, 2, 1).
+			return new CVersion(rawFwVersion % 256, rawFwVersion / 256 % 256, rawFwVersion / 256 / 256 % 256);
+		}
 
-        protected override bool IsSearchAllowed
-        {
-            get
-            {
-                // Searching stops once the target has been found.
-                return (!target.IsFound);
-            }
-        }
+		public override void OnFwVersionReceived(int value)
+		{
+			Debug.WriteLine("Firmware version: {0}", value);
+			// 80946 means the bootloader is running; it goes to the updater instead of being shown
+			// as a version.
+			if (value == 80946)
+			{
+				Debug.WriteLine("Target is in bootloader mode");
+				ConnInterface.SwitchMode(TargetInterface.TargetMode.Bootloader);
+				updater.OnConnected();
+			}
+			else base.OnFwVersionReceived(value);
+		}
 
-        public Tg_Professional_Updater(Target target, byte CmdGetInfo) : base(target, CmdGetInfo)
-        {
-            BaudRate = 38400;
-        }
-
-        public override void OnConnected()
-        {
-            base.OnConnected();
-            RaiseEvent(Updater.EventType.Connected);
-        }
-
-        /// <summary>
-        /// Unlike the PowerExpander updater, ID and firmware are used as received. Found is set
-        /// only after the version has been handled.
-        /// </summary>
-        protected override void OnInfoReceived(int TgID, int HwV, int FwV)
-        {
-            if (target.CheckHwID(TgID) || (TgID == 0 && HwV == 0))
-            {
-                target.OnHwVersionReceived(HwV);
-
-                if (FwV != 80946)
-                {
-                    TargetInterfaceSetApplicationMode();
-                    target.OnFwVersionReceived(FwV);
-                }else
-                {
-                    TargetInterfaceSetBootloaderMode();
-                }
-                Found = true;
-            }
-        }
-    }
-
-
+		public override void OnValueReceived(int address, int value)
+		{
+			switch (address)
+			{
+				case addressFwVersion:
+					OnFwVersionReceived(value);
+					break;
+				case addressHwID:
+					OnHwIDReceived(value);
+					break;
+				default:
+					OnValueChanged(address, value);
+					break;
+			}
+			// Every address, identity and version included, also reaches the base.
+			base.OnValueReceived(address, value);
+		}
+	}
 }
