@@ -274,22 +274,22 @@ namespace TorbeTec
       if ( ( sender as RadioButton ).Checked )
       {
 
-        Boolean sbus = false, hott = false, hlink = false, alarm = false, dis = false;
+        Boolean showSlot = false, showDistance = false, showAlarm = false, alarmInLeftColumn = false, showAddress = false;
 
         // M-Link shows the address panel on the left and the alarm panel on the right, both moved
         // up to row 154/176 because distance is hidden. Hott shows distance and puts the alarm
         // panel alone in the left column at 250/272. S-Bus shows only the slot panel. Every other
         // system hides all four.
-        if ( sender == SignalMLinkRadio ) { hlink = true; dis = true; }
-        else if ( sender == SignalSBUSRadio ) { sbus = true; }
-        else if ( sender == SignalHottRadio ) { hott = true; hlink = true; alarm = true; }
+        if ( sender == SignalMLinkRadio ) { showAlarm = true; showAddress = true; }
+        else if ( sender == SignalSBUSRadio ) { showSlot = true; }
+        else if ( sender == SignalHottRadio ) { showDistance = true; showAlarm = true; alarmInLeftColumn = true; }
 
         // The order matters here for the same reason as in the constructor: the distance call sets
         // the row that the two calls after it use.
-        setFutabaSlotVisible( sbus );
-        setDistanceVisible( hott );
-        setAlarmConfigVisible( hlink, alarm );
-        setAdressConfigVisible( dis );
+        setFutabaSlotVisible( showSlot );
+        setDistanceVisible( showDistance );
+        setAlarmConfigVisible( showAlarm, alarmInLeftColumn );
+        setAdressConfigVisible( showAddress );
 
       }
     }

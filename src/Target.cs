@@ -780,9 +780,9 @@ namespace TorbeTec
                 item => item.Address == address);
             if (cval != null)
             {
-                int rejected_value = cval.Value;
+                int held_value = cval.Value;
                 cval.Rejected(rej_value);
-                OnValueRejected(address, rej_value, rejected_value);
+                OnValueRejected(address, rej_value, held_value);
             }
         }
 
