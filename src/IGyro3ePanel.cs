@@ -621,8 +621,7 @@ namespace TorbeTec
         {
             if (!Program.demo_flag)
             {
-                MessageBoxButtons buttons = MessageBoxButtons.YesNo;
-                if (MessageBox.Show(Localisierung.message_gain_check, Localisierung.title_gain_check, buttons) == DialogResult.Yes)
+                if (MessageBox.Show(Localisierung.message_gain_check, Localisierung.title_gain_check, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     tg.SetSense4x(true);
                     Sense4xON.Checked = true;
@@ -743,7 +742,7 @@ namespace TorbeTec
                             // %. 1300 gives (200*200+400)/800 = 50, so -50 %. 1900 gives 100 %.
                             // Adding befehlRange/2 before the integer division turns truncation
                             // into rounding half up.
-                            int percent = (int)(percentMinimum + (((((int)MainGainSlider.Value) - befehlRangeMinimum) * percentRange + befehlRange / 2) / befehlRange));
+                            int percent = percentMinimum + (((((int)MainGainSlider.Value) - befehlRangeMinimum) * percentRange + befehlRange / 2) / befehlRange);
                             
                             MethodInvoker richtungKlarSchreiben = () =>
                             {
@@ -805,7 +804,7 @@ namespace TorbeTec
                 {
                     // Only stores the gain for the poll loop and touches no control, so it needs
                     // no marshalling.
-                    mainGainValue = (int)e.Value;
+                    mainGainValue = e.Value;
                 }
                 else if (e.Address == 20)
                 {

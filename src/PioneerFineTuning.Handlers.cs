@@ -138,15 +138,13 @@ namespace TorbeTec
         {
             // Connectors on tg are dropped before the same tg is passed to the next page.
             tg.DisconnectAllConnectors();
-            PioneerMainPanel contentPanel = new PioneerMainPanel(root, tg);
-            root.ChangeTargetWindow(tg, contentPanel);
+            root.ChangeTargetWindow(tg, new PioneerMainPanel(root, tg));
         }
 
         private void btn_forward_Click(object sender, EventArgs e)
         {
             tg.DisconnectAllConnectors();
-            PioneerFailsafe contentPane = new PioneerFailsafe(root, tg);
-            root.ChangeTargetWindow(tg, contentPane);
+            root.ChangeTargetWindow(tg, new PioneerFailsafe(root, tg));
         }
 
         private void btn_next_Click(object sender, EventArgs e)

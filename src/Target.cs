@@ -263,10 +263,7 @@ namespace TorbeTec
         {
             if (Event != null)
             {
-                TargetEventArgs e
-                    = new TargetEventArgs(
-                        etype, address, value);
-                Event(e);
+                Event(new TargetEventArgs(etype, address, value));
             }
         }
         protected uint serial_number = 0;
@@ -808,48 +805,41 @@ namespace TorbeTec
         {
             get
             {
-                CInfo Info = GetInfo();
-                return Info.Name;
+                return GetInfo().Name;
             }
         }
         public string UpdateFolder
         {
             get
             {
-                CInfo Info = GetInfo();
-                return Info.UpdateFolder;
+                return GetInfo().UpdateFolder;
             }
         }
         public Image Image
         {
             get
             {
-                CInfo Info = GetInfo();
-                return Info.Bild;
+                return GetInfo().Bild;
             }
         }
         public Image ImageSmall
         {
             get
             {
-                CInfo Info = GetInfo();
-                return Info.BildSmall;
+                return GetInfo().BildSmall;
             }
         }
         public static string GetName(int HwID)
         {
-            CInfo Info = GetInfo(HwID);
-            return Info.Name;
+            return GetInfo(HwID).Name;
         }
         public static string GetUpdateFolderName(int HwID)
         {
-            CInfo Info = GetInfo(HwID);
-            return Info.UpdateFolder;
+            return GetInfo(HwID).UpdateFolder;
         }
         public static Image GetImage(int HwID)
         {
-            CInfo Info = GetInfo(HwID);
-            return Info.Bild;
+            return GetInfo(HwID).Bild;
         }
         public static int GetCountOfKnown()
         {
@@ -863,8 +853,7 @@ namespace TorbeTec
         {
             if (i < ListOfKnown.Length)
             {
-                CInfo Info = ListOfKnown[i];
-                return Info.Name;
+                return ListOfKnown[i].Name;
             }
             return "";
         }
@@ -872,8 +861,7 @@ namespace TorbeTec
         {
             if (i < ListOfKnown.Length)
             {
-                CInfo Info = ListOfKnown[i];
-                return Info.UpdateFolder;
+                return ListOfKnown[i].UpdateFolder;
             }
             return "";
         }
@@ -881,8 +869,7 @@ namespace TorbeTec
         {
             if (i < ListOfKnown.Length)
             {
-                CInfo Info = ListOfKnown[i];
-                return Info.Bild;
+                return ListOfKnown[i].Bild;
             }
             return null;
         }
@@ -891,9 +878,8 @@ namespace TorbeTec
         /// </summary>
         public static bool IsUpdateFolderNameOfKnownValid(int i)
         {
-            bool Ok = (i < ListOfKnown.Length) &&
+            return (i < ListOfKnown.Length) &&
                 (ListOfKnown[i].UpdateFolder != CInfo.InvalidUpdateFolder);
-            return Ok;
         }
         /// <summary>
         /// An unknown ID gives a fresh empty CInfo with HwID -1, never null.

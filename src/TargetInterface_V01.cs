@@ -372,8 +372,7 @@ namespace TorbeTec
 				// Confirmations for any address other than the last one sent are ignored.
 				if (value % 256 == last_Address)
 				{
-					bool result = value / 256 == 1;
-					OnConfirmationReceived(result);
+					OnConfirmationReceived(value / 256 == 1);
 				}
 			}
 			else

@@ -25,7 +25,7 @@ namespace TorbeTec
 
 	public class Tg_SparkSwitchPro : Target
 	{
-		protected internal static CInfo Info = new CInfo("SparkSwitchPro", "PB_SparkSwitchPro", (Image)Properties.Resources.SparkSwitch);
+		protected internal static CInfo Info = new CInfo("SparkSwitchPro", "PB_SparkSwitchPro", Properties.Resources.SparkSwitch);
 
 		public const int HwID = 24;
 
@@ -110,13 +110,12 @@ namespace TorbeTec
 
 		public override Control CreateMainPanel()
 		{
-			return (Control)(new SparkSwitchPRO(MainWindow, this));
+			return new SparkSwitchPRO(MainWindow, this);
 		}
 
 		public override void OnValueChanged(int address, int value)
 		{
-			Address ad = (Address)address;
-			switch (ad)
+			switch ((Address)address)
 			{
 			case Address.HwID:
 				OnHwIDReceived(value);
@@ -124,8 +123,7 @@ namespace TorbeTec
 			case Address.FwVersion:
 				// Re-packs a decimal version: the tens digit goes to the high byte, the hundreds
 				// to the low byte, and the units are dropped. 123 gives 2*256 + 1 = 513.
-				int vfix = (value / 100 % 256);
-				value = (value / 10 % 10) % 256 * 256 + vfix;
+				value = (value / 10 % 10) % 256 * 256 + value / 100 % 256;
 				OnFwVersionReceived(value);
 				break;
 			}
