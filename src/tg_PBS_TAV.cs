@@ -50,8 +50,8 @@ namespace TorbeTec {
       values = new CValue[] {
         new CValue((int)Address.HwID                      , -1),
         new CValue((int)Address.FwVersion                 , -1),
-        new CValue((int)Address.VarioType                 ,  0),
-        new CValue((int)Address.SBusSlot                  ,  8),
+        new CValue((int)Address.VarioType                 , (int)VarioType.normal),
+        new CValue((int)Address.SBusSlot                  , (int)SBusSlot.slot_8),
         new CValue((int)Address.TEC_CorrectionChannel     ,  0),
         new CValue((int)Address.TEC_CorrectionFactor      ,  0),
         new CValue((int)Address.MLinkAddrSpeed            ,  2),

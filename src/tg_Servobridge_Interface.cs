@@ -14,8 +14,8 @@ namespace TorbeTec {
       // Send commands
       baudrate = 115200;
       WaitOfConnectTime = 3; // seconds
-      CmdSwitchToBootloader   = 1023;
-      CmdTargetReset          = 1022;
+      CmdSwitchToBootloader   = (int)Tg_Servobridge.Address.SwitchToBootloader;
+      CmdTargetReset          = (int)Tg_Servobridge.Address.Reset;
       CmdTargetResetValue     = 1;
       CmdGetDataTimeout       = 50;
       CmdGetDataCount         = 3;
