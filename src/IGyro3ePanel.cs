@@ -166,11 +166,11 @@ namespace TorbeTec
             this.tg = tg;
             this.tg.Event += TargetEventHandler;
 
-            tg.ConnectTo(60, new GuiConnector.SliderMouseUp(AilA1Slider));
-            tg.ConnectTo(62, new GuiConnector.SliderMouseUp(AilB1Slider));
-            tg.ConnectTo(64, new GuiConnector.SliderMouseUp(EleA1Slider));
-            tg.ConnectTo(66, new GuiConnector.SliderMouseUp(EleB1Slider));
-            tg.ConnectTo(68, new GuiConnector.SliderMouseUp(RudderA1Slider));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AilA1, new GuiConnector.SliderMouseUp(AilA1Slider));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AilB1, new GuiConnector.SliderMouseUp(AilB1Slider));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.EleA1, new GuiConnector.SliderMouseUp(EleA1Slider));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.EleB1, new GuiConnector.SliderMouseUp(EleB1Slider));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.Rud1, new GuiConnector.SliderMouseUp(RudderA1Slider));
 
             {
                 // The second slider of each channel is inverted: the device value is 100 minus the
@@ -180,80 +180,80 @@ namespace TorbeTec
                 var C = new GuiConnector.SliderMouseUp(AilA2Slider);
                 C.SliderValueToValue = (value => 100 - value);
                 C.ValueToSliderValue = (value => 100 - value);
-                tg.ConnectTo(61, C);
+                tg.ConnectTo((int)Tg_iGyro3e.Address.AilA2, C);
             }
 
             {
                 var C = new GuiConnector.SliderMouseUp(AilB2Slider);
                 C.SliderValueToValue = (value => 100 - value);
                 C.ValueToSliderValue = (value => 100 - value);
-                tg.ConnectTo(63, C);
+                tg.ConnectTo((int)Tg_iGyro3e.Address.AilB2, C);
             }
 
             {
                 var C = new GuiConnector.SliderMouseUp(EleA2Slider);
                 C.SliderValueToValue = (value => 100 - value);
                 C.ValueToSliderValue = (value => 100 - value);
-                tg.ConnectTo(65, C);
+                tg.ConnectTo((int)Tg_iGyro3e.Address.EleA2, C);
             }
 
             {
                 var C = new GuiConnector.SliderMouseUp(EleB2Slider);
                 C.SliderValueToValue = (value => 100 - value);
                 C.ValueToSliderValue = (value => 100 - value);
-                tg.ConnectTo(67, C);
+                tg.ConnectTo((int)Tg_iGyro3e.Address.EleB2, C);
             }
 
             {
                 var C = new GuiConnector.SliderMouseUp(RudderA2Slider);
                 C.SliderValueToValue = (value => 100 - value);
                 C.ValueToSliderValue = (value => 100 - value);
-                tg.ConnectTo(69, C);
+                tg.ConnectTo((int)Tg_iGyro3e.Address.Rud2, C);
             }
 
-            tg.ConnectTo(28, new GuiConnector.SliderMouseUp(SliderDeltaLimiter));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.DeltaLimiter, new GuiConnector.SliderMouseUp(SliderDeltaLimiter));
 
             // All six buttons of a group share one address and differ only in the value they stand
             // for.
-            tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(ASFA0, 0));
-            tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(ASFA1, 1));
-            tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(ASFA2, 2));
-            tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(ASFA3, 3));
-            tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(ASFA4, 4));
-            tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(ASFA5, 5));
-            tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(ASFB0, 0));
-            tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(ASFB1, 1));
-            tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(ASFB2, 2));
-            tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(ASFB3, 3));
-            tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(ASFB4, 4));
-            tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(ASFB5, 5));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(ASFA0, (int)Tg_iGyro3e.AirspeedFactor.lvl_0));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(ASFA1, (int)Tg_iGyro3e.AirspeedFactor.lvl_1));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(ASFA2, (int)Tg_iGyro3e.AirspeedFactor.lvl_2));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(ASFA3, (int)Tg_iGyro3e.AirspeedFactor.lvl_3));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(ASFA4, (int)Tg_iGyro3e.AirspeedFactor.lvl_4));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(ASFA5, (int)Tg_iGyro3e.AirspeedFactor.lvl_5));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(ASFB0, (int)Tg_iGyro3e.AirspeedFactor.lvl_0));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(ASFB1, (int)Tg_iGyro3e.AirspeedFactor.lvl_1));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(ASFB2, (int)Tg_iGyro3e.AirspeedFactor.lvl_2));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(ASFB3, (int)Tg_iGyro3e.AirspeedFactor.lvl_3));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(ASFB4, (int)Tg_iGyro3e.AirspeedFactor.lvl_4));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(ASFB5, (int)Tg_iGyro3e.AirspeedFactor.lvl_5));
             // Frame-rate values start at 1, not 0. Each radio button sends its own value to the
             // shared address 25.
-            tg.ConnectTo(25, new GuiConnector.RadioButtonMouseUp(Framerate12ms,  1));
-            tg.ConnectTo(25, new GuiConnector.RadioButtonMouseUp(Framerate15ms,  2));
-            tg.ConnectTo(25, new GuiConnector.RadioButtonMouseUp(Framerate18ms,  3));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(Framerate12ms, (int)Tg_iGyro3e.FrameRate.fr12ms));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(Framerate15ms, (int)Tg_iGyro3e.FrameRate.fr15ms));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(Framerate18ms, (int)Tg_iGyro3e.FrameRate.fr18ms));
             // The value order is Normal 0, Delta 1, V-tail 2, which differs from the field order.
-            tg.ConnectTo(32, new GuiConnector.RadioButtonMouseUp(WingtypeNormal, 0));
-            tg.ConnectTo(32, new GuiConnector.RadioButtonMouseUp(WingtypeDelta,  1));
-            tg.ConnectTo(32, new GuiConnector.RadioButtonMouseUp(WingtypeVTail,  2));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.WingType, new GuiConnector.RadioButtonMouseUp(WingtypeNormal, (int)Tg_iGyro3e.WingType.Normal));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.WingType, new GuiConnector.RadioButtonMouseUp(WingtypeDelta, (int)Tg_iGyro3e.WingType.Delta));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.WingType, new GuiConnector.RadioButtonMouseUp(WingtypeVTail, (int)Tg_iGyro3e.WingType.VTail));
 
             // The checked and unchecked images are passed in here, so they must already be loaded
             // by the chained constructor.
-            tg.ConnectTo(40, new GuiConnector.LabelCheckboxMouseUp(HDAilA1, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(41, new GuiConnector.LabelCheckboxMouseUp(HDAilA2, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(42, new GuiConnector.LabelCheckboxMouseUp(HDAilB1, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(43, new GuiConnector.LabelCheckboxMouseUp(HDAilB2, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(44, new GuiConnector.LabelCheckboxMouseUp(HDEleA1, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(45, new GuiConnector.LabelCheckboxMouseUp(HDEleA2, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(46, new GuiConnector.LabelCheckboxMouseUp(HDEleB1, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(47, new GuiConnector.LabelCheckboxMouseUp(HDEleB2, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(48, new GuiConnector.LabelCheckboxMouseUp(HDRud1, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(49, new GuiConnector.LabelCheckboxMouseUp(HDRud2, hd_checked, hd_unchecked, false));
-            tg.ConnectTo(85, new GuiConnector.LabelCheckboxMouseUp(reverseAilA, reversechecked, reverseunchecked, false));
-            tg.ConnectTo(86, new GuiConnector.LabelCheckboxMouseUp(reverseAilB, reversechecked, reverseunchecked, false));
-            tg.ConnectTo(87, new GuiConnector.LabelCheckboxMouseUp(reverseEleA, reversechecked, reverseunchecked, false));
-            tg.ConnectTo(88, new GuiConnector.LabelCheckboxMouseUp(reverseEleB, reversechecked, reverseunchecked, false));
-            tg.ConnectTo(89, new GuiConnector.LabelCheckboxMouseUp(reverseRud, reversechecked, reverseunchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingAilA1, new GuiConnector.LabelCheckboxMouseUp(HDAilA1, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingAilA2, new GuiConnector.LabelCheckboxMouseUp(HDAilA2, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingAilB1, new GuiConnector.LabelCheckboxMouseUp(HDAilB1, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingAilB2, new GuiConnector.LabelCheckboxMouseUp(HDAilB2, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingEleA1, new GuiConnector.LabelCheckboxMouseUp(HDEleA1, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingEleA2, new GuiConnector.LabelCheckboxMouseUp(HDEleA2, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingEleB1, new GuiConnector.LabelCheckboxMouseUp(HDEleB1, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingEleB2, new GuiConnector.LabelCheckboxMouseUp(HDEleB2, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingRud1, new GuiConnector.LabelCheckboxMouseUp(HDRud1, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.HeadingRud2, new GuiConnector.LabelCheckboxMouseUp(HDRud2, hd_checked, hd_unchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AilAReverse, new GuiConnector.LabelCheckboxMouseUp(reverseAilA, reversechecked, reverseunchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.AilBReverse, new GuiConnector.LabelCheckboxMouseUp(reverseAilB, reversechecked, reverseunchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.EleAReverse, new GuiConnector.LabelCheckboxMouseUp(reverseEleA, reversechecked, reverseunchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.EleBReverse, new GuiConnector.LabelCheckboxMouseUp(reverseEleB, reversechecked, reverseunchecked, false));
+            tg.ConnectTo((int)Tg_iGyro3e.Address.RudBReverse, new GuiConnector.LabelCheckboxMouseUp(reverseRud, reversechecked, reverseunchecked, false));
 
             // These reads give the panel its starting state; later changes arrive through
             // TargetEventHandler.
@@ -800,20 +800,20 @@ namespace TorbeTec
         {
             if (e.EventType == Target.EventType.ValueRejected || e.EventType == Target.EventType.ValueReceived)
             {
-                if (e.Address == 30)
+                if (e.Address == (int)Tg_iGyro3e.Address.Gain)
                 {
                     // Only stores the gain for the poll loop and touches no control, so it needs
                     // no marshalling.
                     mainGainValue = e.Value;
                 }
-                else if (e.Address == 20)
+                else if (e.Address == (int)Tg_iGyro3e.Address.Sense4x)
                 {
                     if (this.InvokeRequired)
                     {
                         MethodInvoker setValue = () =>
                         {
                             // Only 1 counts as on; any other value shows off.
-                            Sense4xON.Checked = e.Value == 1;
+                            Sense4xON.Checked = e.Value == (int)Tg_iGyro3e.Sense4x.enabled;
                             Sense4xOFF.Checked = !Sense4xON.Checked;
                         };
 
@@ -821,11 +821,11 @@ namespace TorbeTec
                     }
                     else
                     {
-                        Sense4xON.Checked = e.Value == 1;
+                        Sense4xON.Checked = e.Value == (int)Tg_iGyro3e.Sense4x.enabled;
                         Sense4xOFF.Checked = !Sense4xON.Checked;
                     }
                 }
-                else if (e.Address == 31)
+                else if (e.Address == (int)Tg_iGyro3e.Address.Orientation)
                 {
                     // The raw value is cast straight to the enum; values SetOrientation does not
                     // list leave the image unchanged.
