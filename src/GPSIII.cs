@@ -29,23 +29,23 @@ namespace TorbeTec
 
       // Every radio button bound under the same ConnectTo key carries its own distinct value. The
       // values are not in display order, so keep each value with its button.
-      this.tg.ConnectTo( 3, new GuiConnector.CRadioButton( SignalP2BusRadio, 10 ) );
-      this.tg.ConnectTo( 3, new GuiConnector.CRadioButton( SignalMLinkRadio, 1 ) );
-      this.tg.ConnectTo( 3, new GuiConnector.CRadioButton( SignalExRadio, 9 ) );
-      this.tg.ConnectTo( 3, new GuiConnector.CRadioButton( SignaliGyroRadio, 11 ) );
-      this.tg.ConnectTo( 3, new GuiConnector.CRadioButton( SignalSBUSRadio, 15 ) );
-      this.tg.ConnectTo( 3, new GuiConnector.CRadioButton( SignalHottRadio, 7 ) );
-      this.tg.ConnectTo( 3, new GuiConnector.CRadioButton( SignalFastTrackRadio, 16 ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.TeleSys, new GuiConnector.CRadioButton( SignalP2BusRadio, (int)Tg_GPSIII.TeleSys.P2Bus ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.TeleSys, new GuiConnector.CRadioButton( SignalMLinkRadio, (int)Tg_GPSIII.TeleSys.MLink ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.TeleSys, new GuiConnector.CRadioButton( SignalExRadio, (int)Tg_GPSIII.TeleSys.JetiEX ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.TeleSys, new GuiConnector.CRadioButton( SignaliGyroRadio, (int)Tg_GPSIII.TeleSys.iGyro ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.TeleSys, new GuiConnector.CRadioButton( SignalSBUSRadio, (int)Tg_GPSIII.TeleSys.SBus ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.TeleSys, new GuiConnector.CRadioButton( SignalHottRadio, (int)Tg_GPSIII.TeleSys.HoTT ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.TeleSys, new GuiConnector.CRadioButton( SignalFastTrackRadio, (int)Tg_GPSIII.TeleSys.FastTrack ) );
 
       // 2D carries 1 and 3D carries 0. These are not dimension counts, so don't renumber them to
       // match the labels.
-      this.tg.ConnectTo( 2, new GuiConnector.CRadioButton( Distance2Dconfig, 1 ) );
-      this.tg.ConnectTo( 2, new GuiConnector.CRadioButton( Distance3Dconfig, 0 ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.Distance, new GuiConnector.CRadioButton( Distance2Dconfig, 1 ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.Distance, new GuiConnector.CRadioButton( Distance3Dconfig, 0 ) );
 
       // The slot values equal the numbers in the button names: 8, 16 and 24.
-      this.tg.ConnectTo( 4, new GuiConnector.CRadioButton( Slot8, 8 ) );
-      this.tg.ConnectTo( 4, new GuiConnector.CRadioButton( Slot16, 16 ) );
-      this.tg.ConnectTo( 4, new GuiConnector.CRadioButton( Slot24, 24 ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.Sbus2StartSlot, new GuiConnector.CRadioButton( Slot8, 8 ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.Sbus2StartSlot, new GuiConnector.CRadioButton( Slot16, 16 ) );
+      this.tg.ConnectTo( (int)Tg_GPSIII.Address.Sbus2StartSlot, new GuiConnector.CRadioButton( Slot24, 24 ) );
 
       // sc is reused for each alarm slider. Each CSlider is handed to ConnectTo before the
       // variable is reassigned, and each gets its own delegate.
@@ -57,7 +57,7 @@ namespace TorbeTec
         // slider's Maximum. Any other value, such as 120, passes through unchanged.
         return value == Int16.MinValue ? 0 : value == Int16.MaxValue ? 500 : value;
       };
-      tg.ConnectTo( 32, sc );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.AlarmHighSpeed, sc );
 
       sc = new GuiConnector.CSlider( LowSpeedAlarmSlider );
       sc.ValueToSliderValue = delegate ( Int32 value )
@@ -66,7 +66,7 @@ namespace TorbeTec
         // 250.
         return value == Int16.MinValue ? 0 : value == Int16.MaxValue ? 250 : value;
       };
-      tg.ConnectTo( 24, sc );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.AlarmLowSpeed, sc );
 
 
       sc = new GuiConnector.CSlider( HeightAlarmSlider );
@@ -77,35 +77,35 @@ namespace TorbeTec
         // unchanged.
         return value <= Int16.MinValue ? 50 : value >= Int16.MaxValue ? 2500 : value;
       };
-      tg.ConnectTo( 33, sc );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.AlarmHEIGHT, sc );
 
       sc = new GuiConnector.CSlider( Distance3DAlarmSlider );
       sc.ValueToSliderValue = delegate ( Int32 value )
       {
         return value <= Int16.MinValue ? 50 : value >= Int16.MaxValue ? 2500 : value;
       };
-      tg.ConnectTo( 34, sc );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.AlarmDISTANCE_3D, sc );
 
       sc = new GuiConnector.CSlider( Distance2DAlarmSlider );
       sc.ValueToSliderValue = delegate ( Int32 value )
       {
         return value <= Int16.MinValue ? 50 : value >= Int16.MaxValue ? 2500 : value;
       };
-      tg.ConnectTo( 35, sc );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.AlarmDISTANCE_2D, sc );
 
 
       // The seven address sliders run 0..15 in the designer, and 0 is displayed as "--".
-      tg.ConnectTo( 16, new GuiConnector.CSlider( SpeedMaxSlider ) );
-      tg.ConnectTo( 15, new GuiConnector.CSlider( TripSlider ) );
-      tg.ConnectTo( 14, new GuiConnector.CSlider( HeadingSlider ) );
-      tg.ConnectTo( 13, new GuiConnector.CSlider( Distance2DSlider ) );
-      tg.ConnectTo( 12, new GuiConnector.CSlider( Distance3DSlider ) );
-      tg.ConnectTo( 11, new GuiConnector.CSlider( HeightSlider ) );
-      tg.ConnectTo( 10, new GuiConnector.CSlider( SpeedSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkSPEED_MAX, new GuiConnector.CSlider( SpeedMaxSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkTRIP, new GuiConnector.CSlider( TripSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkHEADING, new GuiConnector.CSlider( HeadingSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkDISTANCE_2D, new GuiConnector.CSlider( Distance2DSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkDISTANCE_3D, new GuiConnector.CSlider( Distance3DSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkHEIGHT, new GuiConnector.CSlider( HeightSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkSPEED, new GuiConnector.CSlider( SpeedSlider ) );
 
-      tg.ConnectTo( 17, new GuiConnector.CSlider( HeightMaxSlider ) );
-      tg.ConnectTo( 18, new GuiConnector.CSlider( Distance3DMaxSlider ) );
-      tg.ConnectTo( 19, new GuiConnector.CSlider( Distance2DMaxSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkHEIGHT_MAX, new GuiConnector.CSlider( HeightMaxSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkDISTANCE_3D_MAX, new GuiConnector.CSlider( Distance3DMaxSlider ) );
+      tg.ConnectTo( (int)Tg_GPSIII.Address.MLinkDISTANCE_2D_MAX, new GuiConnector.CSlider( Distance2DMaxSlider ) );
     }
     #region "Tooltip GPS"
 
