@@ -34,66 +34,66 @@ namespace TorbeTec
             this.tg = tg;
 
             //TX-System
-            this.tg.ConnectTo(2, new GuiConnector.CRadioButton(SignalP2BusRadio, 10));
-            this.tg.ConnectTo(2, new GuiConnector.CRadioButton(SignalMLinkRadio, 1));
-            this.tg.ConnectTo(2, new GuiConnector.CRadioButton(SignalUDIRadio, 12));
-            this.tg.ConnectTo(2, new GuiConnector.CRadioButton(SignalExRadio, 9));
-            this.tg.ConnectTo(2, new GuiConnector.CRadioButton(SignalDMSSRadio, 8));
-            this.tg.ConnectTo(2, new GuiConnector.CRadioButton(SignalHottRadio, 7));
-            this.tg.ConnectTo(2, new GuiConnector.CRadioButton(SignalSRXLRadio, 14));
-            this.tg.ConnectTo(2, new GuiConnector.CRadioButton(SignalSBUSRadio, 2));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.TeleSys, new GuiConnector.CRadioButton(SignalP2BusRadio, (int)Tg_PowerExpanderSRS.TeleSys.P2Bus));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.TeleSys, new GuiConnector.CRadioButton(SignalMLinkRadio, (int)Tg_PowerExpanderSRS.TeleSys.MLink));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.TeleSys, new GuiConnector.CRadioButton(SignalUDIRadio, (int)Tg_PowerExpanderSRS.TeleSys.JetiUDI));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.TeleSys, new GuiConnector.CRadioButton(SignalExRadio, (int)Tg_PowerExpanderSRS.TeleSys.JetiEX));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.TeleSys, new GuiConnector.CRadioButton(SignalDMSSRadio, (int)Tg_PowerExpanderSRS.TeleSys.DMSS));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.TeleSys, new GuiConnector.CRadioButton(SignalHottRadio, (int)Tg_PowerExpanderSRS.TeleSys.HoTT));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.TeleSys, new GuiConnector.CRadioButton(SignalSRXLRadio, (int)Tg_PowerExpanderSRS.TeleSys.SpectrumSRXL));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.TeleSys, new GuiConnector.CRadioButton(SignalSBUSRadio, (int)Tg_PowerExpanderSRS.TeleSys.SBus));
 
 
             //Framerate
-            this.tg.ConnectTo(25, new GuiConnector.CRadioButton(radio9ms, 1));
-            this.tg.ConnectTo(25, new GuiConnector.CRadioButton(radio12ms, 2));
-            this.tg.ConnectTo(25, new GuiConnector.CRadioButton(radio15ms, 3));
-            this.tg.ConnectTo(25, new GuiConnector.CRadioButton(radio18ms, 4));
-            this.tg.ConnectTo(25, new GuiConnector.CRadioButton(radio21ms, 5));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FrameRate, new GuiConnector.CRadioButton(radio9ms, (int)Tg_PowerExpanderSRS.FrameRate.fr9ms));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FrameRate, new GuiConnector.CRadioButton(radio12ms, (int)Tg_PowerExpanderSRS.FrameRate.fr12ms));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FrameRate, new GuiConnector.CRadioButton(radio15ms, (int)Tg_PowerExpanderSRS.FrameRate.fr15ms));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FrameRate, new GuiConnector.CRadioButton(radio18ms, (int)Tg_PowerExpanderSRS.FrameRate.fr18ms));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FrameRate, new GuiConnector.CRadioButton(radio21ms, (int)Tg_PowerExpanderSRS.FrameRate.fr21ms));
 
             //FailSafe
-            this.tg.ConnectTo(30, new GuiConnector.CRadioButton(chan1RadioFS, 2));
-            this.tg.ConnectTo(30, new GuiConnector.CRadioButton(chan1RadioHD, 1));
-            this.tg.ConnectTo(31, new GuiConnector.CRadioButton(chan2RadioFS, 2));
-            this.tg.ConnectTo(31, new GuiConnector.CRadioButton(chan2RadioHD, 1));
-            this.tg.ConnectTo(32, new GuiConnector.CRadioButton(chan3RadioFS, 2));
-            this.tg.ConnectTo(32, new GuiConnector.CRadioButton(chan3RadioHD, 1));
-            this.tg.ConnectTo(33, new GuiConnector.CRadioButton(chan4RadioFS, 2));
-            this.tg.ConnectTo(33, new GuiConnector.CRadioButton(chan4RadioHD, 1));
-            this.tg.ConnectTo(34, new GuiConnector.CRadioButton(chan5RadioFS, 2));
-            this.tg.ConnectTo(34, new GuiConnector.CRadioButton(chan5RadioHD, 1));
-            this.tg.ConnectTo(35, new GuiConnector.CRadioButton(chan6RadioFS, 2));
-            this.tg.ConnectTo(35, new GuiConnector.CRadioButton(chan6RadioHD, 1));
-            this.tg.ConnectTo(36, new GuiConnector.CRadioButton(chan7RadioFS, 2));
-            this.tg.ConnectTo(36, new GuiConnector.CRadioButton(chan7RadioHD, 1));
-            this.tg.ConnectTo(37, new GuiConnector.CRadioButton(chan8RadioFS, 2));
-            this.tg.ConnectTo(37, new GuiConnector.CRadioButton(chan8RadioHD, 1));
-            this.tg.ConnectTo(38, new GuiConnector.CRadioButton(chan9RadioFS, 2));
-            this.tg.ConnectTo(38, new GuiConnector.CRadioButton(chan9RadioHD, 1));
-            this.tg.ConnectTo(39, new GuiConnector.CRadioButton(chan10RadioFS, 2));
-            this.tg.ConnectTo(39, new GuiConnector.CRadioButton(chan10RadioHD, 1));
-            this.tg.ConnectTo(40, new GuiConnector.CRadioButton(chan11RadioFS, 2));
-            this.tg.ConnectTo(40, new GuiConnector.CRadioButton(chan11RadioHD, 1));
-            this.tg.ConnectTo(41, new GuiConnector.CRadioButton(chan12RadioFS, 2));
-            this.tg.ConnectTo(41, new GuiConnector.CRadioButton(chan12RadioHD, 1));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_1, new GuiConnector.CRadioButton(chan1RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_1, new GuiConnector.CRadioButton(chan1RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_2, new GuiConnector.CRadioButton(chan2RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_2, new GuiConnector.CRadioButton(chan2RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_3, new GuiConnector.CRadioButton(chan3RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_3, new GuiConnector.CRadioButton(chan3RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_4, new GuiConnector.CRadioButton(chan4RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_4, new GuiConnector.CRadioButton(chan4RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_5, new GuiConnector.CRadioButton(chan5RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_5, new GuiConnector.CRadioButton(chan5RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_6, new GuiConnector.CRadioButton(chan6RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_6, new GuiConnector.CRadioButton(chan6RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_7, new GuiConnector.CRadioButton(chan7RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_7, new GuiConnector.CRadioButton(chan7RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_8, new GuiConnector.CRadioButton(chan8RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_8, new GuiConnector.CRadioButton(chan8RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_9, new GuiConnector.CRadioButton(chan9RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_9, new GuiConnector.CRadioButton(chan9RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_10, new GuiConnector.CRadioButton(chan10RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_10, new GuiConnector.CRadioButton(chan10RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_11, new GuiConnector.CRadioButton(chan11RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_11, new GuiConnector.CRadioButton(chan11RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_12, new GuiConnector.CRadioButton(chan12RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_12, new GuiConnector.CRadioButton(chan12RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
 
-            this.tg.ConnectTo(42, new GuiConnector.CRadioButton(chan13RadioFS, 2));
-            this.tg.ConnectTo(42, new GuiConnector.CRadioButton(chan13RadioHD, 1));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_13, new GuiConnector.CRadioButton(chan13RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_13, new GuiConnector.CRadioButton(chan13RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
 
-            this.tg.ConnectTo(43, new GuiConnector.CRadioButton(chan14RadioFS, 2));
-            this.tg.ConnectTo(43, new GuiConnector.CRadioButton(chan14RadioHD, 1));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_14, new GuiConnector.CRadioButton(chan14RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_14, new GuiConnector.CRadioButton(chan14RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
 
-            this.tg.ConnectTo(44, new GuiConnector.CRadioButton(chan15RadioFS, 2));
-            this.tg.ConnectTo(44, new GuiConnector.CRadioButton(chan15RadioHD, 1));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_15, new GuiConnector.CRadioButton(chan15RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_15, new GuiConnector.CRadioButton(chan15RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
 
-            this.tg.ConnectTo(45, new GuiConnector.CRadioButton(chan16RadioFS, 2));
-            this.tg.ConnectTo(45, new GuiConnector.CRadioButton(chan16RadioHD, 1));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_16, new GuiConnector.CRadioButton(chan16RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_16, new GuiConnector.CRadioButton(chan16RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
 
-            this.tg.ConnectTo(46, new GuiConnector.CRadioButton(chan17RadioFS, 2));
-            this.tg.ConnectTo(46, new GuiConnector.CRadioButton(chan17RadioHD, 1));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_17, new GuiConnector.CRadioButton(chan17RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_17, new GuiConnector.CRadioButton(chan17RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
 
-            this.tg.ConnectTo(47, new GuiConnector.CRadioButton(chan18RadioFS, 2));
-            this.tg.ConnectTo(47, new GuiConnector.CRadioButton(chan18RadioHD, 1));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_18, new GuiConnector.CRadioButton(chan18RadioFS, (int)Tg_PowerExpanderSRS.FailSafe.enabled));
+            this.tg.ConnectTo((int)Tg_PowerExpanderSRS.Address.FS_Ch_18, new GuiConnector.CRadioButton(chan18RadioHD, (int)Tg_PowerExpanderSRS.FailSafe.disabled));
 
             // P²BUS starts disabled in the designer. It is enabled when Revision is above 2, or
             // when Major or Minor is nonzero. For example, 0.0.2 stays disabled, while 0.0.3 and
