@@ -263,10 +263,7 @@ namespace TorbeTec
         {
             if (Event != null)
             {
-                TargetEventArgs e
-                    = new TargetEventArgs(
-                        etype, address, value);
-                Event(e);
+                Event(new TargetEventArgs(etype, address, value));
             }
         }
         protected uint serial_number = 0;
@@ -541,48 +538,48 @@ namespace TorbeTec
                 "Terminal",
                 "",
                 null)),
-            new CInfo(1, Tg_RoyalSRS.Info),
-            new CInfo(2, Tg_CompetitionSRS.Info),
-            new CInfo(3, Tg_CockpitSRS.Info),
-            new CInfo(4, Tg_Competition.Info),
-            new CInfo(5, Tg_Cockpit.Info),
-            new CInfo(8, Tg_ChampionSRS.Info),
-            new CInfo(9, Tg_iGyroSRS.Info),
-            new CInfo(10, Tg_Professional.Info),
-            new CInfo(13, Tg_Teleconverter.Info),
-            new CInfo(15, Tg_GPSII.Info),
-            new CInfo(16, Tg_LightBox.Info),
-            new CInfo(17, Tg_PowerExpanderSRS.Info),
-            new CInfo(19, Tg_iGyro3e.Info),
-            new CInfo(20, Tg_iGyro1e.Info),
-            new CInfo(22, Tg_MercurySRS.Info),
-            new CInfo(23, Tg_Micromatch.Info),
-            new CInfo(24, Tg_SparkSwitchPro.Info),
-            new CInfo(25, Tg_iGyroSat.Info),
-            new CInfo(28, Tg_PBR_9D.Info),
-            new CInfo(29, Tg_PBR_7S.Info),
-            new CInfo(30, Tg_PBR_5S.Info),
-            new CInfo(31, Tg_PBR_26D.Info),
-            new CInfo(33, Tg_Pbs_Vario.Info),
-            new CInfo(35, Tg_iGyro3xtra.Info),
-            new CInfo(37, Tg_Source.Info),
-            new CInfo(41, Tg_PBS_V60.Info),
-            new CInfo(42, Tg_PBS_T250.Info),
-            new CInfo(43, Tg_PBS_RPM.Info),
-            new CInfo(44, Tg_PBS_P16.Info),
-            new CInfo(49, Tg_GPSIII.Info),
-            new CInfo(47, Tg_Pioneer.Info),
-            new CInfo(52, Tg_CompetitionSR2.Info),
-            new CInfo(54, Tg_Servobridge.Info),
-            new CInfo(50, Tg_PBS_TAV.Info),
-            new CInfo(53, Tg_RoyalSR2.Info),
-            new CInfo(55, Tg_PBR_12X.Info),
-            new CInfo(59, Tg_MercurySR2.Info),
-            new CInfo(58, Tg_EVO.Info),
-            new CInfo(63, Tg_PBR_10SL.Info),
-            new CInfo(66, Tg_PBR_14D.Info),
-            new CInfo(62, Tg_PBR_26XS.Info),
-            new CInfo(64, Tg_PBR_9DV2.Info)
+            new CInfo(Tg_RoyalSRS.HwID, Tg_RoyalSRS.Info),
+            new CInfo(Tg_CompetitionSRS.HwID, Tg_CompetitionSRS.Info),
+            new CInfo(Tg_CockpitSRS.HwID, Tg_CockpitSRS.Info),
+            new CInfo(Tg_Competition.HwID, Tg_Competition.Info),
+            new CInfo(Tg_Cockpit.HwID, Tg_Cockpit.Info),
+            new CInfo(Tg_ChampionSRS.HwID, Tg_ChampionSRS.Info),
+            new CInfo(Tg_iGyroSRS.HwID, Tg_iGyroSRS.Info),
+            new CInfo(Tg_Professional.HwID, Tg_Professional.Info),
+            new CInfo(Tg_Teleconverter.HwID, Tg_Teleconverter.Info),
+            new CInfo(Tg_GPSII.HwID, Tg_GPSII.Info),
+            new CInfo(Tg_LightBox.HwID, Tg_LightBox.Info),
+            new CInfo(Tg_PowerExpanderSRS.HwID, Tg_PowerExpanderSRS.Info),
+            new CInfo(Tg_iGyro3e.HwID, Tg_iGyro3e.Info),
+            new CInfo(Tg_iGyro1e.HwID, Tg_iGyro1e.Info),
+            new CInfo(Tg_MercurySRS.HwID, Tg_MercurySRS.Info),
+            new CInfo(Tg_Micromatch.HwID, Tg_Micromatch.Info),
+            new CInfo(Tg_SparkSwitchPro.HwID, Tg_SparkSwitchPro.Info),
+            new CInfo(Tg_iGyroSat.HwID, Tg_iGyroSat.Info),
+            new CInfo(Tg_PBR_9D.HwID, Tg_PBR_9D.Info),
+            new CInfo(Tg_PBR_7S.HwID, Tg_PBR_7S.Info),
+            new CInfo(Tg_PBR_5S.HwID, Tg_PBR_5S.Info),
+            new CInfo(Tg_PBR_26D.HwID, Tg_PBR_26D.Info),
+            new CInfo(Tg_Pbs_Vario.HwID, Tg_Pbs_Vario.Info),
+            new CInfo(Tg_iGyro3xtra.HwID, Tg_iGyro3xtra.Info),
+            new CInfo(Tg_Source.HwID, Tg_Source.Info),
+            new CInfo(Tg_PBS_V60.HwID, Tg_PBS_V60.Info),
+            new CInfo(Tg_PBS_T250.HwID, Tg_PBS_T250.Info),
+            new CInfo(Tg_PBS_RPM.HwID, Tg_PBS_RPM.Info),
+            new CInfo(Tg_PBS_P16.HwID, Tg_PBS_P16.Info),
+            new CInfo(Tg_GPSIII.HwID, Tg_GPSIII.Info),
+            new CInfo(Tg_Pioneer.HwID, Tg_Pioneer.Info),
+            new CInfo(Tg_CompetitionSR2.HwID, Tg_CompetitionSR2.Info),
+            new CInfo(Tg_Servobridge.HwID, Tg_Servobridge.Info),
+            new CInfo(Tg_PBS_TAV.HwID, Tg_PBS_TAV.Info),
+            new CInfo(Tg_RoyalSR2.HwID, Tg_RoyalSR2.Info),
+            new CInfo(Tg_PBR_12X.HwID, Tg_PBR_12X.Info),
+            new CInfo(Tg_MercurySR2.HwID, Tg_MercurySR2.Info),
+            new CInfo(Tg_EVO.HwID, Tg_EVO.Info),
+            new CInfo(Tg_PBR_10SL.HwID, Tg_PBR_10SL.Info),
+            new CInfo(Tg_PBR_14D.HwID, Tg_PBR_14D.Info),
+            new CInfo(Tg_PBR_26XS.HwID, Tg_PBR_26XS.Info),
+            new CInfo(Tg_PBR_9DV2.HwID, Tg_PBR_9DV2.Info)
         };
 
         /// <summary>
@@ -780,9 +777,9 @@ namespace TorbeTec
                 item => item.Address == address);
             if (cval != null)
             {
-                int rejected_value = cval.Value;
+                int held_value = cval.Value;
                 cval.Rejected(rej_value);
-                OnValueRejected(address, rej_value, rejected_value);
+                OnValueRejected(address, rej_value, held_value);
             }
         }
 
@@ -808,48 +805,41 @@ namespace TorbeTec
         {
             get
             {
-                CInfo Info = GetInfo();
-                return Info.Name;
+                return GetInfo().Name;
             }
         }
         public string UpdateFolder
         {
             get
             {
-                CInfo Info = GetInfo();
-                return Info.UpdateFolder;
+                return GetInfo().UpdateFolder;
             }
         }
         public Image Image
         {
             get
             {
-                CInfo Info = GetInfo();
-                return Info.Bild;
+                return GetInfo().Bild;
             }
         }
         public Image ImageSmall
         {
             get
             {
-                CInfo Info = GetInfo();
-                return Info.BildSmall;
+                return GetInfo().BildSmall;
             }
         }
         public static string GetName(int HwID)
         {
-            CInfo Info = GetInfo(HwID);
-            return Info.Name;
+            return GetInfo(HwID).Name;
         }
         public static string GetUpdateFolderName(int HwID)
         {
-            CInfo Info = GetInfo(HwID);
-            return Info.UpdateFolder;
+            return GetInfo(HwID).UpdateFolder;
         }
         public static Image GetImage(int HwID)
         {
-            CInfo Info = GetInfo(HwID);
-            return Info.Bild;
+            return GetInfo(HwID).Bild;
         }
         public static int GetCountOfKnown()
         {
@@ -863,8 +853,7 @@ namespace TorbeTec
         {
             if (i < ListOfKnown.Length)
             {
-                CInfo Info = ListOfKnown[i];
-                return Info.Name;
+                return ListOfKnown[i].Name;
             }
             return "";
         }
@@ -872,8 +861,7 @@ namespace TorbeTec
         {
             if (i < ListOfKnown.Length)
             {
-                CInfo Info = ListOfKnown[i];
-                return Info.UpdateFolder;
+                return ListOfKnown[i].UpdateFolder;
             }
             return "";
         }
@@ -881,8 +869,7 @@ namespace TorbeTec
         {
             if (i < ListOfKnown.Length)
             {
-                CInfo Info = ListOfKnown[i];
-                return Info.Bild;
+                return ListOfKnown[i].Bild;
             }
             return null;
         }
@@ -891,9 +878,8 @@ namespace TorbeTec
         /// </summary>
         public static bool IsUpdateFolderNameOfKnownValid(int i)
         {
-            bool Ok = (i < ListOfKnown.Length) &&
+            return (i < ListOfKnown.Length) &&
                 (ListOfKnown[i].UpdateFolder != CInfo.InvalidUpdateFolder);
-            return Ok;
         }
         /// <summary>
         /// An unknown ID gives a fresh empty CInfo with HwID -1, never null.
