@@ -107,27 +107,27 @@ namespace TorbeTec
             /// </summary>
             public void Show(AnalyzerParser.SensorStructure sensor, AnalyzerParser.GraphDataStructure graph, IWin32Window window, Point point)
             {
-                var frame_desc = sensor.Name;
-                var value_desc = "";
+                var titleText = sensor.Name;
+                var bodyText = "";
 
                 if (graph.type == AnalyzerParser.FrameType.Missing)
-                    value_desc = "Missing Frame ";
+                    bodyText = "Missing Frame ";
                 else
                 {
-                    var tmp = (float)graph.Data;
+                    var scaledValue = (float)graph.Data;
                     switch (sensor.Decimal)
                     {
                         case 3:
-                            tmp /= 1000f;
+                            scaledValue /= 1000f;
                             break;
                         case 2:
-                            tmp /= 100f;
+                            scaledValue /= 100f;
                             break;
                         case 1:
-                            tmp /= 10f;
+                            scaledValue /= 10f;
                             break;
                     }
-                    frame_desc += ": " + tmp.ToString() + " " + sensor.Unit;
+                    titleText += ": " + scaledValue.ToString() + " " + sensor.Unit;
                 }
 
                 var frametimestamp = graph.Timestamp;
@@ -136,10 +136,10 @@ namespace TorbeTec
                 // Timestamp counts seconds from the UTC epoch and is not converted to local time,
                 // so 3600 shows as one o'clock.
                 var dt = epoch.AddSeconds(frametimestamp);
-                value_desc += dt.ToLongTimeString() + " [" + framenum.ToString() + "]";
+                bodyText += dt.ToLongTimeString() + " [" + framenum.ToString() + "]";
 
-                Title = frame_desc;
-                Show(value_desc, window, point);
+                Title = titleText;
+                Show(bodyText, window, point);
             }
 
             /// <summary>
@@ -173,9 +173,9 @@ namespace TorbeTec
                 [System.Security.Permissions.UIPermission(System.Security.Permissions.SecurityAction.Demand, Window = System.Security.Permissions.UIPermissionWindow.AllWindows)]
                 get
                 {
-                    int WS__EX__TRANSPARENT = 0x02000000;
+                    const int WS_EX_COMPOSITED = 0x02000000;
                     CreateParams cp = base.CreateParams;
-                    cp.ExStyle |= WS__EX__TRANSPARENT;
+                    cp.ExStyle |= WS_EX_COMPOSITED;
                     return cp;
                 }
             }
@@ -261,8 +261,8 @@ namespace TorbeTec
             sensors.Items.Clear();
             AnalyzerParser.Sensors.Clear();
 
-            Analyzerdisplay.MouseMove += MouseHover;
-            Analyzerdisplay.MouseLeave += MouseLeave;
+            Analyzerdisplay.MouseMove += Analyzerdisplay_MouseMove;
+            Analyzerdisplay.MouseLeave += Analyzerdisplay_MouseLeave;
 
         }
         #endregion
@@ -292,7 +292,7 @@ namespace TorbeTec
         /// moves over the same sample just move the balloon, placed 70 pixels above the cursor.
         /// sensorsList[source_num] relies on sensorsList having an entry for every GraphData index.
         /// </summary>
-        protected void MouseHover(object sender, Point point, int source_num, int source_idx)
+        protected void Analyzerdisplay_MouseMove(object sender, Point point, int source_num, int source_idx)
         {
              if (source_num_old != source_num || source_idx_old != source_idx)
              {
@@ -318,7 +318,7 @@ namespace TorbeTec
         /// Resetting the remembered indices makes re-entering over the same sample show the tooltip
         /// again instead of only moving a hidden one.
         /// </summary>
-        protected void MouseLeave(object sender, EventArgs e)
+        protected void Analyzerdisplay_MouseLeave(object sender, EventArgs e)
         {
             source_num_old = -1;
             source_idx_old = -1;

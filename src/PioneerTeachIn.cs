@@ -40,11 +40,11 @@ namespace TorbeTec {
 		private string stick_rudder_right = "";
 		private string stick_done = "";
 
-		private bool mounting_mode = true;
-		private bool sticker_mode = true;
-		private bool abort_stickers_pooling = false;
+		private bool mountingTeachIdle = true;
+		private bool stickTeachIdle = true;
+		private bool abort_stick_polling = false;
 		private bool save_stickers_position = false;
-		private bool abort_mounting_pooling = false;
+		private bool abort_mounting_polling = false;
 		private ToolTip Mounting_tooltip = new ToolTip();
 		private ToolTip Endpoints_tooltip = new ToolTip();
 
@@ -107,10 +107,10 @@ namespace TorbeTec {
 			lbl_status_stick.Text = "";
 			btn_start_teach.Enabled = true;
 			btn_teachsave.Enabled = false;
-			mounting_mode = true;
-			sticker_mode = true;
-			abort_stickers_pooling = false;
-			abort_mounting_pooling = false;
+			mountingTeachIdle = true;
+			stickTeachIdle = true;
+			abort_stick_polling = false;
+			abort_mounting_polling = false;
 			position_image.MouseHover += new EventHandler(Position_MouseHover);
 			position_image.MouseLeave += new EventHandler(Position_MouseLeave);
 			stick_image.MouseHover += new EventHandler(Endpoints_MouseHover);
@@ -161,9 +161,9 @@ namespace TorbeTec {
 						// The abort flag is read on the UI thread and turns the current poll into
 						// status 4. The worker therefore ends the same way as a normal finish, and
 						// the Start text is restored there.
-						if (abort_mounting_pooling) {
+						if (abort_mounting_polling) {
 							status_position = 4;
-							abort_mounting_pooling = false;
+							abort_mounting_polling = false;
 							lbl_status_position.Text = "";
 						}
 						switch (status_position) {
@@ -204,7 +204,7 @@ namespace TorbeTec {
 								position_image.Image = Properties.Resources.Plane_Idle;
 								DoPolling_Position = false;
 								btn_start_mounting.Text = "Start";
-								mounting_mode = true;
+								mountingTeachIdle = true;
 								break;
 						}
 						lbl_status_position.Text = message_position;
@@ -236,9 +236,9 @@ namespace TorbeTec {
 						MethodInvoker action = new MethodInvoker(() => {
 							// Same abort pattern as the position loop: status 7 on the UI thread
 							// stops polling, resets the button and disables Teach.
-							if (abort_stickers_pooling) {
+							if (abort_stick_polling) {
 								status_sticks = 7;
-								abort_stickers_pooling = false;
+								abort_stick_polling = false;
 								lbl_status_stick.Text = "";
 							}
 							switch (status_sticks) {
@@ -307,7 +307,7 @@ namespace TorbeTec {
 									stick_image.Image = Properties.Resources.Stick_Idle;
 									DoPolling_Stickers = false;
 									btn_start_teach.Text = "Start";
-									sticker_mode  = true;
+									stickTeachIdle  = true;
 									btn_teachsave.Enabled = false;
 									break;
 							}
@@ -333,9 +333,9 @@ namespace TorbeTec {
 
 		private void btn_start_mounting_Click(object sender, EventArgs e) {
 			if (!Program.demo_flag) {
-				if (mounting_mode) {
+				if (mountingTeachIdle) {
 					btn_start_mounting.Text = "Stop";
-					mounting_mode = false;
+					mountingTeachIdle = false;
 					tg.BeginTeachMountPosition();
 					// Polling starts 200 ms after the begin command. This pause blocks the UI
 					// thread.
@@ -347,13 +347,13 @@ namespace TorbeTec {
 					// Stop only raises the abort flag. The button goes back to Start after the
 					// worker's next successful status read.
 					position = -1;
-					abort_mounting_pooling = true;
-					mounting_mode = true;
+					abort_mounting_polling = true;
+					mountingTeachIdle = true;
 				}
 			} else {        //DemoMode
-				if (mounting_mode) {
+				if (mountingTeachIdle) {
 					btn_start_mounting.Text = "Stop";
-					mounting_mode = false;
+					mountingTeachIdle = false;
 					tg.BeginTeachMountPosition();
 					message_position = position_up;
 					lbl_status_position.Text = message_position;
@@ -362,7 +362,7 @@ namespace TorbeTec {
 					position_image.Image = Properties.Resources.Plane_Up;
 				} else {
 					position = -1;
-					mounting_mode = true;
+					mountingTeachIdle = true;
 					btn_start_mounting.Text = "Start";
 					message_position = position_inactive;
 					lbl_status_position.Text = message_position;
@@ -375,9 +375,9 @@ namespace TorbeTec {
 
 		private void btn_start_teach_Click(object sender, EventArgs e) {
 			if (!Program.demo_flag) {
-				if (sticker_mode) {
+				if (stickTeachIdle) {
 					btn_start_teach.Text = "Stop";
-					sticker_mode = false;
+					stickTeachIdle = false;
 					btn_teachsave.Enabled = true;
 					PollingActive_Stickers = false;
 					tg.BeginTeachStickEnpoints();
@@ -387,13 +387,13 @@ namespace TorbeTec {
 					StartPolling_Stickers();
 				} else {
 					stick = -1;
-					abort_stickers_pooling = true;
-					sticker_mode = true;
+					abort_stick_polling = true;
+					stickTeachIdle = true;
 				}
 			} else {
-				if (sticker_mode) {
+				if (stickTeachIdle) {
 					btn_start_teach.Text = "Stop";
-					sticker_mode = false;
+					stickTeachIdle = false;
 					btn_teachsave.Enabled = true;
 					stick = 1;
 					message_stick = stick_aileron_right;
@@ -402,10 +402,10 @@ namespace TorbeTec {
 					stick_image.Image = Properties.Resources.Stick_Move_Right;
 				} else {
 					btn_start_teach.Text = "Start";
-					sticker_mode = false;
+					stickTeachIdle = false;
 					btn_teachsave.Enabled = false;
 					stick = -1;
-					sticker_mode = true;
+					stickTeachIdle = true;
 					message_stick = stick_inactive;
 					lbl_status_stick.Text = message_stick;
 					lbl_status_stick.ForeColor = System.Drawing.Color.Red;

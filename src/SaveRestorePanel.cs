@@ -104,12 +104,12 @@ namespace TorbeTec {
             int messwert;
 
             int outbyte_i = 0;
-            int inbyte_i = inByte.Length;
+            int inLength = inByte.Length;
 
-            byte[] outbyte8 = new byte[5];
+            byte[] record = new byte[5];
             byte[] anfang = new byte[9];
-            byte[] inifile = new byte[7];
-            byte[] save_adc = new byte[16];
+            byte[] startCommand = new byte[7];
+            byte[] headerLine = new byte[16];
             byte[] go_to_restore = new byte[3];
 
             // The device receives 'o', then START, then the header line, the records, and finally
@@ -122,42 +122,42 @@ namespace TorbeTec {
             System.Threading.Thread.Sleep(90);
 
             outbyte_i = 0;
-            inifile[outbyte_i++] = (byte)'S';
-            inifile[outbyte_i++] = (byte)'T';
-            inifile[outbyte_i++] = (byte)'A';
-            inifile[outbyte_i++] = (byte)'R';
-            inifile[outbyte_i++] = (byte)'T';
-            inifile[outbyte_i++] = (byte)13;
-            inifile[outbyte_i++] = (byte)10;
+            startCommand[outbyte_i++] = (byte)'S';
+            startCommand[outbyte_i++] = (byte)'T';
+            startCommand[outbyte_i++] = (byte)'A';
+            startCommand[outbyte_i++] = (byte)'R';
+            startCommand[outbyte_i++] = (byte)'T';
+            startCommand[outbyte_i++] = (byte)13;
+            startCommand[outbyte_i++] = (byte)10;
 
-            serialPort.SendByte(inifile);
+            serialPort.SendByte(startCommand);
             System.Threading.Thread.Sleep(50);
             outbyte_i = 0;
 
             if (serialPort.BaudRate == 115200)
-                save_adc[outbyte_i++] = (byte)'f';
+                headerLine[outbyte_i++] = (byte)'f';
             else
-                save_adc[outbyte_i++] = (byte)'v';
+                headerLine[outbyte_i++] = (byte)'v';
 
-            save_adc[outbyte_i++] = (byte)'_';
+            headerLine[outbyte_i++] = (byte)'_';
 
             // Copies the header line up to its CR. It must be at most 12 bytes, because 'f' or
             // 'v', '_' and CR LF share the 16-byte buffer. A file with no CR makes this loop run
             // past the end and throw.
             while (inByte[startposition] != 13) {
-                save_adc[outbyte_i] = inByte[startposition];
+                headerLine[outbyte_i] = inByte[startposition];
                 outbyte_i++;
                 startposition++;
             }
-            save_adc[outbyte_i++] = (byte)13;
-            save_adc[outbyte_i++] = (byte)10;
-            serialPort.SendByte(save_adc);
+            headerLine[outbyte_i++] = (byte)13;
+            headerLine[outbyte_i++] = (byte)10;
+            serialPort.SendByte(headerLine);
             System.Threading.Thread.Sleep(20);
             outbyte_i = 0;
 
             // Stops 20 bytes before the end so the last line is left for the closing value read
             // below.
-            while (startposition < (inbyte_i - 20)) {
+            while (startposition < (inLength - 20)) {
                 // Skips CR, LF, separators and any other byte below '0' to reach the next record.
                 while (inByte[startposition] < 48)
                     startposition++;
@@ -169,19 +169,19 @@ namespace TorbeTec {
 
                 // Sent as high byte, low byte, then messwert cut to one byte. 1234 becomes 4, 210,
                 // and a messwert of 300 wraps to 44.
-                outbyte8[outbyte_i++] = (byte)(wert / 256);
-                outbyte8[outbyte_i++] = (byte)(wert % 256);
-                outbyte8[outbyte_i++] = (byte)((messwert) % 256);
-                outbyte8[outbyte_i++] = 13;
-                outbyte8[outbyte_i++] = 10;
+                record[outbyte_i++] = (byte)(wert / 256);
+                record[outbyte_i++] = (byte)(wert % 256);
+                record[outbyte_i++] = (byte)((messwert) % 256);
+                record[outbyte_i++] = 13;
+                record[outbyte_i++] = 10;
 
-                serialPort.SendByte(outbyte8);
+                serialPort.SendByte(record);
                 System.Threading.Thread.Sleep(2);
                 outbyte_i = 0;
             }
             // Moves to the LF that ends the current line. If none remains, the indexing below
             // throws.
-            for (; startposition < inbyte_i; startposition++)
+            for (; startposition < inLength; startposition++)
                 if (inByte[startposition] == 10)
                     break;
 
