@@ -503,7 +503,6 @@ namespace TorbeTec
             Color approximated_color = src.GraphColor;
 
             int j = 0;
-            int value;
             #region Create data from the parsed frames of the logfile
             while (j < AnalyzerParser.GraphData[idx].Count)
             {
@@ -513,8 +512,7 @@ namespace TorbeTec
                     // filled from the longest sensor, so every call leaves the same timestamps.
                     X_Axis.Add(AnalyzerParser.GraphData[max_X_graph][j].Timestamp);
                     src.Samples[j].x = j;
-                    value = AnalyzerParser.GraphData[idx][j].Data;
-                    src.Samples[j].y = value;
+                    src.Samples[j].y = AnalyzerParser.GraphData[idx][j].Data;
                     src.Samples[j].dec = AnalyzerParser.Sensors[sensorsList[idx].SensorIndex].Decimal;
                     // Only missing frames are red; approximated frames use the graph colour like
                     // normal ones.
@@ -565,7 +563,7 @@ namespace TorbeTec
             string str = "";
             if (s != null && value >= s.YMin && value <= s.YMax)
             {
-                str = String.Format("{0:0}", (float)value);
+                str = String.Format("{0:0}", value);
             }
 
             return str;
@@ -577,7 +575,7 @@ namespace TorbeTec
             if (s != null && value >= s.YMin && value <= s.YMax)
             {
 
-                str = String.Format("{0:0.000}", (float)value / 1000d);
+                str = String.Format("{0:0.000}", value / 1000d);
             }
 
             return str;
@@ -588,7 +586,7 @@ namespace TorbeTec
             string str = "";
             if (s != null && value >= s.YMin && value <= s.YMax)
             {
-                str = String.Format("{0:0.00}", (float)value / 100d);
+                str = String.Format("{0:0.00}", value / 100d);
             }
 
             return str;
@@ -599,7 +597,7 @@ namespace TorbeTec
             string str = "";
             if (s != null && value >= s.YMin && value <= s.YMax)
             {
-                str = String.Format("{0:0.0}", (float)value / 10d);
+                str = String.Format("{0:0.0}", value / 10d);
             }
 
             return str;

@@ -127,8 +127,8 @@ namespace TorbeTec {
             startCommand[outbyte_i++] = (byte)'A';
             startCommand[outbyte_i++] = (byte)'R';
             startCommand[outbyte_i++] = (byte)'T';
-            startCommand[outbyte_i++] = (byte)13;
-            startCommand[outbyte_i++] = (byte)10;
+            startCommand[outbyte_i++] = 13;
+            startCommand[outbyte_i++] = 10;
 
             serialPort.SendByte(startCommand);
             System.Threading.Thread.Sleep(50);
@@ -149,8 +149,8 @@ namespace TorbeTec {
                 outbyte_i++;
                 startposition++;
             }
-            headerLine[outbyte_i++] = (byte)13;
-            headerLine[outbyte_i++] = (byte)10;
+            headerLine[outbyte_i++] = 13;
+            headerLine[outbyte_i++] = 10;
             serialPort.SendByte(headerLine);
             System.Threading.Thread.Sleep(20);
             outbyte_i = 0;

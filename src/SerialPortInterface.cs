@@ -129,8 +129,7 @@ namespace TorbeTec
 
         public bool SelectUSBAdapter()
         {
-            string registryKey = "HARDWARE\\DEVICEMAP\\SERIALCOMM";
-            RegistryKey key = Registry.LocalMachine.OpenSubKey(registryKey);
+            RegistryKey key = Registry.LocalMachine.OpenSubKey("HARDWARE\\DEVICEMAP\\SERIALCOMM");
 
             string USBAdapterName = null;
             bool isValidUSBAdapterName = false;

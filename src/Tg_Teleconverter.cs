@@ -25,10 +25,10 @@ namespace TorbeTec
 		/// </summary>
 		public override bool SwitchToBootloader()
 		{
-			Send((Byte)102);	// Switch to terminal mode
+			Send(102);	// Switch to terminal mode
 			Thread.Sleep(50);
 
-			Send((Byte)120);	// Activate bootloader mode
+			Send(120);	// Activate bootloader mode
 			Thread.Sleep(50);
 
 			return true;
@@ -90,7 +90,7 @@ namespace TorbeTec
 
 	public class Tg_Teleconverter : Target
 	{
-		protected internal static CInfo Info = new CInfo("Teleconverter", "PB_Teleconverter", (Image)Properties.Resources.Teleconverter);
+		protected internal static CInfo Info = new CInfo("Teleconverter", "PB_Teleconverter", Properties.Resources.Teleconverter);
 
 		public const int HwID = 13;			
 
@@ -124,7 +124,7 @@ namespace TorbeTec
 
 		public override Control CreateMainPanel()
 		{
-			return (Control)(new Teleconverter(MainWindow, this));
+			return new Teleconverter(MainWindow, this);
 		}
 
 		public override CVersion GetFwVersion(int rawFwVersion)
