@@ -242,133 +242,133 @@ namespace TorbeTec {
 			this.tg.Event += new Target.EventHandler(TargetEventHandler);
 
 			// Register our widgets
-			tg.ConnectTo(10, new GuiConnector.SliderMouseUp(slider_chan1));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Channel, new GuiConnector.SliderMouseUp(slider_chan1));
 			// One slider per output, at addresses 10 to 13 for outputs 1 to 4. The same sliders
 			// also have local ValueChanged handlers attached in the protected constructor.
-			tg.ConnectTo(11, new GuiConnector.SliderMouseUp(slider_chan2));
-			tg.ConnectTo(12, new GuiConnector.SliderMouseUp(slider_chan3));
-			tg.ConnectTo(13, new GuiConnector.SliderMouseUp(slider_chan4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Channel, new GuiConnector.SliderMouseUp(slider_chan2));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Channel, new GuiConnector.SliderMouseUp(slider_chan3));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Channel, new GuiConnector.SliderMouseUp(slider_chan4));
 
 			// Signal
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalMLinkRadio, 1));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalMLinkRadio, (int)Tg_LightBox.TeleSys.MLink));
 			// All signal buttons share address 2 and differ only in the value they carry. The
 			// values are 1, 2, 7, 8, 9, 10, 11, 12 and 14, with gaps. Keep each button paired with
 			// its own number, because the position in this list carries no meaning.
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalSBUSRadio, 2));
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalHottRadio, 7));
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalDMSSRadio, 8));
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalExRadio, 9));
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalPWMRadio, 10));
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalPowerBusRadio, 11));
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalUDIRadio, 12));
-			tg.ConnectTo(2, new GuiConnector.RadioButtonMouseUp(SignalSRXLRadio, 14));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalSBUSRadio, (int)Tg_LightBox.TeleSys.SBus));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalHottRadio, (int)Tg_LightBox.TeleSys.HoTT));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalDMSSRadio, (int)Tg_LightBox.TeleSys.DMSS));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalExRadio, (int)Tg_LightBox.TeleSys.JetiEX));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalPWMRadio, (int)Tg_LightBox.TeleSys.PWM));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalPowerBusRadio, (int)Tg_LightBox.TeleSys.PowerBus));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalUDIRadio, (int)Tg_LightBox.TeleSys.UDI));
+			tg.ConnectTo((int)Tg_LightBox.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(SignalSRXLRadio, (int)Tg_LightBox.TeleSys.SRXL));
 
 			// CutOff
-			tg.ConnectTo(5, new GuiConnector.SliderMouseUp(CutOffSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.CutOffVoltage, new GuiConnector.SliderMouseUp(CutOffSlider));
 
 			// Chan-function
-			tg.ConnectTo(20, new GuiConnector.RadioButtonMouseUp(Chan1SolidRadio, 0));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Mode, new GuiConnector.RadioButtonMouseUp(Chan1SolidRadio, (int)Tg_LightBox.OutMode.Solid));
 			// Every output uses the same function codes: Solid 0, Flash 1, Beacon 2, Afterburner
 			// 3, DoubleFlash 4. Addresses 20 to 23 belong to outputs 1 to 4 in order.
-			tg.ConnectTo(20, new GuiConnector.RadioButtonMouseUp(Chan1FlashRadio, 1));
-			tg.ConnectTo(20, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio, 2));
-			tg.ConnectTo(20, new GuiConnector.RadioButtonMouseUp(Chan1AfterburnerRadio, 3));
-			tg.ConnectTo(20, new GuiConnector.RadioButtonMouseUp(Chan1DoubleFlashRadio, 4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Mode, new GuiConnector.RadioButtonMouseUp(Chan1FlashRadio, (int)Tg_LightBox.OutMode.Flash));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Mode, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio, (int)Tg_LightBox.OutMode.Beacon));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Mode, new GuiConnector.RadioButtonMouseUp(Chan1AfterburnerRadio, (int)Tg_LightBox.OutMode.Afterburner));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Mode, new GuiConnector.RadioButtonMouseUp(Chan1DoubleFlashRadio, (int)Tg_LightBox.OutMode.DoubleFlash));
 
-			tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(Chan2SolidRadio, 0));
-			tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(Chan2FlashRadio, 1));
-			tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio, 2));
-			tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(Chan2AfterburnerRadio, 3));
-			tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(Chan2DoubleFlashRadio, 4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Mode, new GuiConnector.RadioButtonMouseUp(Chan2SolidRadio, (int)Tg_LightBox.OutMode.Solid));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Mode, new GuiConnector.RadioButtonMouseUp(Chan2FlashRadio, (int)Tg_LightBox.OutMode.Flash));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Mode, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio, (int)Tg_LightBox.OutMode.Beacon));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Mode, new GuiConnector.RadioButtonMouseUp(Chan2AfterburnerRadio, (int)Tg_LightBox.OutMode.Afterburner));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Mode, new GuiConnector.RadioButtonMouseUp(Chan2DoubleFlashRadio, (int)Tg_LightBox.OutMode.DoubleFlash));
 
-			tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(Chan3SolidRadio, 0));
-			tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(Chan3FlashRadio, 1));
-			tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio, 2));
-			tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(Chan3AfterburnerRadio, 3));
-			tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(Chan3DoubleFlashRadio, 4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Mode, new GuiConnector.RadioButtonMouseUp(Chan3SolidRadio, (int)Tg_LightBox.OutMode.Solid));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Mode, new GuiConnector.RadioButtonMouseUp(Chan3FlashRadio, (int)Tg_LightBox.OutMode.Flash));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Mode, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio, (int)Tg_LightBox.OutMode.Beacon));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Mode, new GuiConnector.RadioButtonMouseUp(Chan3AfterburnerRadio, (int)Tg_LightBox.OutMode.Afterburner));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Mode, new GuiConnector.RadioButtonMouseUp(Chan3DoubleFlashRadio, (int)Tg_LightBox.OutMode.DoubleFlash));
 
-			tg.ConnectTo(23, new GuiConnector.RadioButtonMouseUp(Chan4SolidRadio, 0));
-			tg.ConnectTo(23, new GuiConnector.RadioButtonMouseUp(Chan4FlashRadio, 1));
-			tg.ConnectTo(23, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio, 2));
-			tg.ConnectTo(23, new GuiConnector.RadioButtonMouseUp(Chan4AfterburnerRadio, 3));
-			tg.ConnectTo(23, new GuiConnector.RadioButtonMouseUp(Chan4DoubleFlashRadio, 4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Mode, new GuiConnector.RadioButtonMouseUp(Chan4SolidRadio, (int)Tg_LightBox.OutMode.Solid));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Mode, new GuiConnector.RadioButtonMouseUp(Chan4FlashRadio, (int)Tg_LightBox.OutMode.Flash));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Mode, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio, (int)Tg_LightBox.OutMode.Beacon));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Mode, new GuiConnector.RadioButtonMouseUp(Chan4AfterburnerRadio, (int)Tg_LightBox.OutMode.Afterburner));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Mode, new GuiConnector.RadioButtonMouseUp(Chan4DoubleFlashRadio, (int)Tg_LightBox.OutMode.DoubleFlash));
 
 			// Chan rev
-			tg.ConnectTo(26, new GuiConnector.CCheckBox(checkBox1, 1, 0));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Reverse, new GuiConnector.CCheckBox(checkBox1, (int)Tg_LightBox.Reverse.enabled, (int)Tg_LightBox.Reverse.disabled));
 			// Reverse flags for outputs 1 to 4 sit at addresses 26 to 29. Each box is given the
 			// two values 1 and 0, one for each of its states.
-			tg.ConnectTo(27, new GuiConnector.CCheckBox(checkBox2, 1, 0));
-			tg.ConnectTo(28, new GuiConnector.CCheckBox(checkBox3, 1, 0));
-			tg.ConnectTo(29, new GuiConnector.CCheckBox(checkBox4, 1, 0));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Reverse, new GuiConnector.CCheckBox(checkBox2, (int)Tg_LightBox.Reverse.enabled, (int)Tg_LightBox.Reverse.disabled));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Reverse, new GuiConnector.CCheckBox(checkBox3, (int)Tg_LightBox.Reverse.enabled, (int)Tg_LightBox.Reverse.disabled));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Reverse, new GuiConnector.CCheckBox(checkBox4, (int)Tg_LightBox.Reverse.enabled, (int)Tg_LightBox.Reverse.disabled));
 
 			// Setpoint
-			tg.ConnectTo(32, new GuiConnector.SliderMouseUp(Chan1SetpointSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Setpoint, new GuiConnector.SliderMouseUp(Chan1SetpointSlider));
 			// Setpoint addresses step by two (32, 34, 36, 38), while function, reverse and beacon
 			// addresses step by one. The address for output n is 30 + 2n.
-			tg.ConnectTo(34, new GuiConnector.SliderMouseUp(Chan2SetpointSlider));
-			tg.ConnectTo(36, new GuiConnector.SliderMouseUp(Chan3SetpointSlider));
-			tg.ConnectTo(38, new GuiConnector.SliderMouseUp(Chan4SetpointSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Setpoint, new GuiConnector.SliderMouseUp(Chan2SetpointSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Setpoint, new GuiConnector.SliderMouseUp(Chan3SetpointSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Setpoint, new GuiConnector.SliderMouseUp(Chan4SetpointSlider));
 
 			// Beacon
 			// Out A
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio10, 1));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio10, 1));
 			// Beacon steps run opposite to the button names: each button writes 11 minus its
 			// suffix. For example, BeaconRadio10 writes 1, BeaconRadio7 writes 4 and BeaconRadio1
 			// writes 10. The same mapping repeats for outputs B, C and D at addresses 71 to 73.
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio9, 2));
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio8, 3));
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio7, 4));
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio6, 5));
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio5, 6));
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio4, 7));
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio3, 8));
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio2, 9));
-			tg.ConnectTo(70, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio1, 10));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio9, 2));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio8, 3));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio7, 4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio6, 5));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio5, 6));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio4, 7));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio3, 8));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio2, 9));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1Beacon, new GuiConnector.RadioButtonMouseUp(Chan1BeaconRadio1, 10));
 
 			// Out B
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio10, 1));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio9, 2));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio8, 3));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio7, 4));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio6, 5));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio5, 6));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio4, 7));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio3, 8));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio2, 9));
-			tg.ConnectTo(71, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio1, 10));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio10, 1));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio9, 2));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio8, 3));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio7, 4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio6, 5));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio5, 6));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio4, 7));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio3, 8));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio2, 9));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2Beacon, new GuiConnector.RadioButtonMouseUp(Chan2BeaconRadio1, 10));
 
 			// Out C
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio10, 1));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio9, 2));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio8, 3));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio7, 4));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio6, 5));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio5, 6));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio4, 7));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio3, 8));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio2, 9));
-			tg.ConnectTo(72, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio1, 10));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio10, 1));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio9, 2));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio8, 3));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio7, 4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio6, 5));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio5, 6));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio4, 7));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio3, 8));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio2, 9));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3Beacon, new GuiConnector.RadioButtonMouseUp(Chan3BeaconRadio1, 10));
 
 			// Out D
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio10, 1));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio9, 2));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio8, 3));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio7, 4));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio6, 5));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio5, 6));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio4, 7));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio3, 8));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio2, 9));
-			tg.ConnectTo(73, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio1, 10));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio10, 1));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio9, 2));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio8, 3));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio7, 4));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio6, 5));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio5, 6));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio4, 7));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio3, 8));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio2, 9));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4Beacon, new GuiConnector.RadioButtonMouseUp(Chan4BeaconRadio1, 10));
 
 			// Double Flash
-			tg.ConnectTo(80, new GuiConnector.SliderMouseUp(Chan1DoubleFlash2ndOFFSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out1DoubleFlash2ndOff, new GuiConnector.SliderMouseUp(Chan1DoubleFlash2ndOFFSlider));
 			// Only the second-OFF slider of each output is registered with tg here, at addresses
 			// 80, 82, 84 and 86. The first-OFF, ON and flash sliders are wired only through
 			// ValueChanged handlers in the protected constructor.
-			tg.ConnectTo(82, new GuiConnector.SliderMouseUp(Chan2DoubleFlash2ndOFFSlider));
-			tg.ConnectTo(84, new GuiConnector.SliderMouseUp(Chan3DoubleFlash2ndOFFSlider));
-			tg.ConnectTo(86, new GuiConnector.SliderMouseUp(Chan4DoubleFlash2ndOFFSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out2DoubleFlash2ndOff, new GuiConnector.SliderMouseUp(Chan2DoubleFlash2ndOFFSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out3DoubleFlash2ndOff, new GuiConnector.SliderMouseUp(Chan3DoubleFlash2ndOFFSlider));
+			tg.ConnectTo((int)Tg_LightBox.Address.Out4DoubleFlash2ndOff, new GuiConnector.SliderMouseUp(Chan4DoubleFlash2ndOFFSlider));
 
 			// Initialize controls
 			init_controls();
