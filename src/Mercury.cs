@@ -59,30 +59,30 @@ namespace TorbeTec
             // The first ConnectTo argument selects the setting group (11 frame rate, 12 telemetry
             // system, 13 battery type, 15 output voltage), and the last is the value sent for that
             // button. Example: 12ms sends 2 and 21ms sends 5.
-            this.tg.ConnectTo(11, new GuiConnector.RadioButtonMouseUp(rdbtn_12ms, 2));
-            this.tg.ConnectTo(11, new GuiConnector.RadioButtonMouseUp(rdbtn_15ms, 3));
-            this.tg.ConnectTo(11, new GuiConnector.RadioButtonMouseUp(rdbtn_18ms, 4));
-            this.tg.ConnectTo(11, new GuiConnector.RadioButtonMouseUp(rdbtn_21ms, 5));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(rdbtn_12ms, (int)Tg_MercurySRS.FrameRate.f12ms));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(rdbtn_15ms, (int)Tg_MercurySRS.FrameRate.f15ms));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(rdbtn_18ms, (int)Tg_MercurySRS.FrameRate.f18ms));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(rdbtn_21ms, (int)Tg_MercurySRS.FrameRate.f21ms));
 
             // Telemetry codes are not consecutive (0, 1, 2, 3, 4, 6, 8, 10), so a new button needs
             // its own code, not the next free number.
-            this.tg.ConnectTo(12, new GuiConnector.RadioButtonMouseUp(rdbtn_dsm2, 0));
-            this.tg.ConnectTo(12, new GuiConnector.RadioButtonMouseUp(rdbtn_dsmx, 1));
-            this.tg.ConnectTo(12, new GuiConnector.RadioButtonMouseUp(rdbtn_dsmx18, 2));
-            this.tg.ConnectTo(12, new GuiConnector.RadioButtonMouseUp(rdbtn_mlink, 3));
-            this.tg.ConnectTo(12, new GuiConnector.RadioButtonMouseUp(rdbtn_sbus, 4));
-            this.tg.ConnectTo(12, new GuiConnector.RadioButtonMouseUp(rdbtn_udi, 6));
-            this.tg.ConnectTo(12, new GuiConnector.RadioButtonMouseUp(rdbtn_hott, 8));
-            this.tg.ConnectTo(12, new GuiConnector.RadioButtonMouseUp(rdbtn_powerbus, 10));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(rdbtn_dsm2, (int)Tg_MercurySRS.TeleSys.Dsm2));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(rdbtn_dsmx, (int)Tg_MercurySRS.TeleSys.Dsmx));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(rdbtn_dsmx18, (int)Tg_MercurySRS.TeleSys.Dsmx18));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(rdbtn_mlink, (int)Tg_MercurySRS.TeleSys.MLink));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(rdbtn_sbus, (int)Tg_MercurySRS.TeleSys.Futaba));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(rdbtn_udi, (int)Tg_MercurySRS.TeleSys.JetiUDI));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(rdbtn_hott, (int)Tg_MercurySRS.TeleSys.HoTT));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(rdbtn_powerbus, (int)Tg_MercurySRS.TeleSys.P2Bus));
 
             // Codes follow the device, not the on-screen order: NiMH is 1 and LiFePo is 2,
             // although LiFePo is drawn first.
-            this.tg.ConnectTo(13, new GuiConnector.RadioButtonMouseUp(rb_AccLiPo, 0));
-            this.tg.ConnectTo(13, new GuiConnector.RadioButtonMouseUp(rb_AccLiFe, 2));
-            this.tg.ConnectTo(13, new GuiConnector.RadioButtonMouseUp(rb_AccNiCd, 1));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.AccType, new GuiConnector.RadioButtonMouseUp(rb_AccLiPo, (int)Tg_MercurySRS.AccType.LiPo));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.AccType, new GuiConnector.RadioButtonMouseUp(rb_AccLiFe, (int)Tg_MercurySRS.AccType.LiFe));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.AccType, new GuiConnector.RadioButtonMouseUp(rb_AccNiCd, (int)Tg_MercurySRS.AccType.NiMh));
 
-            this.tg.ConnectTo(15, new GuiConnector.RadioButtonMouseUp(rb_Vout_5V9A, 1));
-            this.tg.ConnectTo(15, new GuiConnector.RadioButtonMouseUp(rb_Vout_7V4A, 2));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.VOut, new GuiConnector.RadioButtonMouseUp(rb_Vout_5V9A, (int)Tg_MercurySRS.VOut.v5V9));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.VOut, new GuiConnector.RadioButtonMouseUp(rb_Vout_7V4A, (int)Tg_MercurySRS.VOut.v7V4));
         }
 
         /// <summary>

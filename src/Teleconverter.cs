@@ -28,8 +28,8 @@ namespace TorbeTec
 
             // Both buttons share the first argument 10; the all-transmitters choice maps to 0 and
             // the listed models to 1.
-            tg.ConnectTo(10, new GuiConnector.RadioButtonMouseUp(lbl_allFutabaRadio, 0));
-            tg.ConnectTo(10, new GuiConnector.RadioButtonMouseUp(lbl_T18Radio, 1));
+            tg.ConnectTo((int)Tg_Teleconverter.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(lbl_allFutabaRadio, (int)Tg_Teleconverter.TeleSys.Futaba));
+            tg.ConnectTo((int)Tg_Teleconverter.Address.TeleSys, new GuiConnector.RadioButtonMouseUp(lbl_T18Radio, (int)Tg_Teleconverter.TeleSys.T18));
         }
 
         private ToolTip TX_tooltip = new System.Windows.Forms.ToolTip();
