@@ -52,19 +52,19 @@ namespace TorbeTec
             Part=VisiblePart.Aileron;
 
             // RB-Group ASFA
-            this.tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(this.ASFA0, 0));
-            this.tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(this.ASFA1, 1));
-            this.tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(this.ASFA2, 2));
-            this.tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(this.ASFA3, 3));
-            this.tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(this.ASFA4, 4));
-            this.tg.ConnectTo(21, new GuiConnector.RadioButtonMouseUp(this.ASFA5, 5));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(this.ASFA0, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_0));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(this.ASFA1, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_1));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(this.ASFA2, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_2));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(this.ASFA3, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_3));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(this.ASFA4, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_4));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_A, new GuiConnector.RadioButtonMouseUp(this.ASFA5, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_5));
             /// RB-Group ASFB
-            this.tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(this.ASFB0, 0));
-            this.tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(this.ASFB1, 1));
-            this.tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(this.ASFB2, 2));
-            this.tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(this.ASFB3, 3));
-            this.tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(this.ASFB4, 4));
-            this.tg.ConnectTo(22, new GuiConnector.RadioButtonMouseUp(this.ASFB5, 5));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(this.ASFB0, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_0));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(this.ASFB1, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_1));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(this.ASFB2, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_2));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(this.ASFB3, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_3));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(this.ASFB4, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_4));
+            this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.AirspeedFactor_B, new GuiConnector.RadioButtonMouseUp(this.ASFB5, (int)Tg_iGyro3xtra.AirspeedFactor.Lvl_5));
 
             // Before this runs, a ValueChanged handler would concatenate a null prefix, which C#
             // treats as empty, and the label would lose its caption.
@@ -245,16 +245,16 @@ namespace TorbeTec
             this.tg.DisconnectFrom(67);
             this.tg.DisconnectFrom(68);
             this.tg.DisconnectFrom(69);
-            this.tg.DisconnectFrom(80);
-            this.tg.DisconnectFrom(81);
-            this.tg.DisconnectFrom(82);
-            this.tg.DisconnectFrom(83);
-            this.tg.DisconnectFrom(84);
-            this.tg.DisconnectFrom(90);
-            this.tg.DisconnectFrom(91);
-            this.tg.DisconnectFrom(92);
-            this.tg.DisconnectFrom(93);
-            this.tg.DisconnectFrom(94);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.StickPriority_AilA);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.StickPriority_AilB);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.StickPriority_EleA);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.StickPriority_EleB);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.StickPriority_RudA);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.LockFeel_AilA);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.LockFeel_AilB);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.LockFeel_EleA);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.LockFeel_EleB);
+            this.tg.DisconnectFrom((int)Tg_iGyro3xtra.Address.LockFeel_RudA);
             this.tg.DisconnectFrom(100);
             this.tg.DisconnectFrom(101);
             this.tg.DisconnectFrom(102);
@@ -290,10 +290,10 @@ namespace TorbeTec
                     this.tg.ConnectTo(61, new GuiConnector.SliderMouseUpRev(this.SliderGainA2,100));
                     this.tg.ConnectTo(62, new GuiConnector.SliderMouseUp(this.SliderGainB1));
                     this.tg.ConnectTo(63, new GuiConnector.SliderMouseUpRev(this.SliderGainB2,100));
-                    this.tg.ConnectTo(80, new GuiConnector.SliderMouseUp(this.wtbStickPriorityA));
-                    this.tg.ConnectTo(81, new GuiConnector.SliderMouseUp(this.wtbStickPriorityB));
-                    this.tg.ConnectTo(90, new GuiConnector.SliderMouseUp(this.wtbLockFeelA));
-                    this.tg.ConnectTo(91, new GuiConnector.SliderMouseUp(this.wtbLockFeelB));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.StickPriority_AilA, new GuiConnector.SliderMouseUp(this.wtbStickPriorityA));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.StickPriority_AilB, new GuiConnector.SliderMouseUp(this.wtbStickPriorityB));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.LockFeel_AilA, new GuiConnector.SliderMouseUp(this.wtbLockFeelA));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.LockFeel_AilB, new GuiConnector.SliderMouseUp(this.wtbLockFeelB));
 
                     // Each gyro character group sends 20, 40, 60, 80 or 100 for buttons 1 to 5.
                     this.tg.ConnectTo(100, new GuiConnector.RadioButtonMouseUp(this.rbGyroCharA1_1,20));
@@ -329,10 +329,10 @@ namespace TorbeTec
                     this.tg.ConnectTo(65, new GuiConnector.SliderMouseUpRev(this.SliderGainA2,100));
                     this.tg.ConnectTo(66, new GuiConnector.SliderMouseUp(this.SliderGainB1));
                     this.tg.ConnectTo(67, new GuiConnector.SliderMouseUpRev(this.SliderGainB2,100));
-                    this.tg.ConnectTo(82, new GuiConnector.SliderMouseUp(this.wtbStickPriorityA));
-                    this.tg.ConnectTo(83, new GuiConnector.SliderMouseUp(this.wtbStickPriorityB));
-                    this.tg.ConnectTo(92, new GuiConnector.SliderMouseUp(this.wtbLockFeelA));
-                    this.tg.ConnectTo(93, new GuiConnector.SliderMouseUp(this.wtbLockFeelB));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.StickPriority_EleA, new GuiConnector.SliderMouseUp(this.wtbStickPriorityA));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.StickPriority_EleB, new GuiConnector.SliderMouseUp(this.wtbStickPriorityB));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.LockFeel_EleA, new GuiConnector.SliderMouseUp(this.wtbLockFeelA));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.LockFeel_EleB, new GuiConnector.SliderMouseUp(this.wtbLockFeelB));
                     this.tg.ConnectTo(104, new GuiConnector.RadioButtonMouseUp(this.rbGyroCharA1_1,20));
                     this.tg.ConnectTo(104, new GuiConnector.RadioButtonMouseUp(this.rbGyroCharA1_2,40));
                     this.tg.ConnectTo(104, new GuiConnector.RadioButtonMouseUp(this.rbGyroCharA1_3,60));
@@ -361,8 +361,8 @@ namespace TorbeTec
                 case VisiblePart.Rudder:
                     this.tg.ConnectTo(68, new GuiConnector.SliderMouseUp(this.SliderGainA1));
                     this.tg.ConnectTo(69, new GuiConnector.SliderMouseUpRev(this.SliderGainA2,100));
-                    this.tg.ConnectTo(84, new GuiConnector.SliderMouseUp(this.wtbStickPriorityA));
-                    this.tg.ConnectTo(94, new GuiConnector.SliderMouseUp(this.wtbLockFeelA));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.StickPriority_RudA, new GuiConnector.SliderMouseUp(this.wtbStickPriorityA));
+                    this.tg.ConnectTo((int)Tg_iGyro3xtra.Address.LockFeel_RudA, new GuiConnector.SliderMouseUp(this.wtbLockFeelA));
                     this.tg.ConnectTo(108, new GuiConnector.RadioButtonMouseUp(this.rbGyroCharA1_1,20));
                     this.tg.ConnectTo(108, new GuiConnector.RadioButtonMouseUp(this.rbGyroCharA1_2,40));
                     this.tg.ConnectTo(108, new GuiConnector.RadioButtonMouseUp(this.rbGyroCharA1_3,60));
@@ -624,7 +624,7 @@ namespace TorbeTec
             {
                 switch (e.Address)
                 {
-                    case 30:
+                    case (int)Tg_iGyro3xtra.Address.Gain:
                         if (e.Value > 1) mainGainValue = e.Value;
                         break;
                 }

@@ -13,7 +13,7 @@ namespace TorbeTec {
       CmdTargetReset          = 98;
       CmdTargetResetValue     = 1;
       // 254 equals Address.FwVersion in Tg_iGyro3xtra.
-      CmdGetData              = 254;
+      CmdGetData              = (byte)Tg_iGyro3xtra.Address.FwVersion;
       CmdGetDataTimeout       = 500;
       CmdGetDataCount         = 3;
     }
