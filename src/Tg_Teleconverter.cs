@@ -114,7 +114,7 @@ namespace TorbeTec
 			{
 				new CValue((int)Address.HwID, -1),
 				new CValue((int)Address.FwVersion, -1),
-				new CValue((int)Address.TeleSys, 0)
+				new CValue((int)Address.TeleSys, (int)TeleSys.Futaba)
 			};
 			ConnInterface = new Tg_Teleconverter_Interface(this, spi);
 			DocURL = "5600_Teleconverter";
