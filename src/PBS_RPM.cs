@@ -51,8 +51,8 @@ namespace TorbeTec
         private Label lbl_rpmalarm_value;
         private Label label22;
         private RadioButton rdbtn_x2;
-        private int futaba_slot_Y, address_config_Y, press_alarm_Y;
-        private int futaba_slot_Label_Y, address_config_Label_Y, press_alarm_Label_Y;
+        private int futaba_slot_Y, address_config_Y, rpm_alarm_Y;
+        private int futaba_slot_Label_Y, address_config_Label_Y, rpm_alarm_Label_Y;
         private A1Panel a1Panel2;
         private A1Panel a1Panel3;
         #endregion
@@ -137,7 +137,7 @@ namespace TorbeTec
             //
             // Events
             //
-            slider_address_rpm.ValueChanged += new System.EventHandler(this.slider_address_Pressure_ValueChanged);
+            slider_address_rpm.ValueChanged += new System.EventHandler(this.slider_address_rpm_ValueChanged);
             slider_rpmalarm.ValueChanged += new System.EventHandler(this.slider_rpmalarm_ValueChanged);
             slider_address_futabaslot.ValueChanged += new EventHandler(slider_address_futabaslot_ValueChanged);
             TXSystemPanel.MouseHover += new EventHandler(TXSystemPanel_MouseHover);
@@ -155,10 +155,10 @@ namespace TorbeTec
             // 526, with labels at 295, 399 and 499.
             futaba_slot_Y = FutabaSlotPanel.Location.Y;
             address_config_Y = AdressConfigPanel.Location.Y;
-            press_alarm_Y = AlarmConfigPanel.Location.Y;
+            rpm_alarm_Y = AlarmConfigPanel.Location.Y;
             futaba_slot_Label_Y = lbl_futabaslot.Location.Y;
             address_config_Label_Y = lbl_address.Location.Y;
-            press_alarm_Label_Y = lbl_rpmalarm.Location.Y;
+            rpm_alarm_Label_Y = lbl_rpmalarm.Location.Y;
         }
         #endregion
 
@@ -222,10 +222,10 @@ namespace TorbeTec
         private void slider_rpmalarm_ValueChanged(object sender, EventArgs e)
         {
             // Slider range is 0 to 9999, so the text runs from "0 rpm" to "9999 rpm".
-            int period = (int)(slider_rpmalarm.Value);
-            lbl_rpmalarm_value.Text = String.Format("{0} rpm", period);
+            int rpmAlarm = (int)(slider_rpmalarm.Value);
+            lbl_rpmalarm_value.Text = String.Format("{0} rpm", rpmAlarm);
         }
-        private void slider_address_Pressure_ValueChanged(object sender, EventArgs e)
+        private void slider_address_rpm_ValueChanged(object sender, EventArgs e)
         {
             // Position 0 stands for the 255 sent by the connector, so no number is shown.
             if (slider_address_rpm.Value == 0)
@@ -276,8 +276,8 @@ namespace TorbeTec
             lbl_rpmalarm.Visible = false;
 
             // Change Position
-            AlarmConfigPanel.Location = new Point(14, press_alarm_Y);
-            lbl_rpmalarm.Location = new Point(11, press_alarm_Label_Y);
+            AlarmConfigPanel.Location = new Point(14, rpm_alarm_Y);
+            lbl_rpmalarm.Location = new Point(11, rpm_alarm_Label_Y);
 
             // Remove Futaba Slot Function
             FutabaSlotPanel.Visible = false;

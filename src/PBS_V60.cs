@@ -113,7 +113,7 @@ namespace TorbeTec
 
             //Slider
                         slider_address_voltage.ValueChanged += slider_address_Voltage_ValueChanged;
-            slider_voltagealarm.ValueChanged += slider_voltageealarm_ValueChanged;
+            slider_voltagealarm.ValueChanged += slider_voltagealarm_ValueChanged;
 
             slider_address_futabaslot.ValueChanged += slider_address_futabaslot_ValueChanged;
 
@@ -235,7 +235,7 @@ namespace TorbeTec
             }
         }
 
-        private void slider_voltageealarm_ValueChanged(object sender, EventArgs e)
+        private void slider_voltagealarm_ValueChanged(object sender, EventArgs e)
         {
             // The slider counts tenths of a volt, so 0 to 600 gives 0.0 to 60.0 V. For example,
             // 125 shows as "12.5 V". The decimal separator follows the current culture.

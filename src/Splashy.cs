@@ -57,7 +57,7 @@ namespace TorbeTec {
         }
 
         private void downloadThread() {
-            bool error = true;
+            bool openTerminal = true;
             Files files = new Files();
             Byte[] bytes;
             string downloadHead = "http://updates.vendor.example/software/";
@@ -97,10 +97,10 @@ namespace TorbeTec {
                 string version_link = "https://www.vendor.example/fileadmin/_Downloads/PB_Terminal/Version.txt";
                 Byte[] version_bytes = files.download_update_file_with_url(version_link);
 
-                bool try_next = version_bytes == null;
+                bool versionCheckFailed = version_bytes == null;
                 int error_id = 0;
 
-                if (!try_next) {
+                if (!versionCheckFailed) {
                     Version current_version = new Version();
                     Version online_version = new Version();
 
@@ -112,23 +112,23 @@ namespace TorbeTec {
                     catch (Exception e) {
                         Console.WriteLine("Terminal update: Remote Version file parsing error");
                         error_id = 2;
-                        try_next = true; 
+                        versionCheckFailed = true; 
                         Console.WriteLine(e);
                     }
 
-                    if (!try_next && !GetVersion(ref current_version, Terminal.GetVersion())) {
+                    if (!versionCheckFailed && !GetVersion(ref current_version, Terminal.GetVersion())) {
                         Console.WriteLine("Terminal update: Local Version text format error");
-                        try_next = true;
+                        versionCheckFailed = true;
                         error_id = 3;
                     }
 
-                    if (!try_next && !GetVersion(ref online_version, online_version_txt)) {
+                    if (!versionCheckFailed && !GetVersion(ref online_version, online_version_txt)) {
                         Console.WriteLine("Terminal update: Remote Version file format error");
-                        try_next = true;
+                        versionCheckFailed = true;
                         error_id = 4;
                     }
 
-                    if (!try_next) { // no error
+                    if (!versionCheckFailed) { // no error
                         if (current_version < online_version) {
                             spl.alter_label(NewTerminalVersion);
                             DialogResult dialogResult = MessageBox.Show(Localisierung.message_terminal_update_available, Localisierung.message_terminal_update_available_caption, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
@@ -138,7 +138,7 @@ namespace TorbeTec {
                                 string error_message = null;
                                 string directory = GetTmpFolderName();
                                 if (directory != null) {
-                                    error = false;
+                                    openTerminal = false;
                                     spl.alter_label(DownloadingFile);
                                     bytes = files.download_update_file_with_url("https://www.vendor.example/fileadmin/_Downloads/PB_Terminal/RenveNix-Terminal.exe");
                                     if (bytes != null) {
@@ -155,7 +155,7 @@ namespace TorbeTec {
                                             spl.alter_label(SaveFileError);
                                             Console.WriteLine(e);
                                             error_message = Localisierung. message_terminal_update_save_err;
-                                            error = true;
+                                            openTerminal = true;
                                         }
 
                                         if (file_written) {
@@ -166,14 +166,14 @@ namespace TorbeTec {
                                                 spl.alter_label(CantRunInstall);
                                                 Console.WriteLine(e);
                                                 error_message = Localisierung.message_terminal_update_run_err;
-                                                error = true;
+                                                openTerminal = true;
                                             }
                                         }
                                     }
                                     else {
                                         spl.alter_label(TerminalUpdateDownloadError);
                                         error_message = Localisierung.message_terminal_update_download_err;
-                                        error = true;
+                                        openTerminal = true;
                                     }
                                 }
 
@@ -196,7 +196,7 @@ namespace TorbeTec {
                     error_id = 1;
                 }
 
-                if (try_next) { //error
+                if (versionCheckFailed) { //error
                     MessageBox.Show(string.Format(Localisierung.message_terminal_update_error, error_id), Localisierung.message_terminal_update_error_caption, MessageBoxButtons.OK);
                 }
             }
@@ -205,7 +205,7 @@ namespace TorbeTec {
             }
             
             spl.alter_label(Done);
-            if (!error)
+            if (!openTerminal)
             {
                 Application.Exit();
             }

@@ -369,7 +369,7 @@ namespace TorbeTec
         /// <param name="obj">Parameter of type object that identifies the current target from the device family.</param>  
         private void CheckForUpdateThread(object obj)
         {
-            // Runs on a worker thread. Any step failing (no connection, null key, no newer
+            // Runs on a worker thread. Any step failing (no connection, null update file, no newer
             // version) ends it without a message.
             Target tg = (Target)obj;
             Files f = new Files();
@@ -377,11 +377,11 @@ namespace TorbeTec
             // check internetconnection
             if (f.CheckForInternetConnection())
             {
-                byte[] key = DownloadUpdateFile(tg);
+                byte[] updateFile = DownloadUpdateFile(tg);
 
-                if (key != null)
+                if (updateFile != null)
                 {
-                    if (tg.CheckForUpdate(key))
+                    if (tg.CheckForUpdate(updateFile))
                     {
                         // Sets this worker thread's UI culture before the localised message
                         // strings are read.
@@ -391,7 +391,7 @@ namespace TorbeTec
                         if (result == DialogResult.Yes)
                         {
                             // update requested
-                            tg.GetUpdater().SetUpdateFile(key);
+                            tg.GetUpdater().SetUpdateFile(updateFile);
                             ShowUpdatePanel();
                         }
                     }
@@ -447,10 +447,10 @@ namespace TorbeTec
         }
 
 
-        private void Set_serial_thread_flags(bool bol)
+        private void Set_serial_thread_flags(bool shouldStop)
         {
-            serialListen_shouldStop = bol;
-            serialTimer_shouldStop = bol;
+            serialListen_shouldStop = shouldStop;
+            serialTimer_shouldStop = shouldStop;
         }
 
         /// <summary>

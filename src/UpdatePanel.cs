@@ -111,31 +111,31 @@ namespace TorbeTec
                     // actual.
                     if (updater.TargetFwVersionActual)
                     {
-                        MethodInvoker globalsFunctionInvoker = () =>
+                        MethodInvoker showUpdateInfo = () =>
                         {
                             ShowUpdateInfo();
                         };
-                        Invoke(globalsFunctionInvoker);
+                        Invoke(showUpdateInfo);
                     }
                     break;
                 case Updater.EventType.TargetNotFound:
                     // This call runs on the updater's thread, before the Invoke below.
                     root.DeviceNotFound();
-                    MethodInvoker showLabels = () =>
+                    MethodInvoker reenableAfterNotFound = () =>
                     {
                         enable_buttons(true);
                         SetNewPercentage("");
                     };
-                    Invoke(showLabels);
+                    Invoke(reenableAfterNotFound);
                     break;
                 case Updater.EventType.ErrorHwID:
                     root.DeviceNotFound();
-                    MethodInvoker showLabels2 = () =>
+                    MethodInvoker reenableAfterHwIdError = () =>
                     {
                         enable_buttons(true);
                         SetNewPercentage("");
                     };
-                    Invoke(showLabels2);
+                    Invoke(reenableAfterHwIdError);
                     break;
                 case Updater.EventType.Progress:
                     MethodInvoker showProgress = () =>
@@ -194,7 +194,7 @@ namespace TorbeTec
                     break;
             }
         }
-        private void DowmloadUpdateThread()
+        private void DownloadUpdateThread()
         {
             string fileName = "";
             // fileName is filled in by the call through ref.
@@ -225,11 +225,11 @@ namespace TorbeTec
                 // This message box is shown from the worker thread. Only the loading circle is
                 // hidden through Invoke.
                 MessageBox.Show(Localisierung.message_download_fehlgeschlagen, "Download failed", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                MethodInvoker showLabels = () =>
+                MethodInvoker hideLoadingCircle = () =>
                 {
                     SetLoadingCircleVisible(false);
                 };
-                Invoke(showLabels);
+                Invoke(hideLoadingCircle);
             }
         }
         
@@ -357,7 +357,7 @@ namespace TorbeTec
                 PlacePercentLabel();
                 // The download runs off the UI thread. Its results reach the controls only through
                 // Invoke.
-                Thread thread = new Thread(DowmloadUpdateThread);
+                Thread thread = new Thread(DownloadUpdateThread);
                 thread.Start();
             }
         }
