@@ -67,9 +67,9 @@ namespace TorbeTec
         /// A null text builds the countdown from the seconds value, e.g. 5 gives message_waitfor +
         /// "5 " + message_seconds. Any other text is shown as given.
         /// </summary>
-        private void setLabel(int i, String s)
+        private void setLabel(int seconds, String text)
         {
-            root.WaitConnStatusLabelSet((s == null) ? (Localisierung.message_waitfor + i.ToString() + " " + Localisierung.message_seconds) : s);
+            root.WaitConnStatusLabelSet((text == null) ? (Localisierung.message_waitfor + seconds.ToString() + " " + Localisierung.message_seconds) : text);
         }
 
         /// <summary>

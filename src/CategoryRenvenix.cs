@@ -67,23 +67,24 @@ namespace TorbeTec
         }
 
         /// <summary>
-        /// When s is null, a countdown text is built from i, e.g. i = 5 gives message_waitfor + "5
-        /// " + message_seconds. Otherwise s is shown as given and i is ignored.
+        /// When text is null, a countdown text is built from seconds, e.g. seconds = 5 gives
+        /// message_waitfor + "5 " + message_seconds. Otherwise text is shown as given and seconds
+        /// is ignored.
         /// </summary>
-        private void setLabel(int i, string s)
+        private void setLabel(int seconds, string text)
         {
-            string tmp;
+            string labelText;
 
-            if (s == null)
+            if (text == null)
             {
-                tmp = Localisierung.message_waitfor + i.ToString() + " " + Localisierung.message_seconds;
+                labelText = Localisierung.message_waitfor + seconds.ToString() + " " + Localisierung.message_seconds;
             }
             else
             {
-                tmp = s;
+                labelText = text;
             }
 
-            root.WaitConnStatusLabelSet(tmp);
+            root.WaitConnStatusLabelSet(labelText);
         }
 
         private Target target;

@@ -56,18 +56,18 @@ namespace TorbeTec
 
         public override string GetDocURL(string language)
         {
-            string tmpURL = null;
+            string url = null;
             if (language.Equals("_de"))
             {
                 // The German name carries a fixed ".pdf". The English name uses DocFileExtension,
                 // which this class does not set.
-                tmpURL = DocURLPath + DocURL + "_DE.pdf";
+                url = DocURLPath + DocURL + "_DE.pdf";
             }
             else
             {//in all other cases is english pdf opened
-                tmpURL = DocURLPath + DocURL + "_EN" + DocFileExtension;
+                url = DocURLPath + DocURL + "_EN" + DocFileExtension;
             }
-            return tmpURL;
+            return url;
         }
 
 		public bool ReadValue(Address address, ref int value)
