@@ -200,13 +200,10 @@ namespace TorbeTec
                 tg.SaveFileSafe();
             }
 
-            MessageBoxButtons buttons = MessageBoxButtons.OK;
-            DialogResult result;
-
             // The message only tells the user to wait. It does not depend on whether the save
             // above ran or succeeded.
-            result = MessageBox.Show(failsafe_hold_message, "Pioneer",
-              buttons, MessageBoxIcon.Information);
+            MessageBox.Show(failsafe_hold_message, "Pioneer",
+              MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void btn_previous_Click(object sender, EventArgs e)
@@ -215,8 +212,7 @@ namespace TorbeTec
             // on the same tg object.
             this.tg.DisconnectAllConnectors();
             // The back arrow leads to the fine tuning page.
-            PioneerFineTuning dev = new PioneerFineTuning(root, tg);
-            root.ChangeTargetWindow(tg, dev);
+            root.ChangeTargetWindow(tg, new PioneerFineTuning(root, tg));
         }
         
         private void btn_forward_Click(object sender, EventArgs e)
@@ -225,8 +221,7 @@ namespace TorbeTec
             // the back arrow.
             this.tg.DisconnectAllConnectors();
             // The forward arrow leads to the teach-in page.
-            PioneerTeachIn dev = new PioneerTeachIn(root, tg);
-            root.ChangeTargetWindow(tg, dev);
+            root.ChangeTargetWindow(tg, new PioneerTeachIn(root, tg));
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -110,8 +110,7 @@ namespace TorbeTec
             // Without an adapter the user picks demo mode (Yes) or quits (No).
             if (!spi.SelectUSBAdapter())
             {
-                MessageBoxButtons buttons = MessageBoxButtons.YesNo;
-                if (MessageBox.Show(loc.message_no_adapter, "Info", buttons, MessageBoxIcon.Information) == DialogResult.Yes)
+                if (MessageBox.Show(loc.message_no_adapter, "Info", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                 {
                     Program.demo_flag = true;
                 }
@@ -419,14 +418,11 @@ namespace TorbeTec
         /// <returns>Byte array containing the update file.</returns>  
         public byte[] DownloadUpdateFile(Target tg, ref string filename)
         {
-            byte[] update;
             Files files = new Files();
             Php_connection connection = new Php_connection();
             // The "scandir" result from the server is used as the name of the file to download.
             filename = connection.Execute_via_php("scandir", tg.UpdateFolder);
-            update = files.download_update_file(filename, tg.UpdateFolder, tg.Name);
-
-            return update;
+            return files.download_update_file(filename, tg.UpdateFolder, tg.Name);
         }
 
         /// <summary>  
@@ -437,13 +433,11 @@ namespace TorbeTec
         /// <returns>Byte array containing the update file.</returns>  
         public byte[] DownloadUpdateFile(int TargetID, ref string filename)
         {
-            byte[] update;
             Files files = new Files();
             Php_connection connection = new Php_connection();
             // Same steps as the Target overload, with folder and name looked up by ID.
             filename = connection.Execute_via_php("scandir", Target.GetUpdateFolderName(TargetID));
-            update = files.download_update_file(filename, Target.GetUpdateFolderName(TargetID), Target.GetName(TargetID));
-            return update;
+            return files.download_update_file(filename, Target.GetUpdateFolderName(TargetID), Target.GetName(TargetID));
         }
 
 
@@ -505,8 +499,7 @@ namespace TorbeTec
         {
             MethodInvoker menu = delegate
             {
-                MessageBoxButtons buttons = MessageBoxButtons.OK;
-                MessageBox.Show(loc.message_com_port_fail, "Error", buttons, MessageBoxIcon.Error);
+                MessageBox.Show(loc.message_com_port_fail, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             };
             // Invoke lets serial worker threads call this; the caller blocks until the box is
             // dismissed.
@@ -531,8 +524,7 @@ namespace TorbeTec
             Close_serial_port();
             ButtonPanelContainer_Paint(null, null);
 
-            MessageBoxButtons buttons = MessageBoxButtons.OK;
-            MessageBox.Show(loc.message_languageChangeUS, "Settings", buttons, MessageBoxIcon.Information);
+            MessageBox.Show(loc.message_languageChangeUS, "Settings", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
         }
 
@@ -550,8 +542,7 @@ namespace TorbeTec
             Close_serial_port();
             ButtonPanelContainer_Paint(null, null);
 
-            MessageBoxButtons buttons = MessageBoxButtons.OK;
-            MessageBox.Show(loc.message_languageChangeDE, "Einstellungen", buttons, MessageBoxIcon.Information);
+            MessageBox.Show(loc.message_languageChangeDE, "Einstellungen", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>   
@@ -617,8 +608,7 @@ namespace TorbeTec
             {
                 MethodInvoker menu = delegate
                 {
-                    MessageBoxButtons buttons = MessageBoxButtons.OK;
-                    MessageBox.Show(Localisierung.message_update_initiated, "Update", buttons, MessageBoxIcon.Information);
+                    MessageBox.Show(Localisierung.message_update_initiated, "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 };
 
                 this.Invoke(menu);
@@ -734,7 +724,6 @@ namespace TorbeTec
         /// </summary>
         public bool DoesUserAgreeToResetDevice(Target tg)
         {
-            MessageBoxButtons buttons = MessageBoxButtons.YesNo;
             string message = "Connected device will be reset to factory default values. All settings will be lost! Do you agree?";
 
             if (Localisierung.language.Equals("D"))
@@ -742,15 +731,14 @@ namespace TorbeTec
                 message = $"Verbunden {tg.Name} wird auf die werkseitigen Standardwerte zurückgesetzt. Alle Einstellungen gehen verloren! Sind Sie einverstanden?";
             }
 
-            DialogResult result = MessageBox.Show(message, "Reset", buttons, MessageBoxIcon.Information);
+            DialogResult result = MessageBox.Show(message, "Reset", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 
             return (result == DialogResult.Yes);
         }
 
         public void DeviceNotFound()
         {
-            MessageBoxButtons buttons = MessageBoxButtons.OK;
-            MessageBox.Show(Localisierung.message_no_device_connected, "Error", buttons, MessageBoxIcon.Error);
+            MessageBox.Show(Localisierung.message_no_device_connected, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }

@@ -21,7 +21,7 @@ namespace TorbeTec
 
 	public class Tg_Source : Target
 	{
-		protected internal static CInfo Info = new CInfo("PB Source", "PB_Source", (Image)Properties.Resources.PBSource);
+		protected internal static CInfo Info = new CInfo("PB Source", "PB_Source", Properties.Resources.PBSource);
 
 		public const int HwID = 37;
 
@@ -94,7 +94,7 @@ namespace TorbeTec
 
 		public override Control CreateMainPanel()
 		{
-			return (Control)(new Source(MainWindow, this));
+			return new Source(MainWindow, this);
 		}
 
 		public override void OnValueChanged(int address, int value)
