@@ -68,29 +68,29 @@ namespace TorbeTec
 
             // All six system buttons share connection 2, each with its own number, so the numbers
             // must stay distinct within the group.
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_ex, 9));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_hott, 7));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_JetiBox, 3));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_mlink, 1));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_powerbus, 10));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_sbus, 2));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_ex, (int)Tg_PBS_RPM.TeleSys.JetiEX));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_hott, (int)Tg_PBS_RPM.TeleSys.HoTT));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_JetiBox, (int)Tg_PBS_RPM.TeleSys.JetiBox));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_mlink, (int)Tg_PBS_RPM.TeleSys.MLink));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_powerbus, (int)Tg_PBS_RPM.TeleSys.P2Bus));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_sbus, (int)Tg_PBS_RPM.TeleSys.Futaba));
             // rdbtn_x0 is labelled "x0.5" but carries 0; x1 carries 1 and x2 carries 2.
-            tg.ConnectTo(35, new GuiConnector.CRadioButton(rdbtn_x0, 0));
-            tg.ConnectTo(35, new GuiConnector.CRadioButton(rdbtn_x1, 1));
-            tg.ConnectTo(35, new GuiConnector.CRadioButton(rdbtn_x2, 2));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMFactor, new GuiConnector.CRadioButton(rdbtn_x0, (int)Tg_PBS_RPM.RPMFactor.x0_5));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMFactor, new GuiConnector.CRadioButton(rdbtn_x1, (int)Tg_PBS_RPM.RPMFactor.x1_0));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMFactor, new GuiConnector.CRadioButton(rdbtn_x2, (int)Tg_PBS_RPM.RPMFactor.x2_0));
             GuiConnector.SliderMouseUp sliderMouseUp = new GuiConnector.SliderMouseUp(slider_address_rpm);
             // Slider position 0 is passed on as 255, and any other position as itself: 0 gives
             // 255, 7 gives 7; a device value of 255 shows as position 0. The value label shows
             // "--" for position 0.
             sliderMouseUp.SliderValueToValue = delegate (int value) { return (value == 0 ? 255 : value); };
             sliderMouseUp.ValueToSliderValue = delegate (int value) { return (value == 255 ? 0 : value); };
-            tg.ConnectTo(11, sliderMouseUp);
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMAddress, sliderMouseUp);
             sliderMouseUp = new GuiConnector.SliderMouseUp(slider_address_futabaslot);
             // Same 0-to-255 mapping as the address slider, over the slot range 0 to 31.
             sliderMouseUp.SliderValueToValue = delegate (int value) { return (value == 0 ? 255 : value); };
             sliderMouseUp.ValueToSliderValue = delegate (int value) { return (value == 255 ? 0 : value); };
-            tg.ConnectTo(30, sliderMouseUp);
-            tg.ConnectTo(40, new GuiConnector.SliderMouseUp(slider_rpmalarm));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.FutabaSlot, sliderMouseUp);
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMAlarm, new GuiConnector.SliderMouseUp(slider_rpmalarm));
         }
         /// <summary>
         /// Leaves tg unset; only the public constructor assigns it, and the reset button uses it.

@@ -14,8 +14,8 @@ namespace TorbeTec
         {
             // Both vario-mode radio buttons are tied to one address, each with its own value: 0
             // for Normal and 1 for TEC.
-            tg.ConnectTo(Tg_PBS_TAV.Address.VarioType, new GuiConnector.CRadioButton(this.rb_VarioConfig_Normal, 0));
-            tg.ConnectTo(Tg_PBS_TAV.Address.VarioType, new GuiConnector.CRadioButton(this.rb_VarioConfig_TEC, 1));
+            tg.ConnectTo(Tg_PBS_TAV.Address.VarioType, new GuiConnector.CRadioButton(this.rb_VarioConfig_Normal, (int)Tg_PBS_TAV.VarioType.normal));
+            tg.ConnectTo(Tg_PBS_TAV.Address.VarioType, new GuiConnector.CRadioButton(this.rb_VarioConfig_TEC, (int)Tg_PBS_TAV.VarioType.TEC));
 
             tg.ConnectTo(Tg_PBS_TAV.Address.TEC_CorrectionChannel, new GuiConnector.CSlider(this.sl_TecCorrectionChannel));
             tg.ConnectTo(Tg_PBS_TAV.Address.TEC_CorrectionFactor, new GuiConnector.CSlider(this.sl_TecCorrectionFactor));
@@ -62,11 +62,11 @@ namespace TorbeTec
             tg.ConnectTo(Tg_PBS_TAV.Address.AlarmHeight, new GuiConnector.CSlider(this.sl_AlarmHeight));
 
             // SBUS slot config
-            tg.ConnectTo(Tg_PBS_TAV.Address.SBusSlot, new GuiConnector.CRadioButton(rb_Slot8, 8));
+            tg.ConnectTo(Tg_PBS_TAV.Address.SBusSlot, new GuiConnector.CRadioButton(rb_Slot8, (int)Tg_PBS_TAV.SBusSlot.slot_8));
             // The slot buttons share one address, and each carries the slot number itself (8, 16
             // or 24) as its value.
-            tg.ConnectTo(Tg_PBS_TAV.Address.SBusSlot, new GuiConnector.CRadioButton(rb_Slot16, 16));
-            tg.ConnectTo(Tg_PBS_TAV.Address.SBusSlot, new GuiConnector.CRadioButton(rb_Slot24, 24));
+            tg.ConnectTo(Tg_PBS_TAV.Address.SBusSlot, new GuiConnector.CRadioButton(rb_Slot16, (int)Tg_PBS_TAV.SBusSlot.slot_16));
+            tg.ConnectTo(Tg_PBS_TAV.Address.SBusSlot, new GuiConnector.CRadioButton(rb_Slot24, (int)Tg_PBS_TAV.SBusSlot.slot_24));
         }
 
 

@@ -35,13 +35,13 @@ namespace TorbeTec
             this.tg.Event += TargetEventHandler;
 
             //GuiConnector
-            tg.ConnectTo(2, new CRadioButton(rdbtn_mlink, 1));
+            tg.ConnectTo((int)Tg_PBS_V60.Address.TeleSys, new CRadioButton(rdbtn_mlink, (int)Tg_PBS_V60.TeleSys.MLink));
             // All buttons bind to the same target item 2. Each button writes its own value (1, 3,
             // 7, 9 or 10) when checked, so these values must match what the device expects.
-            tg.ConnectTo(2, new CRadioButton(rdbtn_JetiBox, 3));
-            tg.ConnectTo(2, new CRadioButton(rdbtn_hott, 7));
-            tg.ConnectTo(2, new CRadioButton(rdbtn_ex, 9));
-            tg.ConnectTo(2, new CRadioButton(rdbtn_powerbus, 10));
+            tg.ConnectTo((int)Tg_PBS_V60.Address.TeleSys, new CRadioButton(rdbtn_JetiBox, (int)Tg_PBS_V60.TeleSys.JetiBox));
+            tg.ConnectTo((int)Tg_PBS_V60.Address.TeleSys, new CRadioButton(rdbtn_hott, (int)Tg_PBS_V60.TeleSys.HoTT));
+            tg.ConnectTo((int)Tg_PBS_V60.Address.TeleSys, new CRadioButton(rdbtn_ex, (int)Tg_PBS_V60.TeleSys.JetiEX));
+            tg.ConnectTo((int)Tg_PBS_V60.Address.TeleSys, new CRadioButton(rdbtn_powerbus, (int)Tg_PBS_V60.TeleSys.P2Bus));
 
             // B: Alias: 255=0, else value;
             // B: Set Scale Thumbposition only up-on mouse-up
@@ -68,10 +68,10 @@ namespace TorbeTec
                     value = 0;
                 return value;
             };
-            tg.ConnectTo(11, sliderMouseUp11);
+            tg.ConnectTo((int)Tg_PBS_V60.Address.VoltageAddress, sliderMouseUp11);
 
             //B: Set Scale Thumbposition only up-on mouse-up
-            tg.ConnectTo(40, new SliderMouseUp(slider_voltagealarm));
+            tg.ConnectTo((int)Tg_PBS_V60.Address.VoltageAlarm, new SliderMouseUp(slider_voltagealarm));
 
 
         }
