@@ -58,7 +58,7 @@ namespace TorbeTec
                 new CValue((int)Address.RPMAlarm, 1),
                 new CValue((int)Address.RPMAddress, 0),
                 new CValue((int)Address.FutabaSlot, 0),
-                new CValue((int)Address.RPMFactor, 1)
+                new CValue((int)Address.RPMFactor, (int)RPMFactor.x1_0)
             };
 
             ConnInterface = new Tg_PBS_RPM_Interface(this, spi);

@@ -79,7 +79,7 @@ namespace TorbeTec
             values = new CValue[] {
                         new CValue( (int)Address.HwID, -1),
                         new CValue( (int)Address.FwVersion, -1),
-                        new CValue( (int)Address.TeleSys, 10),
+                        new CValue( (int)Address.TeleSys, (int)TeleSys.P2Bus),
 						new CValue( (int)Address.Temp_A, 100 ),
                         new CValue( (int)Address.Temp_B, 100 ),
 						new CValue( (int)Address.Temp_C, 100 ),
@@ -91,7 +91,7 @@ namespace TorbeTec
 						new CValue( (int)Address.Address_D, 4 ),
 						new CValue( (int)Address.Address_E, 5 ),
 						new CValue( (int)Address.FutabaSlot, 6 ),
-						new CValue( (int)Address.MeasurementSys, 0 ),
+						new CValue( (int)Address.MeasurementSys, (int)MeasurementSys.Metric ),
             };
 
             ConnInterface = new Tg_PBS_T250_Interface(this, spi);

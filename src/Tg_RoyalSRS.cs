@@ -11,8 +11,8 @@ namespace TorbeTec
 		{
 			baudrate = 115200;
 			WaitOfConnectTime = 0;
-			CmdSwitchToBootloader = 1023;
-			CmdTargetReset = 1022;
+			CmdSwitchToBootloader = (int)Tg_RoyalSR2.Address.SwitchToBootloader;
+			CmdTargetReset = (int)Tg_RoyalSR2.Address.Reset;
 			CmdTargetResetValue = 1;
 			CmdGetDataTimeout = 10;
 			CmdGetDataCount = 1;

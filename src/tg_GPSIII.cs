@@ -57,7 +57,7 @@ namespace TorbeTec {
       values = new CValue[] {
         new CValue((int)Address.HwID               , -1),
         new CValue((int)Address.FwVersion          , -1),
-        new CValue((int)Address.TeleSys            , 10),
+        new CValue((int)Address.TeleSys            , (int)TeleSys.P2Bus),
         new CValue((int)Address.Distance           , 1),
         new CValue((int)Address.Sbus2StartSlot     , 8),
         new CValue((int)Address.MLinkSPEED         , 0),
