@@ -51,8 +51,8 @@ namespace TorbeTec
         private Label lbl_rpmalarm_value;
         private Label label22;
         private RadioButton rdbtn_x2;
-        private int futaba_slot_Y, address_config_Y, press_alarm_Y;
-        private int futaba_slot_Label_Y, address_config_Label_Y, press_alarm_Label_Y;
+        private int futaba_slot_Y, address_config_Y, rpm_alarm_Y;
+        private int futaba_slot_Label_Y, address_config_Label_Y, rpm_alarm_Label_Y;
         private A1Panel a1Panel2;
         private A1Panel a1Panel3;
         #endregion
@@ -68,29 +68,29 @@ namespace TorbeTec
 
             // All six system buttons share connection 2, each with its own number, so the numbers
             // must stay distinct within the group.
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_ex, 9));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_hott, 7));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_JetiBox, 3));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_mlink, 1));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_powerbus, 10));
-            tg.ConnectTo(2, new GuiConnector.CRadioButton(rdbtn_sbus, 2));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_ex, (int)Tg_PBS_RPM.TeleSys.JetiEX));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_hott, (int)Tg_PBS_RPM.TeleSys.HoTT));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_JetiBox, (int)Tg_PBS_RPM.TeleSys.JetiBox));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_mlink, (int)Tg_PBS_RPM.TeleSys.MLink));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_powerbus, (int)Tg_PBS_RPM.TeleSys.P2Bus));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.TeleSys, new GuiConnector.CRadioButton(rdbtn_sbus, (int)Tg_PBS_RPM.TeleSys.Futaba));
             // rdbtn_x0 is labelled "x0.5" but carries 0; x1 carries 1 and x2 carries 2.
-            tg.ConnectTo(35, new GuiConnector.CRadioButton(rdbtn_x0, 0));
-            tg.ConnectTo(35, new GuiConnector.CRadioButton(rdbtn_x1, 1));
-            tg.ConnectTo(35, new GuiConnector.CRadioButton(rdbtn_x2, 2));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMFactor, new GuiConnector.CRadioButton(rdbtn_x0, (int)Tg_PBS_RPM.RPMFactor.x0_5));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMFactor, new GuiConnector.CRadioButton(rdbtn_x1, (int)Tg_PBS_RPM.RPMFactor.x1_0));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMFactor, new GuiConnector.CRadioButton(rdbtn_x2, (int)Tg_PBS_RPM.RPMFactor.x2_0));
             GuiConnector.SliderMouseUp sliderMouseUp = new GuiConnector.SliderMouseUp(slider_address_rpm);
             // Slider position 0 is passed on as 255, and any other position as itself: 0 gives
             // 255, 7 gives 7; a device value of 255 shows as position 0. The value label shows
             // "--" for position 0.
             sliderMouseUp.SliderValueToValue = delegate (int value) { return (value == 0 ? 255 : value); };
             sliderMouseUp.ValueToSliderValue = delegate (int value) { return (value == 255 ? 0 : value); };
-            tg.ConnectTo(11, sliderMouseUp);
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMAddress, sliderMouseUp);
             sliderMouseUp = new GuiConnector.SliderMouseUp(slider_address_futabaslot);
             // Same 0-to-255 mapping as the address slider, over the slot range 0 to 31.
             sliderMouseUp.SliderValueToValue = delegate (int value) { return (value == 0 ? 255 : value); };
             sliderMouseUp.ValueToSliderValue = delegate (int value) { return (value == 255 ? 0 : value); };
-            tg.ConnectTo(30, sliderMouseUp);
-            tg.ConnectTo(40, new GuiConnector.SliderMouseUp(slider_rpmalarm));
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.FutabaSlot, sliderMouseUp);
+            tg.ConnectTo((int)Tg_PBS_RPM.Address.RPMAlarm, new GuiConnector.SliderMouseUp(slider_rpmalarm));
         }
         /// <summary>
         /// Leaves tg unset; only the public constructor assigns it, and the reset button uses it.
@@ -137,7 +137,7 @@ namespace TorbeTec
             //
             // Events
             //
-            slider_address_rpm.ValueChanged += new System.EventHandler(this.slider_address_Pressure_ValueChanged);
+            slider_address_rpm.ValueChanged += new System.EventHandler(this.slider_address_rpm_ValueChanged);
             slider_rpmalarm.ValueChanged += new System.EventHandler(this.slider_rpmalarm_ValueChanged);
             slider_address_futabaslot.ValueChanged += new EventHandler(slider_address_futabaslot_ValueChanged);
             TXSystemPanel.MouseHover += new EventHandler(TXSystemPanel_MouseHover);
@@ -155,10 +155,10 @@ namespace TorbeTec
             // 526, with labels at 295, 399 and 499.
             futaba_slot_Y = FutabaSlotPanel.Location.Y;
             address_config_Y = AdressConfigPanel.Location.Y;
-            press_alarm_Y = AlarmConfigPanel.Location.Y;
+            rpm_alarm_Y = AlarmConfigPanel.Location.Y;
             futaba_slot_Label_Y = lbl_futabaslot.Location.Y;
             address_config_Label_Y = lbl_address.Location.Y;
-            press_alarm_Label_Y = lbl_rpmalarm.Location.Y;
+            rpm_alarm_Label_Y = lbl_rpmalarm.Location.Y;
         }
         #endregion
 
@@ -222,10 +222,10 @@ namespace TorbeTec
         private void slider_rpmalarm_ValueChanged(object sender, EventArgs e)
         {
             // Slider range is 0 to 9999, so the text runs from "0 rpm" to "9999 rpm".
-            int period = (int)(slider_rpmalarm.Value);
-            lbl_rpmalarm_value.Text = String.Format("{0} rpm", period);
+            int rpmAlarm = (int)(slider_rpmalarm.Value);
+            lbl_rpmalarm_value.Text = String.Format("{0} rpm", rpmAlarm);
         }
-        private void slider_address_Pressure_ValueChanged(object sender, EventArgs e)
+        private void slider_address_rpm_ValueChanged(object sender, EventArgs e)
         {
             // Position 0 stands for the 255 sent by the connector, so no number is shown.
             if (slider_address_rpm.Value == 0)
@@ -276,8 +276,8 @@ namespace TorbeTec
             lbl_rpmalarm.Visible = false;
 
             // Change Position
-            AlarmConfigPanel.Location = new Point(14, press_alarm_Y);
-            lbl_rpmalarm.Location = new Point(11, press_alarm_Label_Y);
+            AlarmConfigPanel.Location = new Point(14, rpm_alarm_Y);
+            lbl_rpmalarm.Location = new Point(11, rpm_alarm_Label_Y);
 
             // Remove Futaba Slot Function
             FutabaSlotPanel.Visible = false;

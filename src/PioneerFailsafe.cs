@@ -135,58 +135,58 @@ namespace TorbeTec
             // Channel n is wired on index 9 + n, so channel 1 uses 10 and channel 26 uses 35. Both
             // buttons of a channel share that index. The failsafe button carries 1 and the hold
             // button 0. The list has to stay in step with the channel numbering.
-            tg.ConnectTo(10, new RadioButtonMouseUp(this.chan1RadioFS, 1));
-            tg.ConnectTo(10, new RadioButtonMouseUp(this.chan1RadioHD, 0));
-            tg.ConnectTo(11, new RadioButtonMouseUp(this.chan2RadioFS, 1));
-            tg.ConnectTo(11, new RadioButtonMouseUp(this.chan2RadioHD, 0));
-            tg.ConnectTo(12, new RadioButtonMouseUp(this.chan3RadioFS, 1));
-            tg.ConnectTo(12, new RadioButtonMouseUp(this.chan3RadioHD, 0));
-            tg.ConnectTo(13, new RadioButtonMouseUp(this.chan4RadioFS, 1));
-            tg.ConnectTo(13, new RadioButtonMouseUp(this.chan4RadioHD, 0));
-            tg.ConnectTo(14, new RadioButtonMouseUp(this.chan5RadioFS, 1));
-            tg.ConnectTo(14, new RadioButtonMouseUp(this.chan5RadioHD, 0));
-            tg.ConnectTo(15, new RadioButtonMouseUp(this.chan6RadioFS, 1));
-            tg.ConnectTo(15, new RadioButtonMouseUp(this.chan6RadioHD, 0));
-            tg.ConnectTo(16, new RadioButtonMouseUp(this.chan7RadioFS, 1));
-            tg.ConnectTo(16, new RadioButtonMouseUp(this.chan7RadioHD, 0));
-            tg.ConnectTo(17, new RadioButtonMouseUp(this.chan8RadioFS, 1));
-            tg.ConnectTo(17, new RadioButtonMouseUp(this.chan8RadioHD, 0));
-            tg.ConnectTo(18, new RadioButtonMouseUp(this.chan9RadioFS, 1));
-            tg.ConnectTo(18, new RadioButtonMouseUp(this.chan9RadioHD, 0));
-            tg.ConnectTo(19, new RadioButtonMouseUp(this.chan10RadioFS, 1));
-            tg.ConnectTo(19, new RadioButtonMouseUp(this.chan10RadioHD, 0));
-            tg.ConnectTo(20, new RadioButtonMouseUp(this.chan11RadioFS, 1));
-            tg.ConnectTo(20, new RadioButtonMouseUp(this.chan11RadioHD, 0));
-            tg.ConnectTo(21, new RadioButtonMouseUp(this.chan12RadioFS, 1));
-            tg.ConnectTo(21, new RadioButtonMouseUp(this.chan12RadioHD, 0));
-            tg.ConnectTo(22, new RadioButtonMouseUp(this.chan13RadioFS, 1));
-            tg.ConnectTo(22, new RadioButtonMouseUp(this.chan13RadioHD, 0));
-            tg.ConnectTo(23, new RadioButtonMouseUp(this.chan14RadioFS, 1));
-            tg.ConnectTo(23, new RadioButtonMouseUp(this.chan14RadioHD, 0));
-            tg.ConnectTo(24, new RadioButtonMouseUp(this.chan15RadioFS, 1));
-            tg.ConnectTo(24, new RadioButtonMouseUp(this.chan15RadioHD, 0));
-            tg.ConnectTo(25, new RadioButtonMouseUp(this.chan16RadioFS, 1));
-            tg.ConnectTo(25, new RadioButtonMouseUp(this.chan16RadioHD, 0));
-            tg.ConnectTo(26, new RadioButtonMouseUp(this.chan17RadioFS, 1));
-            tg.ConnectTo(26, new RadioButtonMouseUp(this.chan17RadioHD, 0));
-            tg.ConnectTo(27, new RadioButtonMouseUp(this.chan18RadioFS, 1));
-            tg.ConnectTo(27, new RadioButtonMouseUp(this.chan18RadioHD, 0));
-            tg.ConnectTo(28, new RadioButtonMouseUp(this.chan19RadioFS, 1));
-            tg.ConnectTo(28, new RadioButtonMouseUp(this.chan19RadioHD, 0));
-            tg.ConnectTo(29, new RadioButtonMouseUp(this.chan20RadioFS, 1));
-            tg.ConnectTo(29, new RadioButtonMouseUp(this.chan20RadioHD, 0));
-            tg.ConnectTo(30, new RadioButtonMouseUp(this.chan21RadioFS, 1));
-            tg.ConnectTo(30, new RadioButtonMouseUp(this.chan21RadioHD, 0));
-            tg.ConnectTo(31, new RadioButtonMouseUp(this.chan22RadioFS, 1));
-            tg.ConnectTo(31, new RadioButtonMouseUp(this.chan22RadioHD, 0));
-            tg.ConnectTo(32, new RadioButtonMouseUp(this.chan23RadioFS, 1));
-            tg.ConnectTo(32, new RadioButtonMouseUp(this.chan23RadioHD, 0));
-            tg.ConnectTo(33, new RadioButtonMouseUp(this.chan24RadioFS, 1));
-            tg.ConnectTo(33, new RadioButtonMouseUp(this.chan24RadioHD, 0));
-            tg.ConnectTo(34, new RadioButtonMouseUp(this.chan25RadioFS, 1));
-            tg.ConnectTo(34, new RadioButtonMouseUp(this.chan25RadioHD, 0));
-            tg.ConnectTo(35, new RadioButtonMouseUp(this.chan26RadioFS, 1));
-            tg.ConnectTo(35, new RadioButtonMouseUp(this.chan26RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_1, new RadioButtonMouseUp(this.chan1RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_1, new RadioButtonMouseUp(this.chan1RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_2, new RadioButtonMouseUp(this.chan2RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_2, new RadioButtonMouseUp(this.chan2RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_3, new RadioButtonMouseUp(this.chan3RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_3, new RadioButtonMouseUp(this.chan3RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_4, new RadioButtonMouseUp(this.chan4RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_4, new RadioButtonMouseUp(this.chan4RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_5, new RadioButtonMouseUp(this.chan5RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_5, new RadioButtonMouseUp(this.chan5RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_6, new RadioButtonMouseUp(this.chan6RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_6, new RadioButtonMouseUp(this.chan6RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_7, new RadioButtonMouseUp(this.chan7RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_7, new RadioButtonMouseUp(this.chan7RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_8, new RadioButtonMouseUp(this.chan8RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_8, new RadioButtonMouseUp(this.chan8RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_9, new RadioButtonMouseUp(this.chan9RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_9, new RadioButtonMouseUp(this.chan9RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_10, new RadioButtonMouseUp(this.chan10RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_10, new RadioButtonMouseUp(this.chan10RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_11, new RadioButtonMouseUp(this.chan11RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_11, new RadioButtonMouseUp(this.chan11RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_12, new RadioButtonMouseUp(this.chan12RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_12, new RadioButtonMouseUp(this.chan12RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_13, new RadioButtonMouseUp(this.chan13RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_13, new RadioButtonMouseUp(this.chan13RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_14, new RadioButtonMouseUp(this.chan14RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_14, new RadioButtonMouseUp(this.chan14RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_15, new RadioButtonMouseUp(this.chan15RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_15, new RadioButtonMouseUp(this.chan15RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_16, new RadioButtonMouseUp(this.chan16RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_16, new RadioButtonMouseUp(this.chan16RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_17, new RadioButtonMouseUp(this.chan17RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_17, new RadioButtonMouseUp(this.chan17RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_18, new RadioButtonMouseUp(this.chan18RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_18, new RadioButtonMouseUp(this.chan18RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_19, new RadioButtonMouseUp(this.chan19RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_19, new RadioButtonMouseUp(this.chan19RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_20, new RadioButtonMouseUp(this.chan20RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_20, new RadioButtonMouseUp(this.chan20RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_21, new RadioButtonMouseUp(this.chan21RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_21, new RadioButtonMouseUp(this.chan21RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_22, new RadioButtonMouseUp(this.chan22RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_22, new RadioButtonMouseUp(this.chan22RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_23, new RadioButtonMouseUp(this.chan23RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_23, new RadioButtonMouseUp(this.chan23RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_24, new RadioButtonMouseUp(this.chan24RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_24, new RadioButtonMouseUp(this.chan24RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_25, new RadioButtonMouseUp(this.chan25RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_25, new RadioButtonMouseUp(this.chan25RadioHD, 0));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_26, new RadioButtonMouseUp(this.chan26RadioFS, 1));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FS_Ch_26, new RadioButtonMouseUp(this.chan26RadioHD, 0));
         }
 
 
@@ -200,13 +200,10 @@ namespace TorbeTec
                 tg.SaveFileSafe();
             }
 
-            MessageBoxButtons buttons = MessageBoxButtons.OK;
-            DialogResult result;
-
             // The message only tells the user to wait. It does not depend on whether the save
             // above ran or succeeded.
-            result = MessageBox.Show(failsafe_hold_message, "Pioneer",
-              buttons, MessageBoxIcon.Information);
+            MessageBox.Show(failsafe_hold_message, "Pioneer",
+              MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void btn_previous_Click(object sender, EventArgs e)
@@ -215,8 +212,7 @@ namespace TorbeTec
             // on the same tg object.
             this.tg.DisconnectAllConnectors();
             // The back arrow leads to the fine tuning page.
-            PioneerFineTuning dev = new PioneerFineTuning(root, tg);
-            root.ChangeTargetWindow(tg, dev);
+            root.ChangeTargetWindow(tg, new PioneerFineTuning(root, tg));
         }
         
         private void btn_forward_Click(object sender, EventArgs e)
@@ -225,8 +221,7 @@ namespace TorbeTec
             // the back arrow.
             this.tg.DisconnectAllConnectors();
             // The forward arrow leads to the teach-in page.
-            PioneerTeachIn dev = new PioneerTeachIn(root, tg);
-            root.ChangeTargetWindow(tg, dev);
+            root.ChangeTargetWindow(tg, new PioneerTeachIn(root, tg));
         }
 
         private System.ComponentModel.IContainer components = null;
