@@ -87,11 +87,11 @@ namespace TorbeTec
         /// </summary>
         static void SearchTimestamp()
         {
-            LexicalUnits _lastLexical;
+            LexicalUnits lex;
             do
             {
-                _lastLexical = GetLexicalUnit();
-            } while (_lastLexical != LexicalUnits.Time && IsNotEOF());
+                lex = GetLexicalUnit();
+            } while (lex != LexicalUnits.Time && IsNotEOF());
         }
 
         /// <summary>
@@ -102,16 +102,16 @@ namespace TorbeTec
         {
             if (_lastLexical != target)
             {
-                LexicalUnits _lastLexical;
+                LexicalUnits lex;
                 do
                 {
-                    _lastLexical = GetLexicalUnit();
-                    if (_lastLexical == LexicalUnits.Time)
+                    lex = GetLexicalUnit();
+                    if (lex == LexicalUnits.Time)
                     {
-                        _lastLexical = GetLexicalUnit();
+                        lex = GetLexicalUnit();
                         _timestamp = _number;
                     }
-                } while (_lastLexical != target && IsNotEOF());
+                } while (lex != target && IsNotEOF());
             }
         }
 
@@ -269,22 +269,22 @@ namespace TorbeTec
             LexicalUnits lex;
             int model;
             int offset;
-            int found;
+            int graphSlot;
             int data_count = 8;
             int[] datas = new int[8];
-            int oldtimestamp = -1;
+            int lastFrameNumber = -1;
             do
             {
                 SkipUntil(LexicalUnits.Colon);
                 if (_lastLexical == LexicalUnits.Colon)
                 {
                     // A new frame number pads the series before any of its points are added.
-                    // Padding is forced only after the first frame has been seen (oldtimestamp >=
+                    // Padding is forced only after the first frame has been seen (lastFrameNumber >=
                     // 0).
-                    if (oldtimestamp != _number)
+                    if (lastFrameNumber != _number)
                     {
-                        EqualizeCountOfPoints(_timestamp, oldtimestamp, oldtimestamp >= 0);
-                        oldtimestamp = _number;
+                        EqualizeCountOfPoints(_timestamp, lastFrameNumber, lastFrameNumber >= 0);
+                        lastFrameNumber = _number;
                     }
                     string Name = _identifier;
                     lex = GetLexicalUnit();
@@ -323,15 +323,15 @@ namespace TorbeTec
                         }
                         for (int i = 0; i < data_count; i++)
                         {
-                            found = CheckSensor(model, i + offset);
-                            if (found >= 0)
+                            graphSlot = CheckSensor(model, i + offset);
+                            if (graphSlot >= 0)
                             {
                                 GraphDataStructure gdata = new GraphDataStructure();
                                 gdata.Data = datas[i];
                                 gdata.Timestamp = _timestamp;
-                                gdata.FrameNum = oldtimestamp;
+                                gdata.FrameNum = lastFrameNumber;
                                 gdata.type= FrameType.Normal;
-                                GraphData[found].Add(gdata);
+                                GraphData[graphSlot].Add(gdata);
                             }
                         }
                     }
@@ -341,25 +341,25 @@ namespace TorbeTec
                         // repeats its last value, or 0 if it has none, marked as Missing.
                         for (int i = 0; i <= 16; i++)
                         {
-                            found = CheckSensor(model, i);
-                            if (found >= 0)
+                            graphSlot = CheckSensor(model, i);
+                            if (graphSlot >= 0)
                             {
                                 int lastValue = 0;
-                                if (GraphData[found].Count - 1 >= 0)
-                                    lastValue = (int)GraphData[found][GraphData[found].Count - 1].Data;
+                                if (GraphData[graphSlot].Count - 1 >= 0)
+                                    lastValue = (int)GraphData[graphSlot][GraphData[graphSlot].Count - 1].Data;
                                 GraphDataStructure gdata = new GraphDataStructure();
                                 gdata.Data = lastValue;
                                 gdata.Timestamp = _timestamp;
-                                gdata.FrameNum = oldtimestamp;
+                                gdata.FrameNum = lastFrameNumber;
                                 gdata.type = FrameType.Missing;
-                                GraphData[found].Add(gdata);
+                                GraphData[graphSlot].Add(gdata);
                             }
                         }
                     }
                 }
             } while (IsNotEOF());
             // Final pad so trailing frames leave every series the same length.
-            EqualizeCountOfPoints(_timestamp, oldtimestamp, false);
+            EqualizeCountOfPoints(_timestamp, lastFrameNumber, false);
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace TorbeTec
         private static byte[] buffer;
         private static int EOF = 0;
         private static int filePointer = 0;
-        private static int lexunittype = 0;
+        private static int currentByte = 0;
 
         public static void LoadFile(byte[] f)
         {
@@ -592,9 +592,9 @@ namespace TorbeTec
             SkipSpaces();
             while (!done && IsNotEOF())
             {
-                lexunittype = buffer[filePointer];
+                currentByte = buffer[filePointer];
 
-                switch (lexunittype)
+                switch (currentByte)
                 {
                     case semicolon:
                     case equal:
