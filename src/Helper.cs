@@ -21,9 +21,9 @@ namespace TorbeTec
 
         public static void updatePrereq()
         {
-            PowerLineStatus isConnected = PowerLineStatus.Unknown;
+            PowerLineStatus powerLineStatus = PowerLineStatus.Unknown;
             // Mono's X11 driver has no power status and throws.
-            try { isConnected = SystemInformation.PowerStatus.PowerLineStatus; } catch (NotImplementedException) { }
+            try { powerLineStatus = SystemInformation.PowerStatus.PowerLineStatus; } catch (NotImplementedException) { }
             Ping myPing = new Ping();
             Files files = new Files();
             Boolean online = files.CheckForInternetConnection();

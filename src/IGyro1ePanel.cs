@@ -77,7 +77,7 @@ namespace TorbeTec
             
             // Matching controls are enabled only when tg reports matching as both supported and
             // enabled.
-            set_machting_enabled(tg.IsMatchingSupported() && tg.IsMatchingEnabled());
+            set_matching_enabled(tg.IsMatchingSupported() && tg.IsMatchingEnabled());
         }
 
         ToolTip Framerate_tooltip = new ToolTip();
@@ -249,7 +249,7 @@ namespace TorbeTec
         /// enabled so matching can still be started or stopped. This may be called from another
         /// thread, so it marshals to the UI thread when needed.
         /// </summary>
-        private void set_machting_enabled(bool b)
+        private void set_matching_enabled(bool b)
         {
             MethodInvoker cb = delegate()
             {
@@ -435,7 +435,7 @@ namespace TorbeTec
                                 this.tg.InitChannelStart(true);
                                 btn_initchannel.ButtonColor = Color.Red;
 
-                                set_machting_enabled(false);
+                                set_matching_enabled(false);
                             }
                             else
                             {
@@ -501,7 +501,7 @@ namespace TorbeTec
                         break;
                     case 90:
                         // Matching controls are enabled only when address 90 reports 3.
-                        set_machting_enabled(e.Value == 3);
+                        set_matching_enabled(e.Value == 3);
                         break;
                 }
         }

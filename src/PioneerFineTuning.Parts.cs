@@ -104,38 +104,38 @@ namespace TorbeTec
                     tg.ConnectTo(152, new CRadioButton(rbAirspeedC2_5, 5));
                     
                     // channel gain
-                    var gainConOut = new CSlider(SliderGainA1);
+                    var gainConAileron = new CSlider(SliderGainA1);
                     // In the gain group the sliders ending in 1 use base 40 and pass the value
                     // through unchanged. The sliders ending in 2 use base 50 and are mirrored. For
                     // example, SliderGainB2 on elevator is 50 + 3 + 1 = 54.
-                    tg.ConnectTo(40, gainConOut);
+                    tg.ConnectTo(40, gainConAileron);
 
                     // Each slider gets its own CSlider instance with its own conversion delegates;
                     // only the local variable name is reused.
-                    gainConOut = new CSlider(SliderGainA2);
+                    gainConAileron = new CSlider(SliderGainA2);
                     // The sliders ending in 2 show the value mirrored. Parameter 30 puts the
                     // slider at 70, and reading 70 back gives 100 - 70 = 30. Both delegates must
                     // stay exact inverses of each other, or each read-back would shift the stored
                     // value.
-                    gainConOut.ValueToSliderValue = value => 100 - value;
-                    gainConOut.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(50, gainConOut);
+                    gainConAileron.ValueToSliderValue = value => 100 - value;
+                    gainConAileron.SliderValueToValue = value => 100 - value;
+                    tg.ConnectTo(50, gainConAileron);
 
-                    gainConOut = new CSlider(SliderGainB1);
-                    tg.ConnectTo(41, gainConOut);
+                    gainConAileron = new CSlider(SliderGainB1);
+                    tg.ConnectTo(41, gainConAileron);
 
-                    gainConOut = new CSlider(SliderGainB2);
-                    gainConOut.ValueToSliderValue = value => 100 - value;
-                    gainConOut.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(51, gainConOut);
+                    gainConAileron = new CSlider(SliderGainB2);
+                    gainConAileron.ValueToSliderValue = value => 100 - value;
+                    gainConAileron.SliderValueToValue = value => 100 - value;
+                    tg.ConnectTo(51, gainConAileron);
 
-                    gainConOut = new CSlider(SliderGainC1);
-                    tg.ConnectTo(42, gainConOut);
+                    gainConAileron = new CSlider(SliderGainC1);
+                    tg.ConnectTo(42, gainConAileron);
 
-                    gainConOut = new CSlider(SliderGainC2);
-                    gainConOut.ValueToSliderValue = value => 100 - value;
-                    gainConOut.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(52, gainConOut);
+                    gainConAileron = new CSlider(SliderGainC2);
+                    gainConAileron.ValueToSliderValue = value => 100 - value;
+                    gainConAileron.SliderValueToValue = value => 100 - value;
+                    tg.ConnectTo(52, gainConAileron);
 
                     // stick priority
                     tg.ConnectTo(100, new CSlider(wtbStickPriorityA1));

@@ -55,7 +55,7 @@ namespace TorbeTec
         /// One tooltip serves all four panels. Each hover handler overwrites its title before
         /// showing it.
         /// </summary>
-        ToolTip ChannelOutput_tooltip = new ToolTip();
+        ToolTip panel_tooltip = new ToolTip();
 
 
         /// <summary>
@@ -118,44 +118,44 @@ namespace TorbeTec
 
         private void PanelChannelOutput_MouseHover(object sender, EventArgs e)
         {
-            ChannelOutput_tooltip.IsBalloon = true;
-            ChannelOutput_tooltip.ToolTipTitle = lbl_ChannelOutput.Text;
+            panel_tooltip.IsBalloon = true;
+            panel_tooltip.ToolTipTitle = lbl_ChannelOutput.Text;
             // Shown 80 pixels above the cursor, in the panel's client coordinates.
-            ChannelOutput_tooltip.Show(Localisierung.message_choose_channel, pn_ChannelOutput, pn_ChannelOutput.PointToClient(Control.MousePosition).X, pn_ChannelOutput.PointToClient(Control.MousePosition).Y - 80);
+            panel_tooltip.Show(Localisierung.message_choose_channel, pn_ChannelOutput, pn_ChannelOutput.PointToClient(Control.MousePosition).X, pn_ChannelOutput.PointToClient(Control.MousePosition).Y - 80);
         }
         private void PanelChannelOutput_MouseLeave(object sender, EventArgs e)
         {
-            ChannelOutput_tooltip.Hide(pn_ChannelOutput);
+            panel_tooltip.Hide(pn_ChannelOutput);
         }
         private void PanelServoTemplate_MouseHover(object sender, EventArgs e)
         {
-            ChannelOutput_tooltip.IsBalloon = true;
-            ChannelOutput_tooltip.ToolTipTitle = lbl_ServoTemplate.Text;
-            ChannelOutput_tooltip.Show(Localisierung.message_choose_channel, pn_ServoTemplate, pn_ServoTemplate.PointToClient(Control.MousePosition).X, pn_ServoTemplate.PointToClient(Control.MousePosition).Y - 80);
+            panel_tooltip.IsBalloon = true;
+            panel_tooltip.ToolTipTitle = lbl_ServoTemplate.Text;
+            panel_tooltip.Show(Localisierung.message_choose_channel, pn_ServoTemplate, pn_ServoTemplate.PointToClient(Control.MousePosition).X, pn_ServoTemplate.PointToClient(Control.MousePosition).Y - 80);
         }
         private void PanelServoTemplate_MouseLeave(object sender, EventArgs e)
         {
-            ChannelOutput_tooltip.Hide(pn_ServoTemplate);
+            panel_tooltip.Hide(pn_ServoTemplate);
         }
         private void PanelFuse_MouseHover(object sender, EventArgs e)
         {
-            ChannelOutput_tooltip.IsBalloon = true;
-            ChannelOutput_tooltip.ToolTipTitle = lbl_Fuse.Text;
-            ChannelOutput_tooltip.Show(Localisierung.message_choose_channel, pn_Fuse, pn_Fuse.PointToClient(Control.MousePosition).X, pn_Fuse.PointToClient(Control.MousePosition).Y - 80);
+            panel_tooltip.IsBalloon = true;
+            panel_tooltip.ToolTipTitle = lbl_Fuse.Text;
+            panel_tooltip.Show(Localisierung.message_choose_channel, pn_Fuse, pn_Fuse.PointToClient(Control.MousePosition).X, pn_Fuse.PointToClient(Control.MousePosition).Y - 80);
         }
         private void PanelFuse_MouseLeave(object sender, EventArgs e)
         {
-            ChannelOutput_tooltip.Hide(pn_Fuse);
+            panel_tooltip.Hide(pn_Fuse);
         }
         private void PanelSBusStartSlot_MouseHover(object sender, EventArgs e)
         {
-            ChannelOutput_tooltip.IsBalloon = true;
-            ChannelOutput_tooltip.ToolTipTitle = lbl_SBusStartSlot.Text;
-            ChannelOutput_tooltip.Show(Localisierung.message_choose_channel, pn_SBusStartSlot, pn_SBusStartSlot.PointToClient(Control.MousePosition).X, pn_SBusStartSlot.PointToClient(Control.MousePosition).Y - 80);
+            panel_tooltip.IsBalloon = true;
+            panel_tooltip.ToolTipTitle = lbl_SBusStartSlot.Text;
+            panel_tooltip.Show(Localisierung.message_choose_channel, pn_SBusStartSlot, pn_SBusStartSlot.PointToClient(Control.MousePosition).X, pn_SBusStartSlot.PointToClient(Control.MousePosition).Y - 80);
         }
         private void PanelSBusStartSlot_MouseLeave(object sender, EventArgs e)
         {
-            ChannelOutput_tooltip.Hide(pn_SBusStartSlot);
+            panel_tooltip.Hide(pn_SBusStartSlot);
         }
         #endregion
 

@@ -230,24 +230,24 @@ namespace TorbeTec
         private void btn_copyStart_Click_1(object sender, EventArgs e)
         {
             string title = "";
-            string sz1 = "";
+            string confirmText = "";
             switch (Localisierung.language)
             {
                 case "D":
-                    sz1 = "ACHTUNG: Der ausgewählte USB-Stick wird nun formatiert. Alle Daten werden gelöscht.\nFortfahren?";
+                    confirmText = "ACHTUNG: Der ausgewählte USB-Stick wird nun formatiert. Alle Daten werden gelöscht.\nFortfahren?";
                     break;
 
                 case "E":
-                    sz1 = "ATTENTION: The selected USB-Stick will now be formatted. All data will be deleted.\nProceed?";
+                    confirmText = "ATTENTION: The selected USB-Stick will now be formatted. All data will be deleted.\nProceed?";
                     break;
 
                 default:
-                    sz1 = "ATTENTION: The selected USB-Stick will now be formatted. All data will be deleted.\nProceed?";
+                    confirmText = "ATTENTION: The selected USB-Stick will now be formatted. All data will be deleted.\nProceed?";
                     break;
             }
             title = "WARNING";
             MessageBoxButtons buttons = System.Windows.Forms.MessageBoxButtons.YesNo;
-            if (MessageBox.Show(sz1, title, buttons, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+            if (MessageBox.Show(confirmText, title, buttons, MessageBoxIcon.Exclamation) == DialogResult.Yes)
             {
                 // Called on the UI thread, so Invoke runs this block at once, before the thread
                 // starts.
@@ -275,24 +275,24 @@ namespace TorbeTec
         private void formatDrive()
         {
             DriveManager dm = new DriveManager();
-            dm.SendMessage += new System.EventHandler<DriveManager.MyEventArgs>(updateUI);
+            dm.SendMessage += new System.EventHandler<DriveManager.MyEventArgs>(OnFormatFinished);
             // A space remains if no letter was read, and then nothing is formatted.
-            char drvLbl = ' ';
+            char driveLetter = ' ';
             this.Invoke((MethodInvoker)(() =>
             {
                 // First character of the root path, e.g. 'E' from "E:\".
-                drvLbl = lstDriveName[cmbBox_sticks.SelectedIndex][0];
+                driveLetter = lstDriveName[cmbBox_sticks.SelectedIndex][0];
             }));
-            if (drvLbl != ' ')
+            if (driveLetter != ' ')
             {
-                dm.FormatDrive(drvLbl, VOLUMELABEL, "FAT32", true, false);
+                dm.FormatDrive(driveLetter, VOLUMELABEL, "FAT32", true, false);
             }
         }
 
         /// <summary>
         /// Starts the wait on its own thread so this handler returns without waiting.
         /// </summary>
-        private void updateUI(object sender, DriveManager.MyEventArgs e)
+        private void OnFormatFinished(object sender, DriveManager.MyEventArgs e)
         {
             Thread waitT = new Thread(waitForDrive);
             waitT.IsBackground = true;
@@ -485,7 +485,7 @@ namespace TorbeTec
                 label_text = label.Text;
             }
 
-            Files files_M = new Files();
+            Files downloader = new Files();
             for (int i = 0; i < splitted.Length && res; i++)
             {
                 // Each server name is checked before it becomes a path on the stick. A rejected
@@ -553,7 +553,7 @@ namespace TorbeTec
                     // The download is skipped when the folder cannot be created, because &&
                     // short-circuits.
                     res = PathCreate(dst_folder_full_name);
-                    res = res && files_M.downloadFileTo(src_folder_full_name, splitted[i], dst_folder_full_name, devname);
+                    res = res && downloader.downloadFileTo(src_folder_full_name, splitted[i], dst_folder_full_name, devname);
                 }
             }
 
@@ -572,10 +572,10 @@ namespace TorbeTec
             this.Invoke((MethodInvoker)(() =>
             {
                 DstFolderName = lstDriveName[cmbBox_sticks.SelectedIndex];
-                String tmp = lstSourceName[cb_UpdateSource.SelectedIndex].DstFolderName;
-                if (tmp.Length > 0)
+                String dstSubfolder = lstSourceName[cb_UpdateSource.SelectedIndex].DstFolderName;
+                if (dstSubfolder.Length > 0)
                 {
-                    DstFolderName += tmp + "\\";
+                    DstFolderName += dstSubfolder + "\\";
                 }
                 SourceFolderName = lstSourceName[cb_UpdateSource.SelectedIndex].SrcFolderName;
             }));
