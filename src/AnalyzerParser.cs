@@ -134,15 +134,15 @@ namespace TorbeTec
             filePointer = 0;
             LexicalUnits lex;
             SearchTimestamp();
-            if ((int)_lastLexical == (int)LexicalUnits.Time)
+            if (_lastLexical == LexicalUnits.Time)
             {
                 lex = GetLexicalUnit();
-                int firsttimestamp = (int)_number;
+                int firsttimestamp = _number;
                 SearchTimestamp();
-                if ((int)_lastLexical == (int)LexicalUnits.Time)
+                if (_lastLexical == LexicalUnits.Time)
                 {
                     lex = GetLexicalUnit();
-                    int lasttimestamp = (int)_number;
+                    int lasttimestamp = _number;
                     if (firsttimestamp != lasttimestamp)
                     {
                         filePointer = 0;
@@ -203,12 +203,12 @@ namespace TorbeTec
             int minY = 0;
             if (GraphData[graph].Count > 0)
             {
-                minY = (int)GraphData[graph][0].Data;
+                minY = GraphData[graph][0].Data;
                 for (int i = 0; i < GraphData[graph].Count; i++)
                 {
                     if (GraphData[graph][i].Data < minY)
                     {
-                        minY = (int)GraphData[graph][i].Data;
+                        minY = GraphData[graph][i].Data;
                     }
                 }
             }
@@ -346,7 +346,7 @@ namespace TorbeTec
                             {
                                 int lastValue = 0;
                                 if (GraphData[graphSlot].Count - 1 >= 0)
-                                    lastValue = (int)GraphData[graphSlot][GraphData[graphSlot].Count - 1].Data;
+                                    lastValue = GraphData[graphSlot][GraphData[graphSlot].Count - 1].Data;
                                 GraphDataStructure gdata = new GraphDataStructure();
                                 gdata.Data = lastValue;
                                 gdata.Timestamp = _timestamp;
@@ -520,11 +520,10 @@ namespace TorbeTec
         /// </summary>
         public static int HexToInt(string h)
         {
-            string s = h.ToString();
-            if (s.Length == 4)
-                return Convert.ToInt16(s, 16);
+            if (h.Length == 4)
+                return Convert.ToInt16(h, 16);
             else
-                return Convert.ToInt32(s, 16);
+                return Convert.ToInt32(h, 16);
         }
 
         public static bool IncrementFilePointer()

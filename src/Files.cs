@@ -75,8 +75,7 @@ namespace TorbeTec
         /// <returns>Dateiinhalt oder null</returns>
         public byte[] download_update_file(String filename, String UpdateFolder, String DeviceName)
         {
-            string url = Helper.UpdateURL + UpdateFolder + "/" + filename;
-            return download_file_from_URI(url, DeviceName);
+            return download_file_from_URI(Helper.UpdateURL + UpdateFolder + "/" + filename, DeviceName);
         }
 
         public bool downloadFileTo(String folder, String filename, String destination, String device_name)
@@ -139,8 +138,7 @@ namespace TorbeTec
         {
             var title = Localisierung.message_download_error_caption;
             var message = String.Format(Localisierung.message_download_error, device_name);
-            var buttons = MessageBoxButtons.OK;
-            MessageBox.Show(message, title, buttons, MessageBoxIcon.Error);
+            MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
     }

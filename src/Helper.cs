@@ -35,8 +35,7 @@ namespace TorbeTec
             {
                 foreach (String str in rk.GetValueNames())
                 {
-                    bool test = str.Contains("\\Device\\Silabser");
-                    if (test || str.Contains("\\Device\\VCP0"))
+                    if (str.Contains("\\Device\\Silabser") || str.Contains("\\Device\\VCP0"))
                     {
                         port = rk.GetValue(str).ToString();
                         break;

@@ -30,8 +30,7 @@ namespace TorbeTec
                 if (response.IsSuccessStatusCode) // Status 200
                 {
                     // Antworttext von PHP auswerten
-                    string body = response.Content.ReadAsStringAsync().Result;
-                    ret = Short_Response(body, aktion);
+                    ret = Short_Response(response.Content.ReadAsStringAsync().Result, aktion);
                     Console.WriteLine(ret);
                 }
             }

@@ -28,9 +28,9 @@ namespace TorbeTec
         /// </summary>
         public override bool SwitchToBootloader()
 		{
-            Send((byte)102);
+            Send(102);
             System.Threading.Thread.Sleep(50);
-            Send((byte)120);
+            Send(120);
             System.Threading.Thread.Sleep(50);
 			return true;
 		}

@@ -11,7 +11,7 @@ namespace TorbeTec
 	/// </summary>
 	public class Tg_Professional : Target
 	{
-		protected internal static CInfo Info = new CInfo("Professional", "PB_Professional", (Image)Properties.Resources.Professional);
+		protected internal static CInfo Info = new CInfo("Professional", "PB_Professional", Properties.Resources.Professional);
 
 		public const int HwID = 10;
 

@@ -34,7 +34,7 @@ namespace TorbeTec
 			Send(CmdGetInfo);
 			Thread.Sleep(50);
 
-			Send((Byte)120);	// Activate bootloader mode
+			Send(120);	// Activate bootloader mode
 			Thread.Sleep(50);
 
 			return true;
@@ -97,7 +97,7 @@ namespace TorbeTec
 
 	public class Tg_RoyalSRS : Target
 	{
-		protected internal static CInfo Info = new CInfo("Royal SRS", "PB_Royal_SRS", (Image)Properties.Resources.Royal_SRS);
+		protected internal static CInfo Info = new CInfo("Royal SRS", "PB_Royal_SRS", Properties.Resources.Royal_SRS);
 
 		public const int HwID = 1;
 

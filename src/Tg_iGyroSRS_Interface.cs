@@ -26,7 +26,7 @@ namespace TorbeTec
         {
             Send(CmdGetInfo);  // Читаем таргет ИД и версию прошивки (по сути, ставим тайм-аут для перехода в бутлоадер)
             Thread.Sleep(50);
-            Send((byte)0x78);
+            Send(0x78);
             Thread.Sleep(50); 
            
             return true;

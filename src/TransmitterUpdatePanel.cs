@@ -184,8 +184,7 @@ namespace TorbeTec
                         title = "No USB-Stick found";
                         break;
                 }
-                MessageBoxButtons buttons = MessageBoxButtons.OK;
-                MessageBox.Show(text, title, buttons, MessageBoxIcon.Error);
+                MessageBox.Show(text, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -246,8 +245,7 @@ namespace TorbeTec
                     break;
             }
             title = "WARNING";
-            MessageBoxButtons buttons = System.Windows.Forms.MessageBoxButtons.YesNo;
-            if (MessageBox.Show(confirmText, title, buttons, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+            if (MessageBox.Show(confirmText, title, System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
             {
                 // Called on the UI thread, so Invoke runs this block at once, before the thread
                 // starts.
@@ -358,8 +356,7 @@ namespace TorbeTec
                     break;
             }
             string title = "Failed";
-            MessageBoxButtons buttons = MessageBoxButtons.OK;
-            MessageBox.Show(msg, title, buttons, MessageBoxIcon.Error);
+            MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             this.Invoke((MethodInvoker)(() =>
             {

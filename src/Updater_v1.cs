@@ -290,7 +290,7 @@ namespace TorbeTec
                 {
                     // Sends 'E' up to three times with a 50 ms wait each. After three unanswered
                     // tries the steps below still run.
-                    target.ConnInterface.Send((byte)0x45); //E
+                    target.ConnInterface.Send(0x45); //E
                     if (rxEvent.Wait(50))
                     {
                         System.Diagnostics.Debug.WriteLine("Updater_v1: completed successfully");
@@ -385,8 +385,7 @@ namespace TorbeTec
                     }
                     else
                     {
-                        int i = echoLength;
-                        byte fc = rxdat[i];
+                        byte fc = rxdat[echoLength];
                         // Only 'G' signals rxEvent. A 'B' therefore ends as a timeout, and the
                         // sender resends the same row.
                         if (fc == (byte)'G') // получен ACK
