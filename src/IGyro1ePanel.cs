@@ -35,40 +35,40 @@ namespace TorbeTec
         {
             this.tg = tg;
             this.tg.Event += TargetEventHandler;
-            this.tg.ConnectTo(60, new GuiConnector.SliderMouseUp(AilA1Slider));
-            this.tg.ConnectTo(62, new GuiConnector.SliderMouseUp(AilB1Slider));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.AilA1, new GuiConnector.SliderMouseUp(AilA1Slider));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.AilB1, new GuiConnector.SliderMouseUp(AilB1Slider));
             // Output 2 sliders are inverted in both directions, so the device value is 100 minus
             // the slider position. The value label for this slider applies the same inversion.
             var ailA2 = new GuiConnector.SliderMouseUp(AilA2Slider);
             ailA2.SliderValueToValue = value => 100 - value;
             ailA2.ValueToSliderValue = value => 100 - value;
-            this.tg.ConnectTo(61, ailA2);
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.AilA2, ailA2);
             var ailB2 = new GuiConnector.SliderMouseUp(AilB2Slider);
             ailB2.SliderValueToValue = value => 100 - value;
             ailB2.ValueToSliderValue = value => 100 - value;
-            this.tg.ConnectTo(63, ailB2); 
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.AilB2, ailB2); 
 
-            this.tg.ConnectTo(80, new GuiConnector.LabelCheckboxMouseUp(this.reverselabel, this.reversechecked, this.reverseunchecked, false));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.Reverse, new GuiConnector.LabelCheckboxMouseUp(this.reverselabel, this.reversechecked, this.reverseunchecked, false));
            
             // All three radio buttons share address 25. The checked button writes its own value:
             // 1, 2 or 3.
-            this.tg.ConnectTo(25, new GuiConnector.RadioButtonMouseUp(this.Framerate12ms, 1));
-            this.tg.ConnectTo(25, new GuiConnector.RadioButtonMouseUp(this.Framerate15ms, 2));
-            this.tg.ConnectTo(25, new GuiConnector.RadioButtonMouseUp(this.Framerate18ms, 3));
-            this.tg.ConnectTo(10, new GuiConnector.SliderMouseUp(this.MainGainSlider));
-            this.tg.ConnectTo(40, new GuiConnector.LabelCheckboxMouseUp(this.HDAilA1, this.hd_checked, this.hd_unchecked, false));
-            this.tg.ConnectTo(41, new GuiConnector.LabelCheckboxMouseUp(this.HDAilA2, this.hd_checked, this.hd_unchecked, false));
-            this.tg.ConnectTo(42, new GuiConnector.LabelCheckboxMouseUp(this.HDAilB1, this.hd_checked, this.hd_unchecked, false));
-            this.tg.ConnectTo(43, new GuiConnector.LabelCheckboxMouseUp(this.HDAilB2, this.hd_checked, this.hd_unchecked, false));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(this.Framerate12ms, (int)Tg_iGyro1e.FrameRate.fr12ms));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(this.Framerate15ms, (int)Tg_iGyro1e.FrameRate.fr15ms));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.FrameRate, new GuiConnector.RadioButtonMouseUp(this.Framerate18ms, (int)Tg_iGyro1e.FrameRate.fr18ms));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.Gain, new GuiConnector.SliderMouseUp(this.MainGainSlider));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.HeadingAilA1, new GuiConnector.LabelCheckboxMouseUp(this.HDAilA1, this.hd_checked, this.hd_unchecked, false));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.HeadingAilA2, new GuiConnector.LabelCheckboxMouseUp(this.HDAilA2, this.hd_checked, this.hd_unchecked, false));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.HeadingAilB1, new GuiConnector.LabelCheckboxMouseUp(this.HDAilB1, this.hd_checked, this.hd_unchecked, false));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.HeadingAilB2, new GuiConnector.LabelCheckboxMouseUp(this.HDAilB2, this.hd_checked, this.hd_unchecked, false));
 
-            this.tg.ConnectTo(70, new GuiConnector.LabelCheckboxMouseUp(this.reverseAilA, this.reversechecked, this.reverseunchecked, false));
-            this.tg.ConnectTo(71, new GuiConnector.LabelCheckboxMouseUp(this.reverseAilB, this.reversechecked, this.reverseunchecked, false));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.AilAReverse, new GuiConnector.LabelCheckboxMouseUp(this.reverseAilA, this.reversechecked, this.reverseunchecked, false));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.AilBReverse, new GuiConnector.LabelCheckboxMouseUp(this.reverseAilB, this.reversechecked, this.reverseunchecked, false));
 
             // Each arrow button writes 1 to its own address, 82 to 85.
-            this.tg.ConnectTo(82, new GuiConnector.CButton(this.left, 1));
-            this.tg.ConnectTo(83, new GuiConnector.CButton(this.leftleft, 1));
-            this.tg.ConnectTo(84, new GuiConnector.CButton(this.right, 1));
-            this.tg.ConnectTo(85, new GuiConnector.CButton(this.rightright, 1));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.OutLeft, new GuiConnector.CButton(this.left, 1));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.OutLeftLeft, new GuiConnector.CButton(this.leftleft, 1));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.OutRight, new GuiConnector.CButton(this.right, 1));
+            this.tg.ConnectTo((int)Tg_iGyro1e.Address.OutRightRight, new GuiConnector.CButton(this.rightright, 1));
 
             // Shows the Sense x4 state from tg at construction. Later changes arrive through
             // address 20 in TargetEventHandler.
@@ -486,10 +486,10 @@ namespace TorbeTec
                 switch (e.Address)
                 {
                     // Address 20 holds the Sense x4 state; 1 means on.
-                    case 20:
+                    case (int)Tg_iGyro1e.Address.Sense4x:
                         MethodInvoker cb0 = delegate()
                         {
-                            this.Sense4xON.Checked = e.Value == 1;
+                            this.Sense4xON.Checked = e.Value == (int)Tg_iGyro1e.Sense4x.enabled;
                             this.Sense4xOFF.Checked = !this.Sense4xON.Checked;
                         };
                         // Target events may arrive off the UI thread, so the update is marshalled
@@ -499,9 +499,9 @@ namespace TorbeTec
                         else
                             cb0();
                         break;
-                    case 90:
+                    case (int)Tg_iGyro1e.Address.Matching:
                         // Matching controls are enabled only when address 90 reports 3.
-                        set_matching_enabled(e.Value == 3);
+                        set_matching_enabled(e.Value == (int)Tg_iGyro1e.Matching.enabled);
                         break;
                 }
         }
