@@ -147,7 +147,7 @@ namespace TorbeTec
 			{
 				new Target.CValue((int)Address.HwID, -1),
 				new Target.CValue((int)Address.FwVersion, -1),
-				new Target.CValue((int)Address.TeleSys, 1),
+				new Target.CValue((int)Address.TeleSys, (int)TeleSys.MLink),
 				new Target.CValue((int)Address.GPS_Mode, 0),
 				new Target.CValue((int)Address.Speed, 2),
 				new Target.CValue((int)Address.SpeedMax, 0),

@@ -62,7 +62,7 @@ namespace TorbeTec
             values = new CValue[] {
                         new CValue( (int)Address.HwID, -1),
                         new CValue( (int)Address.FwVersion, -1),
-                        new CValue( (int)Address.TeleSys, 10),
+                        new CValue( (int)Address.TeleSys, (int)TeleSys.P2Bus),
 						new CValue( (int)Address.Zero, 0 ),
 						new CValue( (int)Address.Climbrate, 1 ),
 						new CValue( (int)Address.Height, 1 ),

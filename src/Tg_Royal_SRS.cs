@@ -18,7 +18,7 @@ namespace TorbeTec
 			CmdTargetReset = 98;
 			CmdTargetResetValue = 1;
 
-			CmdGetData = 10;
+			CmdGetData = (byte)Tg_RoyalSRS.Address.CmdGetAllData;
 			CmdGetDataTimeout = 200;
 			CmdGetInfo = 102;
 
