@@ -26,38 +26,38 @@ namespace TorbeTec
             this.tg = tg;
 
             //TX System
-            tg.ConnectTo(3, new RadioButtonMouseUp(rdbtn_p2bus, 10));
+            tg.ConnectTo((int)Tg_Pioneer.Address.TeleSys, new RadioButtonMouseUp(rdbtn_p2bus, (int)Tg_Pioneer.TeleSys.P2Bus));
             // Buttons that share the first argument belong to one setting, and each passes its own
             // value. The TX values 10, 9, 15 and 16 are not consecutive, so keep them exactly as
             // given.
-            tg.ConnectTo(3, new RadioButtonMouseUp(rdbtn_jetiex, 9));
-            tg.ConnectTo(3, new RadioButtonMouseUp(rdbtn_sbus, 15));
-            tg.ConnectTo(3, new RadioButtonMouseUp(rdbtn_spectrum_srxl2, 16));
+            tg.ConnectTo((int)Tg_Pioneer.Address.TeleSys, new RadioButtonMouseUp(rdbtn_jetiex, (int)Tg_Pioneer.TeleSys.JetiEX));
+            tg.ConnectTo((int)Tg_Pioneer.Address.TeleSys, new RadioButtonMouseUp(rdbtn_sbus, (int)Tg_Pioneer.TeleSys.SBus));
+            tg.ConnectTo((int)Tg_Pioneer.Address.TeleSys, new RadioButtonMouseUp(rdbtn_spectrum_srxl2, (int)Tg_Pioneer.TeleSys.SpectrumSRXL2));
 
             //DX mode
-            tg.ConnectTo(1000, new RadioButtonMouseUp(rdbtn_dx18cm, 0));
-            tg.ConnectTo(1000, new RadioButtonMouseUp(rdbtn_dx18, 1));
-            tg.ConnectTo(1000, new RadioButtonMouseUp(rdbtn_dx20, 2));
+            tg.ConnectTo((int)Tg_Pioneer.Address.dx, new RadioButtonMouseUp(rdbtn_dx18cm, (int)Tg_Pioneer.DX.dx18cm));
+            tg.ConnectTo((int)Tg_Pioneer.Address.dx, new RadioButtonMouseUp(rdbtn_dx18, (int)Tg_Pioneer.DX.dx18));
+            tg.ConnectTo((int)Tg_Pioneer.Address.dx, new RadioButtonMouseUp(rdbtn_dx20, (int)Tg_Pioneer.DX.dx20));
 
             //Updaterate
-            tg.ConnectTo(2, new RadioButtonMouseUp(rdbtn_10ms, 0));
-            tg.ConnectTo(2, new RadioButtonMouseUp(rdbtn_12ms, 1));
-            tg.ConnectTo(2, new RadioButtonMouseUp(rdbtn_14ms, 2));
-            tg.ConnectTo(2, new RadioButtonMouseUp(rdbtn_16ms, 3));
-            tg.ConnectTo(2, new RadioButtonMouseUp(rdbtn_18ms, 4));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FrameRate, new RadioButtonMouseUp(rdbtn_10ms, (int)Tg_Pioneer.FrameRate.fr10ms));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FrameRate, new RadioButtonMouseUp(rdbtn_12ms, (int)Tg_Pioneer.FrameRate.fr12ms));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FrameRate, new RadioButtonMouseUp(rdbtn_14ms, (int)Tg_Pioneer.FrameRate.fr14ms));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FrameRate, new RadioButtonMouseUp(rdbtn_16ms, (int)Tg_Pioneer.FrameRate.fr16ms));
+            tg.ConnectTo((int)Tg_Pioneer.Address.FrameRate, new RadioButtonMouseUp(rdbtn_18ms, (int)Tg_Pioneer.FrameRate.fr18ms));
 
             //Sliderconnecting
-            tg.ConnectTo(4, new SliderMouseUp(slider_capacity));
-            tg.ConnectTo(169, new SliderMouseUp(slider_gain));
-            tg.ConnectTo(160, new SliderMouseUp(slider_aileron_a));
-            tg.ConnectTo(161, new SliderMouseUp(slider_aileron_b));
-            tg.ConnectTo(162, new SliderMouseUp(slider_aileron_c));
-            tg.ConnectTo(163, new SliderMouseUp(slider_elevator_a));
-            tg.ConnectTo(164, new SliderMouseUp(slider_elevator_b));
-            tg.ConnectTo(165, new SliderMouseUp(slider_elevator_c));
-            tg.ConnectTo(166, new SliderMouseUp(slider_rudder_a));
-            tg.ConnectTo(167, new SliderMouseUp(slider_rudder_b));
-            tg.ConnectTo(168, new SliderMouseUp(slider_rudder_c));
+            tg.ConnectTo((int)Tg_Pioneer.Address.Capacity, new SliderMouseUp(slider_capacity));
+            tg.ConnectTo((int)Tg_Pioneer.Address.Gain, new SliderMouseUp(slider_gain));
+            tg.ConnectTo((int)Tg_Pioneer.Address.AileronA, new SliderMouseUp(slider_aileron_a));
+            tg.ConnectTo((int)Tg_Pioneer.Address.AileronB, new SliderMouseUp(slider_aileron_b));
+            tg.ConnectTo((int)Tg_Pioneer.Address.AileronC, new SliderMouseUp(slider_aileron_c));
+            tg.ConnectTo((int)Tg_Pioneer.Address.ElevatorA, new SliderMouseUp(slider_elevator_a));
+            tg.ConnectTo((int)Tg_Pioneer.Address.ElevatorB, new SliderMouseUp(slider_elevator_b));
+            tg.ConnectTo((int)Tg_Pioneer.Address.ElevatorC, new SliderMouseUp(slider_elevator_c));
+            tg.ConnectTo((int)Tg_Pioneer.Address.RudderA, new SliderMouseUp(slider_rudder_a));
+            tg.ConnectTo((int)Tg_Pioneer.Address.RudderB, new SliderMouseUp(slider_rudder_b));
+            tg.ConnectTo((int)Tg_Pioneer.Address.RudderC, new SliderMouseUp(slider_rudder_c));
         }
 
         public PioneerMainPanel(Terminal mainwindow)
