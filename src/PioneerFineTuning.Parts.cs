@@ -25,90 +25,90 @@ namespace TorbeTec
                 // Aileron
                 case VisiblePart.Aileron:
                     // attitude assist
-                    tg.ConnectTo(60, new RadioButtonMouseUp(rb_AttAssistA1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistA1_Aileron, new RadioButtonMouseUp(rb_AttAssistA1, 1));
                     // In the attitude assist group the buttons ending in 1 use base 60 and those
                     // ending in 2 use base 70. For example, rb_AttAssistB2 on elevator is 70 + 3 +
                     // 1 = 74. Each button here has its own parameter and writes 1, unlike the gyro
                     // balance and airspeed groups, where several buttons share one parameter.
-                    tg.ConnectTo(70, new RadioButtonMouseUp(rb_AttAssistA2, 1));
-                    tg.ConnectTo(61, new RadioButtonMouseUp(rb_AttAssistB1, 1));
-                    tg.ConnectTo(71, new RadioButtonMouseUp(rb_AttAssistB2, 1));
-                    tg.ConnectTo(62, new RadioButtonMouseUp(rb_AttAssistC1, 1));
-                    tg.ConnectTo(72, new RadioButtonMouseUp(rb_AttAssistC2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistA2_Aileron, new RadioButtonMouseUp(rb_AttAssistA2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistB1_Aileron, new RadioButtonMouseUp(rb_AttAssistB1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistB2_Aileron, new RadioButtonMouseUp(rb_AttAssistB2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistC1_Aileron, new RadioButtonMouseUp(rb_AttAssistC1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistC2_Aileron, new RadioButtonMouseUp(rb_AttAssistC2, 1));
 
                     // gyro balance
-                    tg.ConnectTo(80, new CRadioButton(rbGyroCharA1_1, 25));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Aileron, new CRadioButton(rbGyroCharA1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
                     // In the gyro balance group the four buttons of a row share one parameter, and
                     // each writes its own value in steps of 25 (25, 50, 75, 100). Rows ending in 1
                     // use base 80 and rows ending in 2 use base 90. For example, rbGyroCharC2 on
                     // rudder is 90 + 6 + 2 = 98.
-                    tg.ConnectTo(80, new CRadioButton(rbGyroCharA1_2, 50));
-                    tg.ConnectTo(80, new CRadioButton(rbGyroCharA1_3, 75));
-                    tg.ConnectTo(80, new CRadioButton(rbGyroCharA1_4, 100));
-                    tg.ConnectTo(81, new CRadioButton(rbGyroCharB1_1, 25));
-                    tg.ConnectTo(81, new CRadioButton(rbGyroCharB1_2, 50));
-                    tg.ConnectTo(81, new CRadioButton(rbGyroCharB1_3, 75));
-                    tg.ConnectTo(81, new CRadioButton(rbGyroCharB1_4, 100));
-                    tg.ConnectTo(82, new CRadioButton(rbGyroCharC1_1, 25));
-                    tg.ConnectTo(82, new CRadioButton(rbGyroCharC1_2, 50));
-                    tg.ConnectTo(82, new CRadioButton(rbGyroCharC1_3, 75));
-                    tg.ConnectTo(82, new CRadioButton(rbGyroCharC1_4, 100));
-                    tg.ConnectTo(90, new CRadioButton(rbGyroCharA2_1, 25));
-                    tg.ConnectTo(90, new CRadioButton(rbGyroCharA2_2, 50));
-                    tg.ConnectTo(90, new CRadioButton(rbGyroCharA2_3, 75));
-                    tg.ConnectTo(90, new CRadioButton(rbGyroCharA2_4, 100));
-                    tg.ConnectTo(91, new CRadioButton(rbGyroCharB2_1, 25));
-                    tg.ConnectTo(91, new CRadioButton(rbGyroCharB2_2, 50));
-                    tg.ConnectTo(91, new CRadioButton(rbGyroCharB2_3, 75));
-                    tg.ConnectTo(91, new CRadioButton(rbGyroCharB2_4, 100));
-                    tg.ConnectTo(92, new CRadioButton(rbGyroCharC2_1, 25));
-                    tg.ConnectTo(92, new CRadioButton(rbGyroCharC2_2, 50));
-                    tg.ConnectTo(92, new CRadioButton(rbGyroCharC2_3, 75));
-                    tg.ConnectTo(92, new CRadioButton(rbGyroCharC2_4, 100));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Aileron, new CRadioButton(rbGyroCharA1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Aileron, new CRadioButton(rbGyroCharA1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Aileron, new CRadioButton(rbGyroCharA1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Aileron, new CRadioButton(rbGyroCharB1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Aileron, new CRadioButton(rbGyroCharB1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Aileron, new CRadioButton(rbGyroCharB1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Aileron, new CRadioButton(rbGyroCharB1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Aileron, new CRadioButton(rbGyroCharC1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Aileron, new CRadioButton(rbGyroCharC1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Aileron, new CRadioButton(rbGyroCharC1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Aileron, new CRadioButton(rbGyroCharC1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Aileron, new CRadioButton(rbGyroCharA2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Aileron, new CRadioButton(rbGyroCharA2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Aileron, new CRadioButton(rbGyroCharA2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Aileron, new CRadioButton(rbGyroCharA2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Aileron, new CRadioButton(rbGyroCharB2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Aileron, new CRadioButton(rbGyroCharB2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Aileron, new CRadioButton(rbGyroCharB2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Aileron, new CRadioButton(rbGyroCharB2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Aileron, new CRadioButton(rbGyroCharC2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Aileron, new CRadioButton(rbGyroCharC2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Aileron, new CRadioButton(rbGyroCharC2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Aileron, new CRadioButton(rbGyroCharC2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
 
                     // airspeed influence
-                    tg.ConnectTo(140, new CRadioButton(rbAirspeedA1_1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Aileron, new CRadioButton(rbAirspeedA1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
                     // In the airspeed influence group the five buttons of a row share one
                     // parameter and write 1 to 5. Rows ending in 1 use base 140 and rows ending in
                     // 2 use base 150. For example, rbAirspeedB2 on elevator is 150 + 3 + 1 = 154.
                     // Here each setup's second row is connected directly after its first, but the
                     // numbering follows the same offsets.
-                    tg.ConnectTo(140, new CRadioButton(rbAirspeedA1_2, 2));
-                    tg.ConnectTo(140, new CRadioButton(rbAirspeedA1_3, 3));
-                    tg.ConnectTo(140, new CRadioButton(rbAirspeedA1_4, 4));
-                    tg.ConnectTo(140, new CRadioButton(rbAirspeedA1_5, 5));
-                    tg.ConnectTo(150, new CRadioButton(rbAirspeedA2_1, 1));
-                    tg.ConnectTo(150, new CRadioButton(rbAirspeedA2_2, 2));
-                    tg.ConnectTo(150, new CRadioButton(rbAirspeedA2_3, 3));
-                    tg.ConnectTo(150, new CRadioButton(rbAirspeedA2_4, 4));
-                    tg.ConnectTo(150, new CRadioButton(rbAirspeedA2_5, 5));
-                    tg.ConnectTo(141, new CRadioButton(rbAirspeedB1_1, 1));
-                    tg.ConnectTo(141, new CRadioButton(rbAirspeedB1_2, 2));
-                    tg.ConnectTo(141, new CRadioButton(rbAirspeedB1_3, 3));
-                    tg.ConnectTo(141, new CRadioButton(rbAirspeedB1_4, 4));
-                    tg.ConnectTo(141, new CRadioButton(rbAirspeedB1_5, 5));
-                    tg.ConnectTo(151, new CRadioButton(rbAirspeedB2_1, 1));
-                    tg.ConnectTo(151, new CRadioButton(rbAirspeedB2_2, 2));
-                    tg.ConnectTo(151, new CRadioButton(rbAirspeedB2_3, 3));
-                    tg.ConnectTo(151, new CRadioButton(rbAirspeedB2_4, 4));
-                    tg.ConnectTo(151, new CRadioButton(rbAirspeedB2_5, 5));
-                    tg.ConnectTo(142, new CRadioButton(rbAirspeedC1_1, 1));
-                    tg.ConnectTo(142, new CRadioButton(rbAirspeedC1_2, 2));
-                    tg.ConnectTo(142, new CRadioButton(rbAirspeedC1_3, 3));
-                    tg.ConnectTo(142, new CRadioButton(rbAirspeedC1_4, 4));
-                    tg.ConnectTo(142, new CRadioButton(rbAirspeedC1_5, 5));
-                    tg.ConnectTo(152, new CRadioButton(rbAirspeedC2_1, 1));
-                    tg.ConnectTo(152, new CRadioButton(rbAirspeedC2_2, 2));
-                    tg.ConnectTo(152, new CRadioButton(rbAirspeedC2_3, 3));
-                    tg.ConnectTo(152, new CRadioButton(rbAirspeedC2_4, 4));
-                    tg.ConnectTo(152, new CRadioButton(rbAirspeedC2_5, 5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Aileron, new CRadioButton(rbAirspeedA1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Aileron, new CRadioButton(rbAirspeedA1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Aileron, new CRadioButton(rbAirspeedA1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Aileron, new CRadioButton(rbAirspeedA1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Aileron, new CRadioButton(rbAirspeedA2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Aileron, new CRadioButton(rbAirspeedA2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Aileron, new CRadioButton(rbAirspeedA2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Aileron, new CRadioButton(rbAirspeedA2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Aileron, new CRadioButton(rbAirspeedA2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Aileron, new CRadioButton(rbAirspeedB1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Aileron, new CRadioButton(rbAirspeedB1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Aileron, new CRadioButton(rbAirspeedB1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Aileron, new CRadioButton(rbAirspeedB1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Aileron, new CRadioButton(rbAirspeedB1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Aileron, new CRadioButton(rbAirspeedB2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Aileron, new CRadioButton(rbAirspeedB2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Aileron, new CRadioButton(rbAirspeedB2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Aileron, new CRadioButton(rbAirspeedB2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Aileron, new CRadioButton(rbAirspeedB2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Aileron, new CRadioButton(rbAirspeedC1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Aileron, new CRadioButton(rbAirspeedC1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Aileron, new CRadioButton(rbAirspeedC1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Aileron, new CRadioButton(rbAirspeedC1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Aileron, new CRadioButton(rbAirspeedC1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Aileron, new CRadioButton(rbAirspeedC2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Aileron, new CRadioButton(rbAirspeedC2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Aileron, new CRadioButton(rbAirspeedC2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Aileron, new CRadioButton(rbAirspeedC2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Aileron, new CRadioButton(rbAirspeedC2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
                     
                     // channel gain
                     var gainConAileron = new CSlider(SliderGainA1);
                     // In the gain group the sliders ending in 1 use base 40 and pass the value
                     // through unchanged. The sliders ending in 2 use base 50 and are mirrored. For
                     // example, SliderGainB2 on elevator is 50 + 3 + 1 = 54.
-                    tg.ConnectTo(40, gainConAileron);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainA1_Aileron, gainConAileron);
 
                     // Each slider gets its own CSlider instance with its own conversion delegates;
                     // only the local variable name is reused.
@@ -119,42 +119,42 @@ namespace TorbeTec
                     // value.
                     gainConAileron.ValueToSliderValue = value => 100 - value;
                     gainConAileron.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(50, gainConAileron);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainA2_Aileron, gainConAileron);
 
                     gainConAileron = new CSlider(SliderGainB1);
-                    tg.ConnectTo(41, gainConAileron);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainB1_Aileron, gainConAileron);
 
                     gainConAileron = new CSlider(SliderGainB2);
                     gainConAileron.ValueToSliderValue = value => 100 - value;
                     gainConAileron.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(51, gainConAileron);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainB2_Aileron, gainConAileron);
 
                     gainConAileron = new CSlider(SliderGainC1);
-                    tg.ConnectTo(42, gainConAileron);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainC1_Aileron, gainConAileron);
 
                     gainConAileron = new CSlider(SliderGainC2);
                     gainConAileron.ValueToSliderValue = value => 100 - value;
                     gainConAileron.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(52, gainConAileron);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainC2_Aileron, gainConAileron);
 
                     // stick priority
-                    tg.ConnectTo(100, new CSlider(wtbStickPriorityA1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityA1_Aileron, new CSlider(wtbStickPriorityA1));
                     // In the stick priority group the sliders ending in 1 use base 100 and those
                     // without a suffix use base 110. For example, wtbStickPriorityC on rudder is
                     // 110 + 6 + 2 = 118. These values pass through without conversion.
-                    tg.ConnectTo(101, new CSlider(wtbStickPriorityB1));
-                    tg.ConnectTo(102, new CSlider(wtbStickPriorityC1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityB1_Aileron, new CSlider(wtbStickPriorityB1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityC1_Aileron, new CSlider(wtbStickPriorityC1));
                     tg.ConnectTo(110, new CSlider(wtbStickPriorityA));
                     tg.ConnectTo(111, new CSlider(wtbStickPriorityB));
                     tg.ConnectTo(112, new CSlider(wtbStickPriorityC));
 
                     // lock feel
-                    tg.ConnectTo(120, new CSlider(wtbLockFeelA1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelA1_Aileron, new CSlider(wtbLockFeelA1));
                     // In the lock feel group the sliders ending in 1 use base 120 and those
                     // without a suffix use base 130. For example, wtbLockFeelA on elevator is 130
                     // + 3 + 0 = 133. Unlike the mirrored gain sliders, nothing is converted here.
-                    tg.ConnectTo(121, new CSlider(wtbLockFeelB1));
-                    tg.ConnectTo(122, new CSlider(wtbLockFeelC1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelB1_Aileron, new CSlider(wtbLockFeelB1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelC1_Aileron, new CSlider(wtbLockFeelC1));
                     tg.ConnectTo(130, new CSlider(wtbLockFeelA));
                     tg.ConnectTo(131, new CSlider(wtbLockFeelB));
                     tg.ConnectTo(132, new CSlider(wtbLockFeelC));
@@ -163,110 +163,110 @@ namespace TorbeTec
                 // Elevator
                 case VisiblePart.Elevator:
                     // attitude assist
-                    tg.ConnectTo(63, new RadioButtonMouseUp(rb_AttAssistA1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistA1_Elevator, new RadioButtonMouseUp(rb_AttAssistA1, 1));
                     // Elevator uses the same layout as aileron with axis offset 3, so every number
                     // is the aileron number plus 3.
-                    tg.ConnectTo(73, new RadioButtonMouseUp(rb_AttAssistA2, 1));
-                    tg.ConnectTo(64, new RadioButtonMouseUp(rb_AttAssistB1, 1));
-                    tg.ConnectTo(74, new RadioButtonMouseUp(rb_AttAssistB2, 1));
-                    tg.ConnectTo(65, new RadioButtonMouseUp(rb_AttAssistC1, 1));
-                    tg.ConnectTo(75, new RadioButtonMouseUp(rb_AttAssistC2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistA2_Elevator, new RadioButtonMouseUp(rb_AttAssistA2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistB1_Elevator, new RadioButtonMouseUp(rb_AttAssistB1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistB2_Elevator, new RadioButtonMouseUp(rb_AttAssistB2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistC1_Elevator, new RadioButtonMouseUp(rb_AttAssistC1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistC2_Elevator, new RadioButtonMouseUp(rb_AttAssistC2, 1));
 
                     // gyro balance
-                    tg.ConnectTo(83, new CRadioButton(rbGyroCharA1_1, 25));
-                    tg.ConnectTo(83, new CRadioButton(rbGyroCharA1_2, 50));
-                    tg.ConnectTo(83, new CRadioButton(rbGyroCharA1_3, 75));
-                    tg.ConnectTo(83, new CRadioButton(rbGyroCharA1_4, 100));
-                    tg.ConnectTo(84, new CRadioButton(rbGyroCharB1_1, 25));
-                    tg.ConnectTo(84, new CRadioButton(rbGyroCharB1_2, 50));
-                    tg.ConnectTo(84, new CRadioButton(rbGyroCharB1_3, 75));
-                    tg.ConnectTo(84, new CRadioButton(rbGyroCharB1_4, 100));
-                    tg.ConnectTo(85, new CRadioButton(rbGyroCharC1_1, 25));
-                    tg.ConnectTo(85, new CRadioButton(rbGyroCharC1_2, 50));
-                    tg.ConnectTo(85, new CRadioButton(rbGyroCharC1_3, 75));
-                    tg.ConnectTo(85, new CRadioButton(rbGyroCharC1_4, 100));
-                    tg.ConnectTo(93, new CRadioButton(rbGyroCharA2_1, 25));
-                    tg.ConnectTo(93, new CRadioButton(rbGyroCharA2_2, 50));
-                    tg.ConnectTo(93, new CRadioButton(rbGyroCharA2_3, 75));
-                    tg.ConnectTo(93, new CRadioButton(rbGyroCharA2_4, 100));
-                    tg.ConnectTo(94, new CRadioButton(rbGyroCharB2_1, 25));
-                    tg.ConnectTo(94, new CRadioButton(rbGyroCharB2_2, 50));
-                    tg.ConnectTo(94, new CRadioButton(rbGyroCharB2_3, 75));
-                    tg.ConnectTo(94, new CRadioButton(rbGyroCharB2_4, 100));
-                    tg.ConnectTo(95, new CRadioButton(rbGyroCharC2_1, 25));
-                    tg.ConnectTo(95, new CRadioButton(rbGyroCharC2_2, 50));
-                    tg.ConnectTo(95, new CRadioButton(rbGyroCharC2_3, 75));
-                    tg.ConnectTo(95, new CRadioButton(rbGyroCharC2_4, 100));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Elevator, new CRadioButton(rbGyroCharA1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Elevator, new CRadioButton(rbGyroCharA1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Elevator, new CRadioButton(rbGyroCharA1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Elevator, new CRadioButton(rbGyroCharA1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Elevator, new CRadioButton(rbGyroCharB1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Elevator, new CRadioButton(rbGyroCharB1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Elevator, new CRadioButton(rbGyroCharB1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Elevator, new CRadioButton(rbGyroCharB1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Elevator, new CRadioButton(rbGyroCharC1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Elevator, new CRadioButton(rbGyroCharC1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Elevator, new CRadioButton(rbGyroCharC1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Elevator, new CRadioButton(rbGyroCharC1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Elevator, new CRadioButton(rbGyroCharA2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Elevator, new CRadioButton(rbGyroCharA2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Elevator, new CRadioButton(rbGyroCharA2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Elevator, new CRadioButton(rbGyroCharA2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Elevator, new CRadioButton(rbGyroCharB2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Elevator, new CRadioButton(rbGyroCharB2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Elevator, new CRadioButton(rbGyroCharB2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Elevator, new CRadioButton(rbGyroCharB2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Elevator, new CRadioButton(rbGyroCharC2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Elevator, new CRadioButton(rbGyroCharC2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Elevator, new CRadioButton(rbGyroCharC2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Elevator, new CRadioButton(rbGyroCharC2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
 
                     // airspeed influence
-                    tg.ConnectTo(143, new CRadioButton(rbAirspeedA1_1, 1));
-                    tg.ConnectTo(143, new CRadioButton(rbAirspeedA1_2, 2));
-                    tg.ConnectTo(143, new CRadioButton(rbAirspeedA1_3, 3));
-                    tg.ConnectTo(143, new CRadioButton(rbAirspeedA1_4, 4));
-                    tg.ConnectTo(143, new CRadioButton(rbAirspeedA1_5, 5));
-                    tg.ConnectTo(153, new CRadioButton(rbAirspeedA2_1, 1));
-                    tg.ConnectTo(153, new CRadioButton(rbAirspeedA2_2, 2));
-                    tg.ConnectTo(153, new CRadioButton(rbAirspeedA2_3, 3));
-                    tg.ConnectTo(153, new CRadioButton(rbAirspeedA2_4, 4));
-                    tg.ConnectTo(153, new CRadioButton(rbAirspeedA2_5, 5));
-                    tg.ConnectTo(144, new CRadioButton(rbAirspeedB1_1, 1));
-                    tg.ConnectTo(144, new CRadioButton(rbAirspeedB1_2, 2));
-                    tg.ConnectTo(144, new CRadioButton(rbAirspeedB1_3, 3));
-                    tg.ConnectTo(144, new CRadioButton(rbAirspeedB1_4, 4));
-                    tg.ConnectTo(144, new CRadioButton(rbAirspeedB1_5, 5));
-                    tg.ConnectTo(154, new CRadioButton(rbAirspeedB2_1, 1));
-                    tg.ConnectTo(154, new CRadioButton(rbAirspeedB2_2, 2));
-                    tg.ConnectTo(154, new CRadioButton(rbAirspeedB2_3, 3));
-                    tg.ConnectTo(154, new CRadioButton(rbAirspeedB2_4, 4));
-                    tg.ConnectTo(154, new CRadioButton(rbAirspeedB2_5, 5));
-                    tg.ConnectTo(145, new CRadioButton(rbAirspeedC1_1, 1));
-                    tg.ConnectTo(145, new CRadioButton(rbAirspeedC1_2, 2));
-                    tg.ConnectTo(145, new CRadioButton(rbAirspeedC1_3, 3));
-                    tg.ConnectTo(145, new CRadioButton(rbAirspeedC1_4, 4));
-                    tg.ConnectTo(145, new CRadioButton(rbAirspeedC1_5, 5));
-                    tg.ConnectTo(155, new CRadioButton(rbAirspeedC2_1, 1));
-                    tg.ConnectTo(155, new CRadioButton(rbAirspeedC2_2, 2));
-                    tg.ConnectTo(155, new CRadioButton(rbAirspeedC2_3, 3));
-                    tg.ConnectTo(155, new CRadioButton(rbAirspeedC2_4, 4));
-                    tg.ConnectTo(155, new CRadioButton(rbAirspeedC2_5, 5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Elevator, new CRadioButton(rbAirspeedA1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Elevator, new CRadioButton(rbAirspeedA1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Elevator, new CRadioButton(rbAirspeedA1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Elevator, new CRadioButton(rbAirspeedA1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Elevator, new CRadioButton(rbAirspeedA1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Elevator, new CRadioButton(rbAirspeedA2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Elevator, new CRadioButton(rbAirspeedA2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Elevator, new CRadioButton(rbAirspeedA2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Elevator, new CRadioButton(rbAirspeedA2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Elevator, new CRadioButton(rbAirspeedA2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Elevator, new CRadioButton(rbAirspeedB1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Elevator, new CRadioButton(rbAirspeedB1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Elevator, new CRadioButton(rbAirspeedB1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Elevator, new CRadioButton(rbAirspeedB1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Elevator, new CRadioButton(rbAirspeedB1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Elevator, new CRadioButton(rbAirspeedB2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Elevator, new CRadioButton(rbAirspeedB2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Elevator, new CRadioButton(rbAirspeedB2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Elevator, new CRadioButton(rbAirspeedB2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Elevator, new CRadioButton(rbAirspeedB2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Elevator, new CRadioButton(rbAirspeedC1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Elevator, new CRadioButton(rbAirspeedC1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Elevator, new CRadioButton(rbAirspeedC1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Elevator, new CRadioButton(rbAirspeedC1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Elevator, new CRadioButton(rbAirspeedC1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Elevator, new CRadioButton(rbAirspeedC2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Elevator, new CRadioButton(rbAirspeedC2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Elevator, new CRadioButton(rbAirspeedC2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Elevator, new CRadioButton(rbAirspeedC2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Elevator, new CRadioButton(rbAirspeedC2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
                     
                     // channel gain
                     var gainConElev = new CSlider(SliderGainA1);
-                    tg.ConnectTo(43, gainConElev);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainA1_Elevator, gainConElev);
 
                     gainConElev = new CSlider(SliderGainA2);
                     gainConElev.ValueToSliderValue = value => 100 - value;
                     gainConElev.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(53, gainConElev);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainA2_Elevator, gainConElev);
 
                     gainConElev = new CSlider(SliderGainB1);
-                    tg.ConnectTo(44, gainConElev);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainB1_Elevator, gainConElev);
 
                     gainConElev = new CSlider(SliderGainB2);
                     gainConElev.ValueToSliderValue = value => 100 - value;
                     gainConElev.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(54, gainConElev);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainB2_Elevator, gainConElev);
 
                     gainConElev = new CSlider(SliderGainC1);
-                    tg.ConnectTo(45, gainConElev);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainC1_Elevator, gainConElev);
 
                     gainConElev = new CSlider(SliderGainC2);
                     gainConElev.ValueToSliderValue = value => 100 - value;
                     gainConElev.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(55, gainConElev);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainC2_Elevator, gainConElev);
 
                     // stick priority
-                    tg.ConnectTo(103, new CSlider(wtbStickPriorityA1));
-                    tg.ConnectTo(104, new CSlider(wtbStickPriorityB1));
-                    tg.ConnectTo(105, new CSlider(wtbStickPriorityC1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityA1_Elevator, new CSlider(wtbStickPriorityA1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityB1_Elevator, new CSlider(wtbStickPriorityB1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityC1_Elevator, new CSlider(wtbStickPriorityC1));
                     tg.ConnectTo(113, new CSlider(wtbStickPriorityA));
                     tg.ConnectTo(114, new CSlider(wtbStickPriorityB));
                     tg.ConnectTo(115, new CSlider(wtbStickPriorityC));
 
                     // lock feel
-                    tg.ConnectTo(123, new CSlider(wtbLockFeelA1));
-                    tg.ConnectTo(124, new CSlider(wtbLockFeelB1));
-                    tg.ConnectTo(125, new CSlider(wtbLockFeelC1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelA1_Elevator, new CSlider(wtbLockFeelA1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelB1_Elevator, new CSlider(wtbLockFeelB1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelC1_Elevator, new CSlider(wtbLockFeelC1));
                     tg.ConnectTo(133, new CSlider(wtbLockFeelA));
                     tg.ConnectTo(134, new CSlider(wtbLockFeelB));
                     tg.ConnectTo(135, new CSlider(wtbLockFeelC));
@@ -275,110 +275,110 @@ namespace TorbeTec
                 // Rudder
                 case VisiblePart.Rudder:
                     // attitude assist
-                    tg.ConnectTo(66, new RadioButtonMouseUp(rb_AttAssistA1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistA1_Rudder, new RadioButtonMouseUp(rb_AttAssistA1, 1));
                     // Rudder uses the same layout as aileron with axis offset 6, so every number
                     // is the aileron number plus 6.
-                    tg.ConnectTo(76, new RadioButtonMouseUp(rb_AttAssistA2, 1));
-                    tg.ConnectTo(67, new RadioButtonMouseUp(rb_AttAssistB1, 1));
-                    tg.ConnectTo(77, new RadioButtonMouseUp(rb_AttAssistB2, 1));
-                    tg.ConnectTo(68, new RadioButtonMouseUp(rb_AttAssistC1, 1));
-                    tg.ConnectTo(78, new RadioButtonMouseUp(rb_AttAssistC2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistA2_Rudder, new RadioButtonMouseUp(rb_AttAssistA2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistB1_Rudder, new RadioButtonMouseUp(rb_AttAssistB1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistB2_Rudder, new RadioButtonMouseUp(rb_AttAssistB2, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistC1_Rudder, new RadioButtonMouseUp(rb_AttAssistC1, 1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AttAssistC2_Rudder, new RadioButtonMouseUp(rb_AttAssistC2, 1));
 
                     // gyro balance
-                    tg.ConnectTo(86, new CRadioButton(rbGyroCharA1_1, 25));
-                    tg.ConnectTo(86, new CRadioButton(rbGyroCharA1_2, 50));
-                    tg.ConnectTo(86, new CRadioButton(rbGyroCharA1_3, 75));
-                    tg.ConnectTo(86, new CRadioButton(rbGyroCharA1_4, 100));
-                    tg.ConnectTo(87, new CRadioButton(rbGyroCharB1_1, 25));
-                    tg.ConnectTo(87, new CRadioButton(rbGyroCharB1_2, 50));
-                    tg.ConnectTo(87, new CRadioButton(rbGyroCharB1_3, 75));
-                    tg.ConnectTo(87, new CRadioButton(rbGyroCharB1_4, 100));
-                    tg.ConnectTo(88, new CRadioButton(rbGyroCharC1_1, 25));
-                    tg.ConnectTo(88, new CRadioButton(rbGyroCharC1_2, 50));
-                    tg.ConnectTo(88, new CRadioButton(rbGyroCharC1_3, 75));
-                    tg.ConnectTo(88, new CRadioButton(rbGyroCharC1_4, 100));
-                    tg.ConnectTo(96, new CRadioButton(rbGyroCharA2_1, 25));
-                    tg.ConnectTo(96, new CRadioButton(rbGyroCharA2_2, 50));
-                    tg.ConnectTo(96, new CRadioButton(rbGyroCharA2_3, 75));
-                    tg.ConnectTo(96, new CRadioButton(rbGyroCharA2_4, 100));
-                    tg.ConnectTo(97, new CRadioButton(rbGyroCharB2_1, 25));
-                    tg.ConnectTo(97, new CRadioButton(rbGyroCharB2_2, 50));
-                    tg.ConnectTo(97, new CRadioButton(rbGyroCharB2_3, 75));
-                    tg.ConnectTo(97, new CRadioButton(rbGyroCharB2_4, 100));
-                    tg.ConnectTo(98, new CRadioButton(rbGyroCharC2_1, 25));
-                    tg.ConnectTo(98, new CRadioButton(rbGyroCharC2_2, 50));
-                    tg.ConnectTo(98, new CRadioButton(rbGyroCharC2_3, 75));
-                    tg.ConnectTo(98, new CRadioButton(rbGyroCharC2_4, 100));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Rudder, new CRadioButton(rbGyroCharA1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Rudder, new CRadioButton(rbGyroCharA1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Rudder, new CRadioButton(rbGyroCharA1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA1_Rudder, new CRadioButton(rbGyroCharA1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Rudder, new CRadioButton(rbGyroCharB1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Rudder, new CRadioButton(rbGyroCharB1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Rudder, new CRadioButton(rbGyroCharB1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB1_Rudder, new CRadioButton(rbGyroCharB1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Rudder, new CRadioButton(rbGyroCharC1_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Rudder, new CRadioButton(rbGyroCharC1_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Rudder, new CRadioButton(rbGyroCharC1_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC1_Rudder, new CRadioButton(rbGyroCharC1_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Rudder, new CRadioButton(rbGyroCharA2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Rudder, new CRadioButton(rbGyroCharA2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Rudder, new CRadioButton(rbGyroCharA2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharA2_Rudder, new CRadioButton(rbGyroCharA2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Rudder, new CRadioButton(rbGyroCharB2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Rudder, new CRadioButton(rbGyroCharB2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Rudder, new CRadioButton(rbGyroCharB2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharB2_Rudder, new CRadioButton(rbGyroCharB2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Rudder, new CRadioButton(rbGyroCharC2_1, (int)Tg_Pioneer.GyroChar.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Rudder, new CRadioButton(rbGyroCharC2_2, (int)Tg_Pioneer.GyroChar.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Rudder, new CRadioButton(rbGyroCharC2_3, (int)Tg_Pioneer.GyroChar.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GyroCharC2_Rudder, new CRadioButton(rbGyroCharC2_4, (int)Tg_Pioneer.GyroChar.lvl_4));
 
                     // airspeed influence
-                    tg.ConnectTo(146, new CRadioButton(rbAirspeedA1_1, 1));
-                    tg.ConnectTo(146, new CRadioButton(rbAirspeedA1_2, 2));
-                    tg.ConnectTo(146, new CRadioButton(rbAirspeedA1_3, 3));
-                    tg.ConnectTo(146, new CRadioButton(rbAirspeedA1_4, 4));
-                    tg.ConnectTo(146, new CRadioButton(rbAirspeedA1_5, 5));
-                    tg.ConnectTo(156, new CRadioButton(rbAirspeedA2_1, 1));
-                    tg.ConnectTo(156, new CRadioButton(rbAirspeedA2_2, 2));
-                    tg.ConnectTo(156, new CRadioButton(rbAirspeedA2_3, 3));
-                    tg.ConnectTo(156, new CRadioButton(rbAirspeedA2_4, 4));
-                    tg.ConnectTo(156, new CRadioButton(rbAirspeedA2_5, 5));
-                    tg.ConnectTo(147, new CRadioButton(rbAirspeedB1_1, 1));
-                    tg.ConnectTo(147, new CRadioButton(rbAirspeedB1_2, 2));
-                    tg.ConnectTo(147, new CRadioButton(rbAirspeedB1_3, 3));
-                    tg.ConnectTo(147, new CRadioButton(rbAirspeedB1_4, 4));
-                    tg.ConnectTo(147, new CRadioButton(rbAirspeedB1_5, 5));
-                    tg.ConnectTo(157, new CRadioButton(rbAirspeedB2_1, 1));
-                    tg.ConnectTo(157, new CRadioButton(rbAirspeedB2_2, 2));
-                    tg.ConnectTo(157, new CRadioButton(rbAirspeedB2_3, 3));
-                    tg.ConnectTo(157, new CRadioButton(rbAirspeedB2_4, 4));
-                    tg.ConnectTo(157, new CRadioButton(rbAirspeedB2_5, 5));
-                    tg.ConnectTo(148, new CRadioButton(rbAirspeedC1_1, 1));
-                    tg.ConnectTo(148, new CRadioButton(rbAirspeedC1_2, 2));
-                    tg.ConnectTo(148, new CRadioButton(rbAirspeedC1_3, 3));
-                    tg.ConnectTo(148, new CRadioButton(rbAirspeedC1_4, 4));
-                    tg.ConnectTo(148, new CRadioButton(rbAirspeedC1_5, 5));
-                    tg.ConnectTo(158, new CRadioButton(rbAirspeedC2_1, 1));
-                    tg.ConnectTo(158, new CRadioButton(rbAirspeedC2_2, 2));
-                    tg.ConnectTo(158, new CRadioButton(rbAirspeedC2_3, 3));
-                    tg.ConnectTo(158, new CRadioButton(rbAirspeedC2_4, 4));
-                    tg.ConnectTo(158, new CRadioButton(rbAirspeedC2_5, 5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Rudder, new CRadioButton(rbAirspeedA1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Rudder, new CRadioButton(rbAirspeedA1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Rudder, new CRadioButton(rbAirspeedA1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Rudder, new CRadioButton(rbAirspeedA1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA1_Rudder, new CRadioButton(rbAirspeedA1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Rudder, new CRadioButton(rbAirspeedA2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Rudder, new CRadioButton(rbAirspeedA2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Rudder, new CRadioButton(rbAirspeedA2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Rudder, new CRadioButton(rbAirspeedA2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedA2_Rudder, new CRadioButton(rbAirspeedA2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Rudder, new CRadioButton(rbAirspeedB1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Rudder, new CRadioButton(rbAirspeedB1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Rudder, new CRadioButton(rbAirspeedB1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Rudder, new CRadioButton(rbAirspeedB1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB1_Rudder, new CRadioButton(rbAirspeedB1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Rudder, new CRadioButton(rbAirspeedB2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Rudder, new CRadioButton(rbAirspeedB2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Rudder, new CRadioButton(rbAirspeedB2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Rudder, new CRadioButton(rbAirspeedB2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedB2_Rudder, new CRadioButton(rbAirspeedB2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Rudder, new CRadioButton(rbAirspeedC1_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Rudder, new CRadioButton(rbAirspeedC1_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Rudder, new CRadioButton(rbAirspeedC1_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Rudder, new CRadioButton(rbAirspeedC1_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC1_Rudder, new CRadioButton(rbAirspeedC1_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Rudder, new CRadioButton(rbAirspeedC2_1, (int)Tg_Pioneer.AirSpeed.lvl_1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Rudder, new CRadioButton(rbAirspeedC2_2, (int)Tg_Pioneer.AirSpeed.lvl_2));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Rudder, new CRadioButton(rbAirspeedC2_3, (int)Tg_Pioneer.AirSpeed.lvl_3));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Rudder, new CRadioButton(rbAirspeedC2_4, (int)Tg_Pioneer.AirSpeed.lvl_4));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.AirSpeedC2_Rudder, new CRadioButton(rbAirspeedC2_5, (int)Tg_Pioneer.AirSpeed.lvl_5));
                     
                     // channel gain
                     var gainConRudder = new CSlider(SliderGainA1);
-                    tg.ConnectTo(46, gainConRudder);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainA1_Rudder, gainConRudder);
 
                     gainConRudder = new CSlider(SliderGainA2);
                     gainConRudder.ValueToSliderValue = value => 100 - value;
                     gainConRudder.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(56, gainConRudder);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainA2_Rudder, gainConRudder);
 
                     gainConRudder = new CSlider(SliderGainB1);
-                    tg.ConnectTo(47, gainConRudder);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainB1_Rudder, gainConRudder);
 
                     gainConRudder = new CSlider(SliderGainB2);
                     gainConRudder.ValueToSliderValue = value => 100 - value;
                     gainConRudder.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(57, gainConRudder);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainB2_Rudder, gainConRudder);
 
                     gainConRudder = new CSlider(SliderGainC1);
-                    tg.ConnectTo(48, gainConRudder);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainC1_Rudder, gainConRudder);
 
                     gainConRudder = new CSlider(SliderGainC2);
                     gainConRudder.ValueToSliderValue = value => 100 - value;
                     gainConRudder.SliderValueToValue = value => 100 - value;
-                    tg.ConnectTo(58, gainConRudder);
+                    tg.ConnectTo((int)Tg_Pioneer.Address.GainC2_Rudder, gainConRudder);
 
                     // stick priority
-                    tg.ConnectTo(106, new CSlider(wtbStickPriorityA1));
-                    tg.ConnectTo(107, new CSlider(wtbStickPriorityB1));
-                    tg.ConnectTo(108, new CSlider(wtbStickPriorityC1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityA1_Rudder, new CSlider(wtbStickPriorityA1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityB1_Rudder, new CSlider(wtbStickPriorityB1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.StickPriorityC1_Rudder, new CSlider(wtbStickPriorityC1));
                     tg.ConnectTo(116, new CSlider(wtbStickPriorityA));
                     tg.ConnectTo(117, new CSlider(wtbStickPriorityB));
                     tg.ConnectTo(118, new CSlider(wtbStickPriorityC));
 
                     // lock feel
-                    tg.ConnectTo(126, new CSlider(wtbLockFeelA1));
-                    tg.ConnectTo(127, new CSlider(wtbLockFeelB1));
-                    tg.ConnectTo(128, new CSlider(wtbLockFeelC1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelA1_Rudder, new CSlider(wtbLockFeelA1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelB1_Rudder, new CSlider(wtbLockFeelB1));
+                    tg.ConnectTo((int)Tg_Pioneer.Address.LockFeelC1_Rudder, new CSlider(wtbLockFeelC1));
                     tg.ConnectTo(136, new CSlider(wtbLockFeelA));
                     tg.ConnectTo(137, new CSlider(wtbLockFeelB));
                     tg.ConnectTo(138, new CSlider(wtbLockFeelC));
