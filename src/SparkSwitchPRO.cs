@@ -99,68 +99,68 @@ namespace TorbeTec
 
             // The device values do not follow the button order: "x0.5" writes 1, "x1" writes 0 and
             // "x2" writes 2.
-            tg.ConnectTo(5, new CRadioButton(rdbtn_x0, 1));
-            tg.ConnectTo(5, new CRadioButton(rdbtn_x1, 0));
-            tg.ConnectTo(5, new CRadioButton(rdbtn_x2, 2));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.RPMFactor, new CRadioButton(rdbtn_x0, (int)Tg_SparkSwitchPro.RPMFactor.x0_5));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.RPMFactor, new CRadioButton(rdbtn_x1, (int)Tg_SparkSwitchPro.RPMFactor.x1_0));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.RPMFactor, new CRadioButton(rdbtn_x2, (int)Tg_SparkSwitchPro.RPMFactor.x2_0));
 
             // Protocol codes are not contiguous (1, 2, 3, 7, 8, 10). Each button writes its own
             // code, so adding a system needs its code here and a branch in
             // rdbtn_TeleSys_CheckedChanged.
-            tg.ConnectTo(2, new CRadioButton(rdbtn_mlink, 1));
-            tg.ConnectTo(2, new CRadioButton(rdbtn_sbus, 2));
-            tg.ConnectTo(2, new CRadioButton(rdbtn_ex, 3));
-            tg.ConnectTo(2, new CRadioButton(rdbtn_hott, 7));
-            tg.ConnectTo(2, new CRadioButton(rdbtn_jr, 8));
-            tg.ConnectTo(2, new CRadioButton(rdbtn_powerbus, 10));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.TeleSys, new CRadioButton(rdbtn_mlink, (int)Tg_SparkSwitchPro.TeleSys.MLink));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.TeleSys, new CRadioButton(rdbtn_sbus, (int)Tg_SparkSwitchPro.TeleSys.SBUS));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.TeleSys, new CRadioButton(rdbtn_ex, (int)Tg_SparkSwitchPro.TeleSys.JetiEX));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.TeleSys, new CRadioButton(rdbtn_hott, (int)Tg_SparkSwitchPro.TeleSys.Hott));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.TeleSys, new CRadioButton(rdbtn_jr, (int)Tg_SparkSwitchPro.TeleSys.JR_DMSS));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.TeleSys, new CRadioButton(rdbtn_powerbus, (int)Tg_SparkSwitchPro.TeleSys.P2Bus));
 
-            tg.ConnectTo(3, new CRadioButton(rdbtn_voltage_regulated, 0));
-            tg.ConnectTo(3, new CRadioButton(rdbtn_voltage_unregulated, 1));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.VOutType, new CRadioButton(rdbtn_voltage_regulated, (int)Tg_SparkSwitchPro.VOutType.Regulated));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.VOutType, new CRadioButton(rdbtn_voltage_unregulated, (int)Tg_SparkSwitchPro.VOutType.Unregulated));
 
-            tg.ConnectTo(4, new SliderMouseUp(p2ChannelPicker));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.OutType, new SliderMouseUp(p2ChannelPicker));
 
-            tg.ConnectTo(40, new SliderMouseUp(slider_voltage1));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.VoltageAlarm, new SliderMouseUp(slider_voltage1));
             SliderMouseUp currentSlider = new SliderMouseUp(slider_current1);
             // The slider runs 0..50 in steps of 50, so the device value spans 500..3000. For
             // example, slider 10 gives 1000. The inverse uses integer division, so 525 maps back
             // to slider 0.
             currentSlider.SliderValueToValue = (value) => value * 50 + 500;
             currentSlider.ValueToSliderValue = (value) => (value - 500) / 50;
-            tg.ConnectTo(41, currentSlider);
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.CurrentAlarm, currentSlider);
             SliderMouseUp capSlider = new SliderMouseUp(slider_capacity1);
             capSlider.SliderValueToValue = (value) => value * 50 + 500;
             capSlider.ValueToSliderValue = (value) => (value - 500) / 50;
-            tg.ConnectTo(42, capSlider);
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.CapacityAlarm, capSlider);
             SliderMouseUp rpmSlider = new SliderMouseUp(slider_rpm1);
             // The slider runs 0..80 in steps of 10, so the device value spans 200..1000. For
             // example, slider 30 gives 500.
             rpmSlider.SliderValueToValue = (value) => value * 10 + 200;
             rpmSlider.ValueToSliderValue = (value) => (value - 200) / 10;
-            tg.ConnectTo(43, rpmSlider);
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.RPMAlarm, rpmSlider);
             // Temperature is passed through unchanged, and the designer limits it to 150..230.
-            tg.ConnectTo(44, new SliderMouseUp(slider_temp1));
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.TemperatureAlarm, new SliderMouseUp(slider_temp1));
 
             SliderMouseUp adrVoltageSlider = new SliderMouseUp(slider_address_voltage);
             // A device value of 255 is shown at slider position 0, which the address label
             // handlers display as "--". Other values 1..15 are shown as they are.
             adrVoltageSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
             adrVoltageSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
-            tg.ConnectTo(11, adrVoltageSlider);
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.VoltageAddress, adrVoltageSlider);
             SliderMouseUp adrCurrentSlider = new SliderMouseUp(slider_address_current);
             adrCurrentSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
             adrCurrentSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
-            tg.ConnectTo(12, adrCurrentSlider);
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.CurrentAddress, adrCurrentSlider);
             SliderMouseUp adrCapSlider = new SliderMouseUp(slider_address_capacity);
             adrCapSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
             adrCapSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
-            tg.ConnectTo(13, adrCapSlider);
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.CapacityAddress, adrCapSlider);
             SliderMouseUp adrRPMSlider = new SliderMouseUp(slider_address_rpm);
             adrRPMSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
             adrRPMSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
-            tg.ConnectTo(14, adrRPMSlider);
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.RPMAddress, adrRPMSlider);
             SliderMouseUp adrTempsSlider = new SliderMouseUp(slider_address_temperature);
             adrTempsSlider.ValueToSliderValue = (value) => value == 255 ? 0 : value;
             adrTempsSlider.SliderValueToValue = (value) => value == 0 ? 255 : value;
-            tg.ConnectTo(15, adrTempsSlider);
+            tg.ConnectTo((int)Tg_SparkSwitchPro.Address.TemperatureAddress, adrTempsSlider);
 
             // Reset is offered only for firmware above 0.6. Its surrounding panel is hidden with
             // it so that no empty frame remains.
