@@ -28,9 +28,9 @@ namespace TorbeTec
         /// </summary>
         public override bool SwitchToBootloader()
 		{
-            Send((byte)102);
+            Send(102);
             System.Threading.Thread.Sleep(50);
-            Send((byte)120);
+            Send(120);
             System.Threading.Thread.Sleep(50);
 			return true;
 		}
@@ -147,7 +147,7 @@ namespace TorbeTec
 			{
 				new Target.CValue((int)Address.HwID, -1),
 				new Target.CValue((int)Address.FwVersion, -1),
-				new Target.CValue((int)Address.TeleSys, 1),
+				new Target.CValue((int)Address.TeleSys, (int)TeleSys.MLink),
 				new Target.CValue((int)Address.GPS_Mode, 0),
 				new Target.CValue((int)Address.Speed, 2),
 				new Target.CValue((int)Address.SpeedMax, 0),
