@@ -31,17 +31,17 @@ namespace TorbeTec
 			this.tg = tg;
 			
 			// Tele system radio buttons
-			tg.ConnectTo(2, new CRadioButton(SignalP2BusRadio, 10));
-			tg.ConnectTo(2, new CRadioButton(SignalMLinkRadio, 1));
-			tg.ConnectTo(2, new CRadioButton(SignalExRadio, 3));
-			tg.ConnectTo(2, new CRadioButton(SignaliGyroRadio, 11));
-			tg.ConnectTo(2, new CRadioButton(SignalSBUSRadio, 2));
-			tg.ConnectTo(2, new CRadioButton(SignalHottRadio, 7));
-			tg.ConnectTo(2, new CRadioButton(SignalDMSSRadio, 8));
+			tg.ConnectTo((int)Tg_GPSII.Address.TeleSys, new CRadioButton(SignalP2BusRadio, (int)Tg_GPSII.TeleSys.P2Bus));
+			tg.ConnectTo((int)Tg_GPSII.Address.TeleSys, new CRadioButton(SignalMLinkRadio, (int)Tg_GPSII.TeleSys.MLink));
+			tg.ConnectTo((int)Tg_GPSII.Address.TeleSys, new CRadioButton(SignalExRadio, 3));
+			tg.ConnectTo((int)Tg_GPSII.Address.TeleSys, new CRadioButton(SignaliGyroRadio, (int)Tg_GPSII.TeleSys.iGyro));
+			tg.ConnectTo((int)Tg_GPSII.Address.TeleSys, new CRadioButton(SignalSBUSRadio, (int)Tg_GPSII.TeleSys.SBUS));
+			tg.ConnectTo((int)Tg_GPSII.Address.TeleSys, new CRadioButton(SignalHottRadio, (int)Tg_GPSII.TeleSys.HoTT));
+			tg.ConnectTo((int)Tg_GPSII.Address.TeleSys, new CRadioButton(SignalDMSSRadio, (int)Tg_GPSII.TeleSys.DMSS));
 			
 			// GPS config radio buttons
-			tg.ConnectTo(5, new CRadioButton(GpsPositionConfigRadio, 1));
-			tg.ConnectTo(5, new CRadioButton(GpsSpeedConfigRadio, 0));
+			tg.ConnectTo((int)Tg_GPSII.Address.GPS_Mode, new CRadioButton(GpsPositionConfigRadio, (int)Tg_GPSII.GPS_Mode.Position));
+			tg.ConnectTo((int)Tg_GPSII.Address.GPS_Mode, new CRadioButton(GpsSpeedConfigRadio, 0));
 			
 			// Slider position 0 stands for 255, which the address labels show as "--"; positions
 			// 1..14 give addresses 2..15 (position 3 is address 4). The inverse must stay the
@@ -53,7 +53,7 @@ namespace TorbeTec
 			speedsr.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo(11, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.Speed, speedsr);
 			
 			speedsr = new SliderMouseUp(SpeedMaxSlider);
 			speedsr.SliderValueToValue = delegate(int value) {
@@ -62,7 +62,7 @@ namespace TorbeTec
 			speedsr.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo(12, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.SpeedMax, speedsr);
 			
 			speedsr = new SliderMouseUp(altitudeSlider);
 			speedsr.SliderValueToValue = delegate(int value) {
@@ -71,7 +71,7 @@ namespace TorbeTec
 			speedsr.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo(13, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.Altitude, speedsr);
 			
 			speedsr = new SliderMouseUp(AltitudeMaxSlider);
 			speedsr.SliderValueToValue = delegate(int value) {
@@ -80,7 +80,7 @@ namespace TorbeTec
 			speedsr.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo(14, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.AltitudeMax, speedsr);
 			
 			speedsr = new SliderMouseUp(DistanceSlider);
 			speedsr.SliderValueToValue = delegate(int value) {
@@ -89,7 +89,7 @@ namespace TorbeTec
 			speedsr.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo(15, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.Distance, speedsr);
 			
 			speedsr = new SliderMouseUp(DistanceMaxSlider);
 			speedsr.SliderValueToValue = delegate(int value) {
@@ -98,7 +98,7 @@ namespace TorbeTec
 			speedsr.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo(16, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.DistanceMax, speedsr);
 			
 			speedsr = new SliderMouseUp(DistanceTraveledSlider);
 			speedsr.SliderValueToValue = delegate(int value) {
@@ -107,13 +107,13 @@ namespace TorbeTec
 			speedsr.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo(17, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.DistanceTravel, speedsr);
 			
 			// Alarm entries get the raw slider value with no mapping, so the scaling exists only
 			// in the display handlers below.
-			tg.ConnectTo(40, new SliderMouseUp(SpeedAlarmSlider));
-			tg.ConnectTo(41, new SliderMouseUp(AltitudeAlarmSlider));
-			tg.ConnectTo(42, new SliderMouseUp(DistanceAlarmSlider));
+			tg.ConnectTo((int)Tg_GPSII.Address.Speed_Alarm, new SliderMouseUp(SpeedAlarmSlider));
+			tg.ConnectTo((int)Tg_GPSII.Address.Altitude_Alarm, new SliderMouseUp(AltitudeAlarmSlider));
+			tg.ConnectTo((int)Tg_GPSII.Address.Distance_Alarm, new SliderMouseUp(DistanceAlarmSlider));
 
 			// The designer leaves this button disabled; it is enabled only when tg reports
 			// support.

@@ -578,16 +578,16 @@ namespace TorbeTec
                                 // DoubleFlash reuses the same pair of addresses with its own
                                 // sliders, so which sliders they drive depends on the current
                                 // mode.
-                                tg.ConnectTo(50, new GuiConnector.SliderMouseUp(Chan1FlashOFFSlider));
-                                tg.ConnectTo(60, new GuiConnector.SliderMouseUp(Chan1FlashONSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out1FlashOff, new GuiConnector.SliderMouseUp(Chan1FlashOFFSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out1FlashOn, new GuiConnector.SliderMouseUp(Chan1FlashONSlider));
                                 p_1 = Chan1FlashPanel;
                                 break;
                             case Tg_LightBox.OutMode.Beacon:
                                 p_1 = Chan1BeaconPanel;
                                 break;
                             case Tg_LightBox.OutMode.DoubleFlash:
-                                tg.ConnectTo(50, new GuiConnector.SliderMouseUp(Chan1DoubleFlash1stOFFSlider));
-                                tg.ConnectTo(60, new GuiConnector.SliderMouseUp(Chan1DoubleFlashONSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out1FlashOff, new GuiConnector.SliderMouseUp(Chan1DoubleFlash1stOFFSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out1FlashOn, new GuiConnector.SliderMouseUp(Chan1DoubleFlashONSlider));
                                 p_1 = Chan1DoubleFlashPanel;
                                 break;
                             case Tg_LightBox.OutMode.Solid:
@@ -622,16 +622,16 @@ namespace TorbeTec
                         switch (mode)
                         {
                             case Tg_LightBox.OutMode.Flash:
-                                tg.ConnectTo(52, new GuiConnector.SliderMouseUp(Chan2FlashOFFSlider));
-                                tg.ConnectTo(62, new GuiConnector.SliderMouseUp(Chan2FlashONSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out2FlashOff, new GuiConnector.SliderMouseUp(Chan2FlashOFFSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out2FlashOn, new GuiConnector.SliderMouseUp(Chan2FlashONSlider));
                                 p_2 = Chan2FlashPanel;
                                 break;
                             case Tg_LightBox.OutMode.Beacon:
                                 p_2 = Chan2BeaconPanel;
                                 break;
                             case Tg_LightBox.OutMode.DoubleFlash:
-                                tg.ConnectTo(52, new GuiConnector.SliderMouseUp(Chan2DoubleFlash1stOFFSlider));
-                                tg.ConnectTo(62, new GuiConnector.SliderMouseUp(Chan2DoubleFlashONSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out2FlashOff, new GuiConnector.SliderMouseUp(Chan2DoubleFlash1stOFFSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out2FlashOn, new GuiConnector.SliderMouseUp(Chan2DoubleFlashONSlider));
                                 p_2 = Chan2DoubleFlashPanel;
                                 break;
                             case Tg_LightBox.OutMode.Solid:
@@ -661,16 +661,16 @@ namespace TorbeTec
                         switch (mode)
                         {
                             case Tg_LightBox.OutMode.Flash:
-                                tg.ConnectTo(54, new GuiConnector.SliderMouseUp(Chan3FlashOFFSlider));
-                                tg.ConnectTo(64, new GuiConnector.SliderMouseUp(Chan3FlashONSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out3FlashOff, new GuiConnector.SliderMouseUp(Chan3FlashOFFSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out3FlashOn, new GuiConnector.SliderMouseUp(Chan3FlashONSlider));
                                 p_3 = Chan3FlashPanel;
                                 break;
                             case Tg_LightBox.OutMode.Beacon:
                                 p_3 = Chan3BeaconPanel;
                                 break;
                             case Tg_LightBox.OutMode.DoubleFlash:
-                              tg.ConnectTo(54, new GuiConnector.SliderMouseUp(Chan3DoubleFlash1stOFFSlider));
-                                tg.ConnectTo(64, new GuiConnector.SliderMouseUp(Chan3DoubleFlashONSlider));
+                              tg.ConnectTo((int)Tg_LightBox.Address.Out3FlashOff, new GuiConnector.SliderMouseUp(Chan3DoubleFlash1stOFFSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out3FlashOn, new GuiConnector.SliderMouseUp(Chan3DoubleFlashONSlider));
                                 p_3 = Chan3DoubleFlashPanel;
                                 break;
                             case Tg_LightBox.OutMode.Solid:
@@ -700,16 +700,16 @@ namespace TorbeTec
                         switch (mode)
                         {
                             case Tg_LightBox.OutMode.Flash:
-                                tg.ConnectTo(56, new GuiConnector.SliderMouseUp(Chan4FlashOFFSlider));
-                                tg.ConnectTo(66, new GuiConnector.SliderMouseUp(Chan4FlashONSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out4FlashOff, new GuiConnector.SliderMouseUp(Chan4FlashOFFSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out4FlashOn, new GuiConnector.SliderMouseUp(Chan4FlashONSlider));
                                 p_4 = Chan4FlashPanel;
                                 break;
                             case Tg_LightBox.OutMode.Beacon:
                                 p_4 = Chan4BeaconPanel;
                                 break;
                             case Tg_LightBox.OutMode.DoubleFlash:
-                                tg.ConnectTo(56, new GuiConnector.SliderMouseUp(Chan4DoubleFlash1stOFFSlider));
-                                tg.ConnectTo(66, new GuiConnector.SliderMouseUp(Chan4DoubleFlashONSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out4FlashOff, new GuiConnector.SliderMouseUp(Chan4DoubleFlash1stOFFSlider));
+                                tg.ConnectTo((int)Tg_LightBox.Address.Out4FlashOn, new GuiConnector.SliderMouseUp(Chan4DoubleFlashONSlider));
                                 p_4 = Chan4DoubleFlashPanel;
                                 break;
                             case Tg_LightBox.OutMode.Solid:
@@ -751,16 +751,16 @@ namespace TorbeTec
                     // The mode addresses run 20 to 23 for outputs 1 to 4. The cast to OutMode does
                     // not check the range, so an undefined value reaches the default case in
                     // ChannelOutModeSet and leaves every panel of that output hidden.
-                    case 20:    // output 1 mode
+                    case (int)Tg_LightBox.Address.Out1Mode:    // output 1 mode
                         ChannelOutModeSet(1, (Tg_LightBox.OutMode)e.Value);
                         break;
-                    case 21:    // output 2 mode
+                    case (int)Tg_LightBox.Address.Out2Mode:    // output 2 mode
                         ChannelOutModeSet(2, (Tg_LightBox.OutMode)e.Value);
                         break;
-                    case 22:    // output 3 mode
+                    case (int)Tg_LightBox.Address.Out3Mode:    // output 3 mode
                         ChannelOutModeSet(3, (Tg_LightBox.OutMode)e.Value);
                         break;
-                    case 23:    // output 4 mode
+                    case (int)Tg_LightBox.Address.Out4Mode:    // output 4 mode
                         ChannelOutModeSet(4, (Tg_LightBox.OutMode)e.Value);
                         break;
                     default:

@@ -118,7 +118,7 @@ namespace TorbeTec
         {
             this.tg = tg;
             this.tg.Event += TargetEventHandler;
-            this.tg.ConnectTo(71, new GuiConnector.CSlider(slider_picker));
+            this.tg.ConnectTo((int)Tg_MercurySRS.Address.SelectedOutput, new GuiConnector.CSlider(slider_picker));
             init_controls();
         }
 
@@ -444,7 +444,7 @@ namespace TorbeTec
                 case Target.EventType.ValueReceived:
                 // A rejected value still updates the function display.
                 case Target.EventType.ValueRejected:
-                    if (e.Address == 74)
+                    if (e.Address == (int)Tg_MercurySRS.Address.FuncNrOutput)
                     {
                         MethodInvoker mi = () =>
                         {

@@ -44,13 +44,13 @@ namespace TorbeTec {
 			this.tg = tg;
 			// All three frame-rate radio buttons share address 25. Each one stands for its own
 			// value (1, 2 or 3), so only one choice reaches the unit.
-			this.tg.ConnectTo(25, new CRadioButton(this.Framerate12ms, 1));
-			this.tg.ConnectTo(25, new CRadioButton(this.Framerate15ms, 2));
-			this.tg.ConnectTo(25, new CRadioButton(this.Framerate18ms, 3));
+			this.tg.ConnectTo((int)Tg_Micromatch.Address.FrameRate, new CRadioButton(this.Framerate12ms, (int)Tg_Micromatch.FrameRate.fr12ms));
+			this.tg.ConnectTo((int)Tg_Micromatch.Address.FrameRate, new CRadioButton(this.Framerate15ms, (int)Tg_Micromatch.FrameRate.fr15ms));
+			this.tg.ConnectTo((int)Tg_Micromatch.Address.FrameRate, new CRadioButton(this.Framerate18ms, (int)Tg_Micromatch.FrameRate.fr18ms));
 			// These labels work as checkboxes, switching between the two images. Each output's
 			// reverse flag has its own address (70 and 80).
-			this.tg.ConnectTo(70, new LabelCheckboxMouseUp(this.reverseOut1, this.reversechecked, this.reverseunchecked, false));
-			this.tg.ConnectTo(80, new LabelCheckboxMouseUp(this.reverseOut2, this.reversechecked, this.reverseunchecked, false));
+			this.tg.ConnectTo((int)Tg_Micromatch.Address.Out1Reverse, new LabelCheckboxMouseUp(this.reverseOut1, this.reversechecked, this.reverseunchecked, false));
+			this.tg.ConnectTo((int)Tg_Micromatch.Address.Out2Reverse, new LabelCheckboxMouseUp(this.reverseOut2, this.reversechecked, this.reverseunchecked, false));
 			
 			
 			// init_controls reads tg, so it must run after tg is assigned. The single-argument
@@ -263,7 +263,7 @@ namespace TorbeTec {
 			if (e.EventType == Target.EventType.ValueReceived || e.EventType == Target.EventType.ValueRejected) {
 				// Both accepted and rejected values at address 90 re-read the matching state, so
 				// the controls follow the unit either way.
-				if (e.Address == 90) {
+				if (e.Address == (int)Tg_Micromatch.Address.Matching) {
 					set_machting_enabled(tg.IsMatchingEnabled());
 				}
 			}
