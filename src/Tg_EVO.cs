@@ -13,8 +13,8 @@ namespace TorbeTec
 		{
 			baudrate = 115200;
 			WaitOfConnectTime = 5;
-			CmdSwitchToBootloader = 1023;
-			CmdTargetReset = 1022;
+			CmdSwitchToBootloader = (int)Tg_EVO.Address.SwitchToBootloader;
+			CmdTargetReset = (int)Tg_EVO.Address.Reset;
 			CmdTargetResetValue = 1;
 			CmdGetDataTimeout = 10;
 			CmdGetDataCount = 1;

@@ -49,7 +49,7 @@ namespace TorbeTec
                 new CValue((int)Address.PressureAddress, 0),
                 new CValue((int)Address.FutabaSlot, 0),
                 new CValue((int)Address.PressureAlarm, 1),
-                new CValue((int)Address.MeasurementSys, 0)
+                new CValue((int)Address.MeasurementSys, (int)MeasurementSys.Metric)
             };
 
             ConnInterface = new Tg_PBS_P16_Interface(this, spi);

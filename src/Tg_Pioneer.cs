@@ -13,8 +13,8 @@ namespace TorbeTec
         {
             baudrate = 115200;
             WaitOfConnectTime = 0;
-            CmdSwitchToBootloader = 1023;
-            CmdTargetReset = 1022;
+            CmdSwitchToBootloader = (int)Tg_Pioneer.Address.SwitchToBootloader;
+            CmdTargetReset = (int)Tg_Pioneer.Address.Reset;
             CmdTargetResetValue = 1;
             CmdGetDataTimeout = 50;
             CmdGetDataCount = 1;
@@ -306,7 +306,7 @@ namespace TorbeTec
             {
                     new CValue((int)Address.HwID, -1),
                     new CValue((int)Address.FwVersion, -1),
-                    new CValue((int)Address.TeleSys, 10),
+                    new CValue((int)Address.TeleSys, (int)TeleSys.P2Bus),
                     new CValue((int)Address.dx, 0),
                     new CValue((int)Address.FrameRate, 0),
                     new CValue((int)Address.Capacity, 0),
@@ -396,24 +396,24 @@ namespace TorbeTec
                  new CValue((int)Address.GyroCharC2_Rudder,0),
 
                 //AirSpeed
-                 new CValue((int)Address.AirSpeedA1_Aileron,1),
-                 new CValue((int)Address.AirSpeedB1_Aileron,1),
-                 new CValue((int)Address.AirSpeedC1_Aileron,1),
-                 new CValue((int)Address.AirSpeedA2_Aileron,1),
-                 new CValue((int)Address.AirSpeedB2_Aileron,1),
-                 new CValue((int)Address.AirSpeedC2_Aileron,1),
-                 new CValue((int)Address.AirSpeedA1_Elevator,1),
-                 new CValue((int)Address.AirSpeedB1_Elevator,1),
-                 new CValue((int)Address.AirSpeedC1_Elevator,1),
-                 new CValue((int)Address.AirSpeedA2_Elevator,1),
-                 new CValue((int)Address.AirSpeedB2_Elevator,1),
-                 new CValue((int)Address.AirSpeedC2_Elevator,1),
-                 new CValue((int)Address.AirSpeedA1_Rudder,1),
-                 new CValue((int)Address.AirSpeedB1_Rudder,1),
-                 new CValue((int)Address.AirSpeedC1_Rudder,1),
-                 new CValue((int)Address.AirSpeedA2_Rudder,1),
-                 new CValue((int)Address.AirSpeedB2_Rudder,1),
-                 new CValue((int)Address.AirSpeedC2_Rudder,1),
+                 new CValue((int)Address.AirSpeedA1_Aileron,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedB1_Aileron,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedC1_Aileron,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedA2_Aileron,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedB2_Aileron,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedC2_Aileron,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedA1_Elevator,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedB1_Elevator,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedC1_Elevator,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedA2_Elevator,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedB2_Elevator,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedC2_Elevator,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedA1_Rudder,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedB1_Rudder,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedC1_Rudder,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedA2_Rudder,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedB2_Rudder,(int)AirSpeed.lvl_1),
+                 new CValue((int)Address.AirSpeedC2_Rudder,(int)AirSpeed.lvl_1),
 
                     //GainA1
                    new CValue((int)Address.GainA1_Aileron, 0),

@@ -56,9 +56,9 @@ namespace TorbeTec {
       values = new CValue[] {
         new CValue((int)Address.HwID                   , -1),
         new CValue((int)Address.FwVersion              , -1),
-        new CValue((int)Address.Sbus2StartSlot         ,  1),
+        new CValue((int)Address.Sbus2StartSlot         , (int)Sbus2StartSlot.ch_1),
         new CValue((int)Address.OutChannel             ,  1),
-        new CValue((int)Address.ServoTemplate          ,  3),
+        new CValue((int)Address.ServoTemplate          , (int)ServoTemplate.Standard),
         new CValue((int)Address.TimeToTrip1            , 3000),
         new CValue((int)Address.TimeToTrip2            ,  500),
         new CValue((int)Address.TripCurrent1           ,  400),
