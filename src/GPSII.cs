@@ -46,68 +46,68 @@ namespace TorbeTec
 			// Slider position 0 stands for 255, which the address labels show as "--"; positions
 			// 1..14 give addresses 2..15 (position 3 is address 4). The inverse must stay the
 			// exact mirror of this pair, or a value read back lands on a different position.
-			SliderMouseUp speedsr = new SliderMouseUp(SpeedSlider);
-			speedsr.SliderValueToValue = delegate(int value) {
+			SliderMouseUp addressSlider = new SliderMouseUp(SpeedSlider);
+			addressSlider.SliderValueToValue = delegate(int value) {
 				return (value == 0) ? 255 : value + 1;
 			};
-			speedsr.ValueToSliderValue = delegate(int value) {
+			addressSlider.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo((int)Tg_GPSII.Address.Speed, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.Speed, addressSlider);
 			
-			speedsr = new SliderMouseUp(SpeedMaxSlider);
-			speedsr.SliderValueToValue = delegate(int value) {
+			addressSlider = new SliderMouseUp(SpeedMaxSlider);
+			addressSlider.SliderValueToValue = delegate(int value) {
 				return (value == 0) ? 255 : value + 1;
 			};
-			speedsr.ValueToSliderValue = delegate(int value) {
+			addressSlider.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo((int)Tg_GPSII.Address.SpeedMax, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.SpeedMax, addressSlider);
 			
-			speedsr = new SliderMouseUp(altitudeSlider);
-			speedsr.SliderValueToValue = delegate(int value) {
+			addressSlider = new SliderMouseUp(altitudeSlider);
+			addressSlider.SliderValueToValue = delegate(int value) {
 				return (value == 0) ? 255 : value + 1;
 			};
-			speedsr.ValueToSliderValue = delegate(int value) {
+			addressSlider.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo((int)Tg_GPSII.Address.Altitude, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.Altitude, addressSlider);
 			
-			speedsr = new SliderMouseUp(AltitudeMaxSlider);
-			speedsr.SliderValueToValue = delegate(int value) {
+			addressSlider = new SliderMouseUp(AltitudeMaxSlider);
+			addressSlider.SliderValueToValue = delegate(int value) {
 				return (value == 0) ? 255 : value + 1;
 			};
-			speedsr.ValueToSliderValue = delegate(int value) {
+			addressSlider.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo((int)Tg_GPSII.Address.AltitudeMax, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.AltitudeMax, addressSlider);
 			
-			speedsr = new SliderMouseUp(DistanceSlider);
-			speedsr.SliderValueToValue = delegate(int value) {
+			addressSlider = new SliderMouseUp(DistanceSlider);
+			addressSlider.SliderValueToValue = delegate(int value) {
 				return (value == 0) ? 255 : value + 1;
 			};
-			speedsr.ValueToSliderValue = delegate(int value) {
+			addressSlider.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo((int)Tg_GPSII.Address.Distance, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.Distance, addressSlider);
 			
-			speedsr = new SliderMouseUp(DistanceMaxSlider);
-			speedsr.SliderValueToValue = delegate(int value) {
+			addressSlider = new SliderMouseUp(DistanceMaxSlider);
+			addressSlider.SliderValueToValue = delegate(int value) {
 				return (value == 0) ? 255 : value + 1;
 			};
-			speedsr.ValueToSliderValue = delegate(int value) {
+			addressSlider.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo((int)Tg_GPSII.Address.DistanceMax, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.DistanceMax, addressSlider);
 			
-			speedsr = new SliderMouseUp(DistanceTraveledSlider);
-			speedsr.SliderValueToValue = delegate(int value) {
+			addressSlider = new SliderMouseUp(DistanceTraveledSlider);
+			addressSlider.SliderValueToValue = delegate(int value) {
 				return (value == 0) ? 255 : value + 1;
 			};
-			speedsr.ValueToSliderValue = delegate(int value) {
+			addressSlider.ValueToSliderValue = delegate(int value) {
 				return (value == 255) ? 0 : value - 1;
 			};
-			tg.ConnectTo((int)Tg_GPSII.Address.DistanceTravel, speedsr);
+			tg.ConnectTo((int)Tg_GPSII.Address.DistanceTravel, addressSlider);
 			
 			// Alarm entries get the raw slider value with no mapping, so the scaling exists only
 			// in the display handlers below.

@@ -115,9 +115,9 @@ namespace TorbeTec {
 			btn_initchannel.ButtonColor = DefaultButtonsColor;
 			btn_start.ButtonColor = DefaultButtonsColor;
 			if (tg.IsMatchingEnabled()) {
-				set_machting_enabled(true);
+				set_matching_enabled(true);
 			} else {
-				set_machting_enabled(false);
+				set_matching_enabled(false);
 			}
 		}
 		
@@ -125,9 +125,9 @@ namespace TorbeTec {
 		/// Callers may be on any thread, so the control updates are marshalled to the UI thread
 		/// when needed.
 		/// </summary>
-		void set_machting_enabled(bool b){
+		void set_matching_enabled(bool b){
 			
-			MethodInvoker actionOne = delegate {
+			MethodInvoker applyEnabled = delegate {
 				// The init button stays enabled whatever b is, so initialisation can always be
 				// reached.
 				btn_initchannel.Enabled = true;
@@ -145,9 +145,9 @@ namespace TorbeTec {
 				rightrightOut1.Enabled = b;
 			};
 			if (InvokeRequired){
-				this.Invoke (actionOne);
+				this.Invoke (applyEnabled);
 			} else {
-				actionOne();
+				applyEnabled();
 			}
 			
 
@@ -235,7 +235,7 @@ namespace TorbeTec {
 						if (btn_initchannel.ButtonColor == DefaultButtonsColor) {
 							tg.InitChannelStart (true);
 							btn_initchannel.ButtonColor = Color.Red;
-							set_machting_enabled (false);
+							set_matching_enabled (false);
 						} else {
 							tg.InitChannelStart (false);
 							btn_initchannel.ButtonColor = DefaultButtonsColor;
@@ -264,7 +264,7 @@ namespace TorbeTec {
 				// Both accepted and rejected values at address 90 re-read the matching state, so
 				// the controls follow the unit either way.
 				if (e.Address == (int)Tg_Micromatch.Address.Matching) {
-					set_machting_enabled(tg.IsMatchingEnabled());
+					set_matching_enabled(tg.IsMatchingEnabled());
 				}
 			}
 		}

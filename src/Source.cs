@@ -45,31 +45,31 @@ namespace TorbeTec
             this.tg.ConnectTo((int)Tg_Source.Address.BattCapacity, new SliderMouseUp(this.wtbBattCapacity));
 
             // S7
-            SliderMouseUp   addrS7 = new SliderMouseUp(this.slider_address_vbat1);
+            SliderMouseUp   addressSlider = new SliderMouseUp(this.slider_address_vbat1);
             // The address sliders use 0 for "no address", which is sent as 0xFF. Every other value
             // passes through unchanged, so slider 7 gives 7 and slider 0 gives 0xFF.
-            addrS7.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
+            addressSlider.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
             // This is the inverse of the mapping above. A received 0xFF shows as slider 0 and so
             // as "--" in the label.
-            addrS7.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
-            this.tg.ConnectTo((int)Tg_Source.Address.VBat1_Address, addrS7);
+            addressSlider.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
+            this.tg.ConnectTo((int)Tg_Source.Address.VBat1_Address, addressSlider);
 
             // The variable is reused, but each slider gets its own SliderMouseUp. Both converters
             // must be set before ConnectTo, as on the first slider.
-            addrS7 = new SliderMouseUp(this.slider_address_vbat2);
-            addrS7.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
-            addrS7.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
-            this.tg.ConnectTo((int)Tg_Source.Address.VBat2_Address, addrS7);
+            addressSlider = new SliderMouseUp(this.slider_address_vbat2);
+            addressSlider.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
+            addressSlider.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
+            this.tg.ConnectTo((int)Tg_Source.Address.VBat2_Address, addressSlider);
 
-            addrS7 = new SliderMouseUp(this.slider_address_capbat1);
-            addrS7.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
-            addrS7.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
-            this.tg.ConnectTo((int)Tg_Source.Address.CapBat1_Address, addrS7);
+            addressSlider = new SliderMouseUp(this.slider_address_capbat1);
+            addressSlider.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
+            addressSlider.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
+            this.tg.ConnectTo((int)Tg_Source.Address.CapBat1_Address, addressSlider);
 
-            addrS7 = new SliderMouseUp(this.slider_address_capbat2);
-            addrS7.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
-            addrS7.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
-            this.tg.ConnectTo((int)Tg_Source.Address.CapBat2_Address, addrS7);
+            addressSlider = new SliderMouseUp(this.slider_address_capbat2);
+            addressSlider.SliderValueToValue = delegate(int value) { return value == 0 ? 0xFF : value; };
+            addressSlider.ValueToSliderValue = delegate(int value) { return value == 0xFF ? 0 : value; };
+            this.tg.ConnectTo((int)Tg_Source.Address.CapBat2_Address, addressSlider);
         }
 
         protected Source(Terminal MainWindow)

@@ -429,7 +429,7 @@ namespace TorbeTec
 
             // Counts how many times a mismatching mask from the device may be adopted before the
             // mismatch becomes critical. It starts at 20 on each call.
-            int eff_var10bit = 20;
+            int mask_adoptions_left = 20;
 
             bool result = true;
             int size = data.Length - offset;
@@ -509,9 +509,9 @@ namespace TorbeTec
                                 // a new row ID.
                                 if (row_mask != RowMask)
                                 {
-                                    if (eff_var10bit > 0)
+                                    if (mask_adoptions_left > 0)
                                     {
-                                        eff_var10bit--;
+                                        mask_adoptions_left--;
                                         row_mask = RowMask;
                                         break;
                                     }
@@ -1047,8 +1047,8 @@ namespace TorbeTec
 
                         for (int i = 0; i < DevInterfacesCnt; i++)
                         {
-                            int itype = buffer[offset + 1] * 0x100 + buffer[offset];
-                            offset += 2 + itype;
+                            int iface_len = buffer[offset + 1] * 0x100 + buffer[offset];
+                            offset += 2 + iface_len;
                         }
 
                         int desc_len = buffer[offset + 1] * 0x100 + buffer[offset + 0];
