@@ -420,8 +420,7 @@ namespace TorbeTec
 		/// </summary>
 		private void DistanceAlarmSlider_ValueChanged(object sender, EventArgs e)
 		{
-			int dValue = (int)(DistanceAlarmSlider.Value / TEN);
-			DistanceAlarmValue.Text = dValue.ToString() + " m";
+			DistanceAlarmValue.Text = ((int)(DistanceAlarmSlider.Value / TEN)).ToString() + " m";
 		}
 		
 		#endregion

@@ -111,7 +111,7 @@ namespace TorbeTec
         {
             // Goes through ConnInterface.SetValue, like SelectOutput. The command-style setters
             // below use SendValue.
-            ConnInterface.SetValue((int)Address.ServoReverse, en ? (int)1 : (int)0);
+            ConnInterface.SetValue((int)Address.ServoReverse, en ? 1 : 0);
         }
 
         //========================================
@@ -148,7 +148,7 @@ namespace TorbeTec
 
         public void SetMatchingActive(bool v)
         {
-            ConnInterface.SendValue((int)Address.MatchingActive, v ? (int)1 : (int)0);
+            ConnInterface.SendValue((int)Address.MatchingActive, v ? 1 : 0);
         }
 
         //========================================
@@ -177,7 +177,7 @@ namespace TorbeTec
 
         public void SetInitFlag(bool v)
         {
-            ConnInterface.SendValue((int)Address.InitFlag, v ? (int)1 : (int)0);
+            ConnInterface.SendValue((int)Address.InitFlag, v ? 1 : 0);
         }
 
         //========================================

@@ -97,9 +97,7 @@ namespace TorbeTec
 
         private int GetCurrentValue(Address address)
         {
-            int value = -1;
-
-            return value;
+            return -1;
         }
 
         public override void OnValueRejected(int address, int rej_value)
