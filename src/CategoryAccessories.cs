@@ -207,6 +207,7 @@ namespace TorbeTec
                 case Updater.EventType.Connected:
                     // Unsubscribe first, so later updater events no longer reach this page.
                     target.GetUpdater().Event -= new Updater.EventHandler(UpdaterEventHandler);
+                    show_status(false);
                     root.ShowUpdatePanel();
                     break;
 

@@ -255,6 +255,7 @@ namespace TorbeTec
                         target.GetUpdater().Event -= new Updater.EventHandler(UpdaterEventHandler);
                     }
                     
+                    show_status(false);
                     root.ShowUpdatePanel();
                     break;
                 case Updater.EventType.ErrorHwID:

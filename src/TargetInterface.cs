@@ -336,10 +336,10 @@ namespace TorbeTec
                     {
                         last_Address = tmpAddress;
                         bResult = ReadValue(tmpAddress, LESEN);
+                        attempt--;
                         if (bResult)
                         {
                             bResult = t.Wait(rxEvent, CmdGetDataTimeout);
-                            attempt--;
                         }
                     }
                     if (bResult) { result = true; }
@@ -356,10 +356,10 @@ namespace TorbeTec
                         // The request goes to Address, but the answer is awaited on AnswerAddress.
                         last_Address = tmpSensor.AnswerAddress;
                         bResult = ReadValue(tmpSensor.Address, LESEN);
+                        attempt--;
                         if (bResult)
                         {
                             bResult = t.Wait(rxEvent, CmdGetDataTimeout);
-                            attempt--;
                         }
                     }
                     if (bResult) { result = true; }

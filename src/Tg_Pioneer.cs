@@ -584,11 +584,11 @@ namespace TorbeTec
             switch (address)
             {
                 case addressHwID:
-                    OnFwVersionReceived(value);
+                    OnHwIDReceived(value);
                     break;
 
                 case addressFwVersion:
-                    OnHwIDReceived(value);
+                    OnFwVersionReceived(value);
                     break;
 
                 default:

@@ -63,6 +63,34 @@ namespace TorbeTec.Tests
         }
 
         [Fact]
+        public void V02PioneerTakesItsIdFromAddress0AndItsFirmwareFromAddress1()
+        {
+            var pioneer = new Tg_Pioneer(T, false, T.GetSerialPort());
+            var results = new List<Target.EventType>();
+            pioneer.Event += e => results.Add(e.EventType);
+
+            pioneer.parse(new byte[] { 0, 0, 0xFF, 0, 47, 46, 0, 1, 0xFF, 1, 2, 3 });
+            pioneer.OnConnected();
+
+            Assert.Contains(Target.EventType.Connected, results);
+            Assert.Equal("1.2", pioneer.FWVersion.Major + "." + pioneer.FWVersion.Minor);
+        }
+
+        [Fact]
+        public void V02ConnectOverAClosedPortGivesUpAndReportsNotFound()
+        {
+            var pioneer = new Tg_Pioneer(T, false, T.GetSerialPort());
+            var notFound = new ManualResetEvent(false);
+            pioneer.Event += e => { if (e.EventType == Target.EventType.TargetNotFound) notFound.Set(); };
+
+            pioneer.ConnInterface.Connect();
+
+            bool reported = notFound.WaitOne(10000);
+            pioneer.ConnInterface.Close();
+            Assert.True(reported);
+        }
+
+        [Fact]
         public void TargetsWithoutValuesTableTakeValueFramesAndLookups()
         {
             var makers = new Func<Target>[]
